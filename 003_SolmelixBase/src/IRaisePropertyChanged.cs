@@ -1,0 +1,10 @@
+namespace Solmelix.Base
+{
+    /// <summary>
+    /// Lets callers fire change notification for a named property.
+    /// </summary>
+    public interface IRaisePropertyChanged
+    {
+        void RaisePropertyChanged(string propertyName);
+    }
+}

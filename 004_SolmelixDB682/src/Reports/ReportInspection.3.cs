@@ -1,0 +1,4 @@
+namespace Solmelix.DB682.Reports {
+	public partial class ReportInspection : ReportBase {
+	}
+}

@@ -1,0 +1,168 @@
+using Fahrzeugrechner;
+using Solmelix;
+using System.Windows.Forms;
+
+namespace Solmelix.VS
+{
+	public class DxfExport
+	{
+		public void Wand3Ko(VSProjekt aktProjekt)
+		{
+			aktProjekt.X3Wand[0] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[1] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[2] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[3] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[4] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[5] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[6] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[7] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[8] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[9] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[10] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[11] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[12] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[13] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[14] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[15] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[16] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[17] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2;
+			aktProjekt.X3Wand[18] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[19] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[20] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[21] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[22] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[23] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[24] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[25] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[26] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[27] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[28] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[29] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[30] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[31] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[32] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[33] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[34] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[35] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[36] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[37] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[38] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[39] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[40] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[41] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[42] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[43] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[44] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[45] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[46] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+			aktProjekt.X3Wand[47] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[48] = -SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 + SubProject.GetDouble("P_Dicke", 0.36) / 2 + 0.02;
+			aktProjekt.X3Wand[49] = SubProject.GetDouble("Ka_Wand_Laenge_3Koeffizienten", 6) / 2 - SubProject.GetDouble("P_Dicke", 0.36) / 2 - 0.02;
+
+
+			//Y3Wand
+			aktProjekt.Y3Wand[0] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[1] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2 - SubProject.GetDouble("P_Hoehe", 0.5);
+			aktProjekt.Y3Wand[2] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2 - SubProject.GetDouble("P_Hoehe", 0.5);
+			aktProjekt.Y3Wand[3] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[4] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[5] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2 - SubProject.GetDouble("P_Hoehe", 0.5);
+			aktProjekt.Y3Wand[6] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2 - SubProject.GetDouble("P_Hoehe", 0.5);
+			aktProjekt.Y3Wand[7] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[8] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[9] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[10] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2 - SubProject.GetDouble("P_Hoehe", 0.5);
+			aktProjekt.Y3Wand[11] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2 - SubProject.GetDouble("P_Hoehe", 0.5);
+			aktProjekt.Y3Wand[12] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[13] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[14] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2 - SubProject.GetDouble("P_Hoehe", 0.5);
+			aktProjekt.Y3Wand[15] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2 - SubProject.GetDouble("P_Hoehe", 0.5);
+			aktProjekt.Y3Wand[16] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[17] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[18] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[19] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[20] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[21] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[22] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[23] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[24] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[25] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[26] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[27] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[28] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[29] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[30] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[31] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[32] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[33] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[34] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[35] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[36] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[37] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[38] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[39] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[40] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[41] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[42] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[43] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[44] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[45] = -SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[46] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[47] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[48] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+			aktProjekt.Y3Wand[49] = SubProject.GetDouble("Ka_Wand_Dicke_3Koeffizienten", 0.2) / 2;
+
+			//Z3Wand
+			aktProjekt.Z3Wand[0] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[1] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[2] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[3] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[4] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[5] = SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[6] = SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[7] = SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[8] = SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[9] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[10] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[11] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[12] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[13] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[14] = SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[15] = SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[16] = SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[17] = SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[18] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[19] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[20] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5);
+			aktProjekt.Z3Wand[21] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5);
+			aktProjekt.Z3Wand[22] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[23] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2;
+			aktProjekt.Z3Wand[24] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5);
+			aktProjekt.Z3Wand[25] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5);
+			aktProjekt.Z3Wand[26] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + 0.01;
+			aktProjekt.Z3Wand[27] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + 0.01;
+			aktProjekt.Z3Wand[28] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8);
+			aktProjekt.Z3Wand[29] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8);
+			aktProjekt.Z3Wand[30] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + 0.01;
+			aktProjekt.Z3Wand[31] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + 0.01;
+			aktProjekt.Z3Wand[32] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8);
+			aktProjekt.Z3Wand[33] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8);
+			aktProjekt.Z3Wand[34] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + 0.01;
+			aktProjekt.Z3Wand[35] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + 0.01;
+			aktProjekt.Z3Wand[36] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + SubProject.GetDouble("P_Fensterdicke", 0);
+			aktProjekt.Z3Wand[37] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + SubProject.GetDouble("P_Fensterdicke", 0);
+			aktProjekt.Z3Wand[38] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + 0.01;
+			aktProjekt.Z3Wand[39] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + 0.01;
+			aktProjekt.Z3Wand[40] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + SubProject.GetDouble("P_Fensterdicke", 0);
+			aktProjekt.Z3Wand[41] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + SubProject.GetDouble("P_Fensterdicke", 0);
+			aktProjekt.Z3Wand[42] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + SubProject.GetDouble("P_Fensterdicke", 0) + 0.01;
+			aktProjekt.Z3Wand[43] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + SubProject.GetDouble("P_Fensterdicke", 0) + 0.01;
+			aktProjekt.Z3Wand[44] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + SubProject.GetDouble("P_Fensterdicke", 0) + SubProject.GetDouble("P_Fensterdicke", 0);
+			aktProjekt.Z3Wand[45] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + SubProject.GetDouble("P_Fensterdicke", 0) + SubProject.GetDouble("P_Fensterdicke", 0);
+			aktProjekt.Z3Wand[46] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + SubProject.GetDouble("P_Fensterdicke", 0) + 0.01;
+			aktProjekt.Z3Wand[47] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + SubProject.GetDouble("P_Fensterdicke", 0) + 0.01;
+			aktProjekt.Z3Wand[48] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + SubProject.GetDouble("P_Fensterdicke", 0) + SubProject.GetDouble("P_Fensterdicke", 0);
+			aktProjekt.Z3Wand[49] = -SubProject.GetDouble("Ka_Wand_Hoehe_3Koeffizienten", 10) / 2 + SubProject.GetDouble("P_Tuerhoehe", 3.5) + SubProject.GetDouble("P_Fensteroberkante", 1.8) + SubProject.GetDouble("P_Fensterdicke", 0) + SubProject.GetDouble("P_Fensterdicke", 0);
+		}
+	}
+}
