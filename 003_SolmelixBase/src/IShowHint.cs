@@ -2,7 +2,7 @@ using DevExpress.Utils;
 
 namespace Solmelix.Base
 {
-    public enum ShowHint { Big, Small, None }
+    public enum ShowHint { Big, Small, None, decline = None }
 
     /// <summary>
     /// Says which hint size to show and which DevExpress tooltip controller displays it.

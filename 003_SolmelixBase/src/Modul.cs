@@ -46,6 +46,15 @@ namespace Solmelix.Base
 
     public abstract void ShowResult();
 
+    public virtual void ShowProjectData()
+    {}
+
+    /// <summary>
+    /// Reads a sub-project from a file of another program; modules that can import override it.
+    /// </summary>
+    public virtual void Import(string filename, GetSubProject getSubProject)
+    {}
+
 
 #pragma warning disable 1591
     public event EventHandler BeforeSave;

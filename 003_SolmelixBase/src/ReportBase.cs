@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using Solmelix.Base.Properties;
+using static HiddenStrings.ReportBaseTokens;
 
 namespace Solmelix.Base
 {
@@ -41,6 +42,9 @@ namespace Solmelix.Base
 			get => this.subProject;
 			set => this.subProject = value;
 		}
+
+		[System.ComponentModel.Browsable(false)]
+		public ResultTyp ResultTyp { get; set; }
 
 		/// <summary>
 		/// Writes straight into the header's approval label, so it may be set before or after

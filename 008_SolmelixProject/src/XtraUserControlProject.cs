@@ -9,6 +9,8 @@ using Solmelix.Project.TreeList;
 
 namespace Solmelix.Project
 {
+  using Project = Solmelix.Base.Project;
+
   /// <summary>
   /// Panel that mirrors a Project as a tree: the top level holds the project, and the nodes at
   /// level 1 hold sub-projects. Column colIndexData carries the data object behind each node.

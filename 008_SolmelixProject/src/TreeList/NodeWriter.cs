@@ -14,8 +14,15 @@ using Solmelix.Base;
 
 namespace Solmelix.Project.TreeList
 {
+  using Project = Solmelix.Base.Project;
+
     public class NodeWriter
     {
+        /// <summary>
+        /// The project types that have a group in the tree (ToNodeType maps only these).
+        /// </summary>
+        private static readonly ProjectType[] TreeProjectTypes = { ProjectType.DB682, ProjectType.VS, ProjectType.STA, ProjectType.Sandwich };
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public NodeWriter(Project project, ITranslation translation, DevExpress.XtraTreeList.TreeList treeListProject)
         {
@@ -92,9 +99,9 @@ namespace Solmelix.Project.TreeList
             rootNode.Find(NodeType.Created)[1] = Project.Created.ToShortDateString();
             rootNode.Find(NodeType.Updated)[0] = NodeType.Updated.GetText(Translation);
             rootNode.Find(NodeType.Updated)[1] = Project.Updated.ToShortDateString();
-            // A group node is ensured for every product type, even one with no sub-projects, so
+            // A group node is ensured for every tree type, even one with no sub-projects, so
             // the group lookup in the next loop always finds a node.
-            foreach (object o in Enum.GetValues(typeof(ProjectType)))
+            foreach (object o in TreeProjectTypes)
             {
                 NodeType nodeType = ((ProjectType) o).ToNodeType();
                 (TreeListProjekt.Find(nodeType) ?? AppendNode(nodeType, -1))[0] = nodeType.GetText(Translation);
@@ -133,7 +140,7 @@ namespace Solmelix.Project.TreeList
             // For example, if the last fill showed sub-projects A and B under one group and the
             // project now holds only A, then B's node is not in usedNodes and is removed together
             // with its rows.
-            foreach (object o in Enum.GetValues(typeof(ProjectType)))
+            foreach (object o in TreeProjectTypes)
             {
                 NodeType nodeType = ((ProjectType) o).ToNodeType();
                 TreeListNode typeNode = TreeListProjekt.Find(nodeType);

@@ -1,0 +1,293 @@
+// Stand-in for DevExpress.XtraBars and its ribbon (DevExpress is not served): pages, groups and
+// bar items as plain WinForms tabs, group boxes and buttons. A button raises ItemClick.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraBars.Ribbon;
+
+namespace DevExpress.XtraBars
+{
+    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+    public enum RibbonStyle { Default, Large, SmallWithText, SmallWithoutText }
+
+    public class ItemClickEventArgs : EventArgs
+    {
+        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        public BarItem Item { get; private set; }
+        public BarItemLink Link { get; private set; }
+    }
+
+    public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
+
+    public class BarItemLink
+    {
+        public BarItemLink(BarItem item) { Item = item; }
+        public BarItem Item { get; private set; }
+        public bool BeginGroup { get; set; }
+    }
+
+    public class BarItemLinkCollection : Collection<BarItemLink>
+    {
+        public BarItemLink Add(BarItem item) { var link = new BarItemLink(item); Add(link); return link; }
+        public BarItemLink Add(BarItem item, bool beginGroup) { var link = Add(item); link.BeginGroup = beginGroup; return link; }
+        public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
+    }
+
+    /// <summary>A command of the ribbon; each link to it shows a control made by CreateControl.</summary>
+    public class BarItem : Component
+    {
+        private string _caption = "";
+        private bool _enabled = true;
+        private BarItemVisibility _visibility;
+        protected readonly List<Control> Views = new List<Control>();
+
+        public event ItemClickEventHandler ItemClick;
+
+        public string Caption { get { return _caption; } set { _caption = value; Refresh(); } }
+        public bool Enabled { get { return _enabled; } set { _enabled = value; Refresh(); } }
+        public BarItemVisibility Visibility { get { return _visibility; } set { _visibility = value; Refresh(); } }
+        public string Name { get; set; }
+        public int Id { get; set; }
+        public string Hint { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public int LargeImageIndex { get; set; } = -1;
+        public Image Glyph { get; set; }
+        public Image LargeGlyph { get; set; }
+        public RibbonStyle RibbonStyle { get; set; }
+        public object Tag { get; set; }
+        public BarItemLinkCollection LinksPersistInfo { get; } = new BarItemLinkCollection();
+
+        public void PerformClick() { OnClick(null); }
+
+        protected virtual void OnClick(BarItemLink link) { ItemClick?.Invoke(this, new ItemClickEventArgs(this, link)); }
+
+        internal Control MakeView()
+        {
+            var view = CreateControl();
+            Views.Add(view);
+            view.Disposed += (s, e) => Views.Remove(view);
+            RefreshView(view);
+            return view;
+        }
+
+        protected virtual Control CreateControl()
+        {
+            var b = new Button { AutoSize = true };
+            b.Click += (s, e) => OnClick(null);
+            return b;
+        }
+
+        protected void Refresh() { foreach (var v in Views) RefreshView(v); }
+
+        protected virtual void RefreshView(Control view)
+        {
+            view.Text = Caption;
+            view.Enabled = Enabled;
+            view.Visible = Visibility == BarItemVisibility.Always || Visibility == BarItemVisibility.OnlyInRuntime;
+        }
+    }
+
+    public class BarButtonItem : BarItem
+    {
+        public BarButtonStyle ButtonStyle { get; set; }
+        public bool Down { get; set; }
+    }
+
+    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
+
+    public class BarStaticItem : BarItem
+    {
+        protected override Control CreateControl() { return new Label { AutoSize = true }; }
+    }
+
+    public class BarManager : Component
+    {
+        public BarManager() { }
+        public BarManager(IContainer container) { container?.Add(this); }
+    }
+}
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    public class RibbonPageGroup : Component
+    {
+        public RibbonPageGroup() { }
+        public RibbonPageGroup(string text) { Text = text; }
+        public string Text { get; set; }
+        public string Name { get; set; }
+        public bool Visible { get; set; } = true;
+        public bool ShowCaptionButton { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+    }
+
+    public class RibbonPageGroupCollection : Collection<RibbonPageGroup>
+    {
+        public void AddRange(RibbonPageGroup[] groups) { foreach (var g in groups) Add(g); }
+    }
+
+    public class RibbonPage : Component
+    {
+        public RibbonPage() { }
+        public RibbonPage(string text) { Text = text; }
+        public string Text { get; set; }
+        public string Name { get; set; }
+        public bool Visible { get; set; } = true;
+        public RibbonPageGroupCollection Groups { get; } = new RibbonPageGroupCollection();
+        public RibbonControl Ribbon { get; internal set; }
+    }
+
+    public class RibbonPageCollection : Collection<RibbonPage>
+    {
+        internal RibbonControl Owner;
+        public void AddRange(RibbonPage[] pages) { foreach (var p in pages) Add(p); }
+        protected override void InsertItem(int index, RibbonPage item) { base.InsertItem(index, item); item.Ribbon = Owner; Owner?.Rebuild(); }
+        protected override void RemoveItem(int index) { this[index].Ribbon = null; base.RemoveItem(index); Owner?.Rebuild(); }
+        protected override void ClearItems() { base.ClearItems(); Owner?.Rebuild(); }
+    }
+
+    public class RibbonItemCollection : Collection<BarItem>
+    {
+        public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
+    }
+
+    /// <summary>The ribbon: a tab per visible page, a group box per group, a control per item link.</summary>
+    public class RibbonControl : Control, ISupportInitialize
+    {
+        private readonly TabControl _tabs = new TabControl { Dock = DockStyle.Fill };
+        private int _init;
+
+        public RibbonControl()
+        {
+            Pages = new RibbonPageCollection { Owner = this };
+            Dock = DockStyle.Top;
+            Height = 110;
+            Controls.Add(_tabs);
+            _tabs.SelectedIndexChanged += (s, e) => SelectedPageChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        public event EventHandler SelectedPageChanged;
+
+        public RibbonPageCollection Pages { get; private set; }
+        public RibbonItemCollection Items { get; } = new RibbonItemCollection();
+        public object Images { get; set; }
+        public object LargeImages { get; set; }
+        public int MaxItemId { get; set; }
+        public bool ShowToolbarCustomizeItem { get; set; }
+        public bool ShowPageHeadersMode { get; set; }
+        public ApplicationMenu ApplicationButtonDropDownControl { get; set; }
+        public object ExpandCollapseItem { get; } = new BarButtonItem();
+
+        public RibbonPage SelectedPage
+        {
+            get { return _tabs.SelectedTab?.Tag as RibbonPage; }
+            set
+            {
+                foreach (TabPage tab in _tabs.TabPages)
+                    if (tab.Tag == value) _tabs.SelectedTab = tab;
+            }
+        }
+
+        public void BeginInit() { _init++; }
+        public void EndInit() { if (--_init <= 0) { _init = 0; Rebuild(); } }
+
+        /// <summary>Shows the pages again after a change of pages or groups.</summary>
+        public void Rebuild()
+        {
+            if (_init > 0) return;
+            var selected = SelectedPage;
+            foreach (TabPage old in _tabs.TabPages.Cast<TabPage>().ToList()) { _tabs.TabPages.Remove(old); old.Dispose(); }
+            foreach (var page in Pages.Where(p => p.Visible))
+            {
+                var tab = new TabPage(page.Text ?? "") { Tag = page };
+                var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
+                foreach (var group in page.Groups.Where(g => g.Visible))
+                {
+                    var box = new GroupBox { Text = group.Text ?? "", AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Height = 80 };
+                    var items = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, FlowDirection = FlowDirection.TopDown, WrapContents = true, Height = 64 };
+                    foreach (var link in group.ItemLinks) items.Controls.Add(link.Item.MakeView());
+                    box.Controls.Add(items);
+                    flow.Controls.Add(box);
+                }
+                tab.Controls.Add(flow);
+                _tabs.TabPages.Add(tab);
+            }
+            if (selected != null) SelectedPage = selected;
+        }
+    }
+
+    public class ApplicationMenu : Component
+    {
+        public ApplicationMenu() { }
+        public ApplicationMenu(IContainer container) { container?.Add(this); }
+        public RibbonControl Ribbon { get; set; }
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+    }
+
+    public class RibbonStatusBar : Control
+    {
+        public RibbonStatusBar() { Dock = DockStyle.Bottom; Height = 24; }
+        public RibbonControl Ribbon { get; set; }
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+    }
+
+    public class RibbonForm : DevExpress.XtraEditors.XtraForm
+    {
+        public RibbonControl Ribbon { get; set; }
+        public RibbonStatusBar StatusBar { get; set; }
+    }
+}
+
+namespace DevExpress.XtraBars
+{
+    /// <summary>An editor in the ribbon; its value is EditValue, shown in a text box.</summary>
+    public class BarEditItem : BarItem
+    {
+        private object _editValue;
+
+        public event EventHandler EditValueChanged;
+
+        public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
+        public int Width { get; set; } = 80;
+        public int EditWidth { get; set; }
+        public int EditHeight { get; set; }
+
+        public object EditValue
+        {
+            get { return _editValue; }
+            set
+            {
+                if (Equals(_editValue, value)) return;
+                _editValue = value;
+                Refresh();
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        protected override Control CreateControl()
+        {
+            var panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false };
+            var label = new Label { AutoSize = true, Name = "caption" };
+            var box = new TextBox { Width = Width, Name = "value" };
+            box.Leave += (s, e) => EditValue = box.Text;
+            box.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) EditValue = box.Text; };
+            panel.Controls.Add(label);
+            panel.Controls.Add(box);
+            return panel;
+        }
+
+        protected override void RefreshView(Control view)
+        {
+            view.Enabled = Enabled;
+            view.Visible = Visibility == BarItemVisibility.Always || Visibility == BarItemVisibility.OnlyInRuntime;
+            view.Controls["caption"].Text = Caption;
+            view.Controls["value"].Text = Edit?.DisplayFormat.GetDisplayText(EditValue) ?? Convert.ToString(EditValue);
+        }
+    }
+}
