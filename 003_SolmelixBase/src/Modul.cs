@@ -60,7 +60,7 @@ namespace Solmelix.Base
     public event EventHandler BeforeSave;
 #pragma warning restore 1591
 
-    protected void InvokeBeforeSave(EventArgs e)
+    public void InvokeBeforeSave(EventArgs e)
     {
       // Copying the delegate first keeps a handler removed on another thread from leaving a null
       // between the check and the call.
@@ -74,7 +74,7 @@ namespace Solmelix.Base
     public event EventHandler AfterLoad;
 #pragma warning restore 1591
 
-    protected void InvokeAfterLoad(EventArgs e)
+    public void InvokeAfterLoad(EventArgs e)
     {
       var tmp = AfterLoad;
       if (tmp != null)

@@ -188,7 +188,7 @@ namespace Solmelix.Print
             this.xrLabelMaterialCaption});
             this.GroupHeader0.Dpi = 254F;
             this.GroupHeader0.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
-            new DevExpress.XtraReports.UI.GroupField("material", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
+            new DevExpress.XtraReports.UI.GroupField("Product", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             this.GroupHeader0.GroupUnion = DevExpress.XtraReports.UI.GroupUnion.WholePage;
             this.GroupHeader0.HeightF = 56F;
             this.GroupHeader0.KeepTogether = true;
@@ -207,7 +207,7 @@ namespace Solmelix.Print
             // xrLabelQuantityCaption
             // 
             this.xrLabelQuantityCaption.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "quantity")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CountCaption")});
             this.xrLabelQuantityCaption.Dpi = 254F;
             this.xrLabelQuantityCaption.LocationFloat = new DevExpress.Utils.PointFloat(610F, 0F);
             this.xrLabelQuantityCaption.Name = "xrLabelQuantityCaption";
@@ -230,7 +230,7 @@ namespace Solmelix.Print
             // xrLabelMaterialCaption
             // 
             this.xrLabelMaterialCaption.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "material")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ProductGroup")});
             this.xrLabelMaterialCaption.Dpi = 254F;
             this.xrLabelMaterialCaption.StylePriority.UseBorders = false;
             this.xrLabelMaterialCaption.LocationFloat = new DevExpress.Utils.PointFloat(3F, 0F);
@@ -242,7 +242,7 @@ namespace Solmelix.Print
             // xrLabelQuantity
             // 
             this.xrLabelQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "quantity")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Count")});
             this.xrLabelQuantity.Dpi = 254F;
             this.xrLabelQuantity.StylePriority.UseBorders = false;
             this.xrLabelQuantity.LocationFloat = new DevExpress.Utils.PointFloat(3F, 0F);
@@ -255,7 +255,7 @@ namespace Solmelix.Print
             // xrLabelMaterial
             // 
             this.xrLabelMaterial.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "material", "{0}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Product", "{0}")});
             this.xrLabelMaterial.Dpi = 254F;
             this.xrLabelMaterial.LocationFloat = new DevExpress.Utils.PointFloat(610F, 0F);
             this.xrLabelMaterial.Name = "xrLabelMaterial";
@@ -266,7 +266,7 @@ namespace Solmelix.Print
             // xrLabelLength
             // 
             this.xrLabelLength.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "length")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "OderNumber")});
             this.xrLabelLength.Dpi = 254F;
             this.xrLabelLength.LocationFloat = new DevExpress.Utils.PointFloat(820F, 0F);
             this.xrLabelLength.Name = "xrLabelLength";

@@ -208,6 +208,7 @@ namespace Solmelix.Print
 
 				switch (subProject.ProjectType)
 				{
+					case Base.ProjectType.DB682: case Base.ProjectType.VS: case Base.ProjectType.STA: case Base.ProjectType.Sandwich:
 					case Base.ProjectType.Companies:
 						catalogPositions.Add("[" + Translation.GetText(17657) + subProject.Position + "]"
 																 + "	" + subProject.Description);

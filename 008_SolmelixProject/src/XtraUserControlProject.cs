@@ -566,7 +566,7 @@ namespace Solmelix.Project
       this.simpleButtonCopy.TabIndex = 71;
       this.simpleButtonCopy.ToolTip = "Copy layout";
       this.simpleButtonCopy.ToolTipController = this.toolTipController1;
-      this.simpleButtonCopy.Click += new System.EventHandler(this.OnClickRemove);
+      this.simpleButtonCopy.Click += new System.EventHandler(this.OnClickClone);
       // 
       // simpleButtonRemove
       // 
@@ -580,7 +580,7 @@ namespace Solmelix.Project
       this.simpleButtonRemove.TabIndex = 70;
       this.simpleButtonRemove.ToolTip = "Remove";
       this.simpleButtonRemove.ToolTipController = this.toolTipController1;
-      this.simpleButtonRemove.Click += new System.EventHandler(this.OnClickEdit);
+      this.simpleButtonRemove.Click += new System.EventHandler(this.OnClickRemove);
       // 
       // simpleButtonEdit
       // 
@@ -594,6 +594,7 @@ namespace Solmelix.Project
       this.simpleButtonEdit.TabIndex = 69;
       this.simpleButtonEdit.ToolTip = "Create a new default layout";
       this.simpleButtonEdit.ToolTipController = this.toolTipController1;
+      this.simpleButtonEdit.Click += new System.EventHandler(this.OnClickEdit);
       // 
       // XtraUserControlProject
       // 

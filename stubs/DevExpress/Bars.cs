@@ -15,7 +15,7 @@ namespace DevExpress.XtraBars
     public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
     public enum RibbonStyle { Default, Large, SmallWithText, SmallWithoutText }
 
-    public class ItemClickEventArgs : EventArgs
+    public partial class ItemClickEventArgs : EventArgs
     {
         public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
         public BarItem Item { get; private set; }
@@ -24,14 +24,14 @@ namespace DevExpress.XtraBars
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class BarItemLink
+    public partial class BarItemLink
     {
         public BarItemLink(BarItem item) { Item = item; }
         public BarItem Item { get; private set; }
         public bool BeginGroup { get; set; }
     }
 
-    public class BarItemLinkCollection : Collection<BarItemLink>
+    public partial class BarItemLinkCollection : Collection<BarItemLink>
     {
         public BarItemLink Add(BarItem item) { var link = new BarItemLink(item); Add(link); return link; }
         public BarItemLink Add(BarItem item, bool beginGroup) { var link = Add(item); link.BeginGroup = beginGroup; return link; }
@@ -39,7 +39,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A command of the ribbon; each link to it shows a control made by CreateControl.</summary>
-    public class BarItem : Component
+    public partial class BarItem : Component
     {
         private string _caption = "";
         private bool _enabled = true;
@@ -93,7 +93,7 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarButtonItem : BarItem
+    public partial class BarButtonItem : BarItem
     {
         public BarButtonStyle ButtonStyle { get; set; }
         public bool Down { get; set; }
@@ -101,12 +101,12 @@ namespace DevExpress.XtraBars
 
     public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
 
-    public class BarStaticItem : BarItem
+    public partial class BarStaticItem : BarItem
     {
         protected override Control CreateControl() { return new Label { AutoSize = true }; }
     }
 
-    public class BarManager : Component
+    public partial class BarManager : Component
     {
         public BarManager() { }
         public BarManager(IContainer container) { container?.Add(this); }
@@ -115,7 +115,7 @@ namespace DevExpress.XtraBars
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonPageGroup : Component
+    public partial class RibbonPageGroup : Component
     {
         public RibbonPageGroup() { }
         public RibbonPageGroup(string text) { Text = text; }
@@ -127,12 +127,12 @@ namespace DevExpress.XtraBars.Ribbon
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
     }
 
-    public class RibbonPageGroupCollection : Collection<RibbonPageGroup>
+    public partial class RibbonPageGroupCollection : Collection<RibbonPageGroup>
     {
         public void AddRange(RibbonPageGroup[] groups) { foreach (var g in groups) Add(g); }
     }
 
-    public class RibbonPage : Component
+    public partial class RibbonPage : Component
     {
         public RibbonPage() { }
         public RibbonPage(string text) { Text = text; }
@@ -143,7 +143,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl Ribbon { get; internal set; }
     }
 
-    public class RibbonPageCollection : Collection<RibbonPage>
+    public partial class RibbonPageCollection : Collection<RibbonPage>
     {
         internal RibbonControl Owner;
         public void AddRange(RibbonPage[] pages) { foreach (var p in pages) Add(p); }
@@ -152,13 +152,13 @@ namespace DevExpress.XtraBars.Ribbon
         protected override void ClearItems() { base.ClearItems(); Owner?.Rebuild(); }
     }
 
-    public class RibbonItemCollection : Collection<BarItem>
+    public partial class RibbonItemCollection : Collection<BarItem>
     {
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
     }
 
     /// <summary>The ribbon: a tab per visible page, a group box per group, a control per item link.</summary>
-    public class RibbonControl : Control, ISupportInitialize
+    public partial class RibbonControl : Control, ISupportInitialize
     {
         private readonly TabControl _tabs = new TabControl { Dock = DockStyle.Fill };
         private int _init;
@@ -222,7 +222,7 @@ namespace DevExpress.XtraBars.Ribbon
         }
     }
 
-    public class ApplicationMenu : Component
+    public partial class ApplicationMenu : Component
     {
         public ApplicationMenu() { }
         public ApplicationMenu(IContainer container) { container?.Add(this); }
@@ -230,14 +230,14 @@ namespace DevExpress.XtraBars.Ribbon
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
     }
 
-    public class RibbonStatusBar : Control
+    public partial class RibbonStatusBar : Control
     {
         public RibbonStatusBar() { Dock = DockStyle.Bottom; Height = 24; }
         public RibbonControl Ribbon { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
     }
 
-    public class RibbonForm : DevExpress.XtraEditors.XtraForm
+    public partial class RibbonForm : DevExpress.XtraEditors.XtraForm
     {
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
@@ -247,7 +247,7 @@ namespace DevExpress.XtraBars.Ribbon
 namespace DevExpress.XtraBars
 {
     /// <summary>An editor in the ribbon; its value is EditValue, shown in a text box.</summary>
-    public class BarEditItem : BarItem
+    public partial class BarEditItem : BarItem
     {
         private object _editValue;
 

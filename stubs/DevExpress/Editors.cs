@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
 
-    public class MaskProperties
+    public partial class MaskProperties
     {
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
@@ -32,7 +32,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Plus, Minus, Delete, OK, Search, Clear, Combo }
 
     /// <summary>A button of a button edit; only its tooltips are used.</summary>
-    public class EditorButton
+    public partial class EditorButton
     {
         public EditorButton() { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
@@ -47,7 +47,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component, ISupportInitialize
+    public partial class RepositoryItem : Component, ISupportInitialize
     {
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
@@ -65,13 +65,13 @@ namespace DevExpress.XtraEditors.Repository
         public void EndInit() { }
     }
 
-    public class RepositoryItemTextEdit : RepositoryItem
+    public partial class RepositoryItemTextEdit : RepositoryItem
     {
         public MaskProperties Mask { get; } = new MaskProperties();
         public int MaxLength { get; set; }
     }
 
-    public class RepositoryItemSpinEdit : RepositoryItemTextEdit
+    public partial class RepositoryItemSpinEdit : RepositoryItemTextEdit
     {
         public bool IsFloatValue { get; set; } = true;
         public decimal MinValue { get; set; }
@@ -79,7 +79,7 @@ namespace DevExpress.XtraEditors.Repository
         public decimal Increment { get; set; } = 1;
     }
 
-    public class RepositoryItemProgressBar : RepositoryItem
+    public partial class RepositoryItemProgressBar : RepositoryItem
     {
         public int Minimum { get; set; }
         public int Maximum { get; set; } = 100;
@@ -92,23 +92,23 @@ namespace DevExpress.XtraEditors
     public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
-    public class XtraForm : Form
+    public partial class XtraForm : Form
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject LookAndFeel { get; } = new AppearanceObject();
     }
 
-    public class XtraUserControl : UserControl
+    public partial class XtraUserControl : UserControl
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
-    public class XtraScrollableControl : ScrollableControl
+    public partial class XtraScrollableControl : ScrollableControl
     {
         public XtraScrollableControl() { AutoScroll = true; }
     }
 
-    public class StyleController : Component, ISupportInitialize
+    public partial class StyleController : Component, ISupportInitialize
     {
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }
@@ -123,7 +123,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>Base of the stand-in controls: tooltips and style, and an inner WinForms control
     /// that fills it and does the work.</summary>
-    public class BaseControl : Control
+    public partial class BaseControl : Control
     {
         private static readonly ToolTip SharedToolTip = new ToolTip();
         private SuperToolTip _superTip;
@@ -185,7 +185,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>An editor: EditValue holds the value, EditValueChanged tells of a change.</summary>
-    public class BaseEdit : BaseControl
+    public partial class BaseEdit : BaseControl
     {
         private object _editValue;
         protected bool Updating;
@@ -244,7 +244,7 @@ namespace DevExpress.XtraEditors
         public virtual void SelectAll() { }
     }
 
-    public class ChangingEventArgs : CancelEventArgs
+    public partial class ChangingEventArgs : CancelEventArgs
     {
         public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
         public object OldValue { get; private set; }
@@ -253,7 +253,7 @@ namespace DevExpress.XtraEditors
 
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
 
-    public class TextEdit : BaseEdit
+    public partial class TextEdit : BaseEdit
     {
         protected readonly TextBox Box = new TextBox();
         private RepositoryItemTextEdit _properties;
@@ -290,7 +290,7 @@ namespace DevExpress.XtraEditors
         public override void SelectAll() { Box.SelectAll(); }
     }
 
-    public class SpinEdit : TextEdit
+    public partial class SpinEdit : TextEdit
     {
         public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
         protected override RepositoryItemTextEdit CreateProperties() { return new RepositoryItemSpinEdit(); }
@@ -301,7 +301,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class SimpleButton : BaseControl, IButtonControl
+    public partial class SimpleButton : BaseControl, IButtonControl
     {
         private readonly Button _button = new Button();
 
@@ -337,7 +337,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class LabelControl : BaseControl
+    public partial class LabelControl : BaseControl
     {
         private readonly Label _label = new Label();
 
@@ -359,7 +359,7 @@ namespace DevExpress.XtraEditors
         public Image Image { get { return _label.Image; } set { _label.Image = value; } }
     }
 
-    public class PanelControl : Panel, ISupportInitialize
+    public partial class PanelControl : Panel, ISupportInitialize
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new BorderStyles BorderStyle { get; set; }
@@ -367,12 +367,12 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class GroupControl : PanelControl
+    public partial class GroupControl : PanelControl
     {
         public override string Text { get; set; }
     }
 
-    public class ProgressBarControl : BaseControl
+    public partial class ProgressBarControl : BaseControl
     {
         private readonly ProgressBar _bar = new ProgressBar();
 
@@ -391,7 +391,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public static class XtraMessageBox
+    public static partial class XtraMessageBox
     {
         public static DialogResult Show(string text) { return MessageBox.Show(text); }
         public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }

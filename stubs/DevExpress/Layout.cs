@@ -14,7 +14,7 @@ namespace DevExpress.XtraLayout.Utils
 
 namespace DevExpress.XtraLayout
 {
-    public class BaseLayoutItem : Component, ISupportInitialize
+    public partial class BaseLayoutItem : Component, ISupportInitialize
     {
         private LayoutVisibility _visibility;
         public string Name { get; set; }
@@ -36,7 +36,7 @@ namespace DevExpress.XtraLayout
         public void EndInit() { }
     }
 
-    public class LayoutControlItem : BaseLayoutItem
+    public partial class LayoutControlItem : BaseLayoutItem
     {
         private Label _caption;
         private string _text;
@@ -66,14 +66,14 @@ namespace DevExpress.XtraLayout
         }
     }
 
-    public class EmptySpaceItem : BaseLayoutItem { }
+    public partial class EmptySpaceItem : BaseLayoutItem { }
 
-    public class LayoutItemCollection : Collection<BaseLayoutItem>
+    public partial class LayoutItemCollection : Collection<BaseLayoutItem>
     {
         public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) Add(i); }
     }
 
-    public class LayoutControlGroup : BaseLayoutItem
+    public partial class LayoutControlGroup : BaseLayoutItem
     {
         public LayoutItemCollection Items { get; } = new LayoutItemCollection();
         public GroupElementLocation HeaderButtonsLocation { get; set; }
@@ -82,13 +82,13 @@ namespace DevExpress.XtraLayout
         internal override void Place(Control host) { foreach (var i in Items) i.Place(host); }
     }
 
-    public class OptionsView
+    public partial class OptionsView
     {
         public bool AllowHotTrack { get; set; }
         public bool HighlightFocusedItem { get; set; }
     }
 
-    public class LayoutControl : Panel, ISupportInitialize
+    public partial class LayoutControl : Panel, ISupportInitialize
     {
         public bool AllowCustomization { get; set; }
         public object Images { get; set; }

@@ -22,7 +22,7 @@ namespace DevExpress.XtraPrinting
     public enum PageInfo { None, Number, NumberOfTotal, RomLowNumber, RomHiNumber, DateTime, UserName, Total }
     public enum BorderDashStyle { Solid, Dash, Dot, DashDot, DashDotDot, Double }
 
-    public class PaddingInfo
+    public partial class PaddingInfo
     {
         public PaddingInfo() { }
         public PaddingInfo(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
@@ -41,7 +41,7 @@ namespace DevExpress.XtraReports.UI
     public enum LineDirection { Horizontal, Vertical, Slant, BackSlant }
 
     /// <summary>RTF text as a report stores it.</summary>
-    public class SerializableString
+    public partial class SerializableString
     {
         public SerializableString() : this("") { }
         public SerializableString(string value) { Value = value; }
@@ -50,7 +50,7 @@ namespace DevExpress.XtraReports.UI
         public static implicit operator string(SerializableString s) { return s?.Value; }
     }
 
-    public class StylePriority
+    public partial class StylePriority
     {
         public bool UseFont { get; set; }
         public bool UseBorders { get; set; }
@@ -60,24 +60,26 @@ namespace DevExpress.XtraReports.UI
         public bool UseForeColor { get; set; }
         public bool UseBackColor { get; set; }
         public bool UsePadding { get; set; }
+        public bool UseBorderDashStyle { get; set; }
     }
 
-    public class XRWatermark
+    public partial class XRWatermark
     {
         public ContentAlignment ImageAlign { get; set; }
         public Image Image { get; set; }
         public string Text { get; set; }
     }
 
-    public class XRControlCollection : Collection<XRControl>
+    public partial class XRControlCollection : Collection<XRControl>
     {
         internal XRControl Owner;
         public void AddRange(XRControl[] controls) { foreach (var c in controls) Add(c); }
+        public void SetChildIndex(XRControl control, int index) { if (Remove(control)) Insert(index, control); }
         protected override void InsertItem(int index, XRControl item) { item.Parent = Owner; base.InsertItem(index, item); }
     }
 
     /// <summary>A control of the report; PrintedText gives what the stand-in lists of it.</summary>
-    public class XRControl : Component
+    public partial class XRControl : Component
     {
         public XRControl() { Controls = new XRControlCollection { Owner = this }; }
 
@@ -92,6 +94,7 @@ namespace DevExpress.XtraReports.UI
         public float HeightF { get { return SizeF.Height; } set { SizeF = new SizeF(SizeF.Width, value); } }
         public float LeftF { get { return LocationFloat.X; } set { LocationFloat = new PointFloat(value, LocationFloat.Y); } }
         public float TopF { get { return LocationFloat.Y; } set { LocationFloat = new PointFloat(LocationFloat.X, value); } }
+        public float BottomF { get { return TopF + HeightF; } }
         public PaddingInfo Padding { get; set; } = new PaddingInfo();
         public Font Font { get; set; }
         public Color ForeColor { get; set; }
@@ -112,6 +115,7 @@ namespace DevExpress.XtraReports.UI
         public object Tag { get; set; }
         public XRControl Parent { get; internal set; }
         public XRControlCollection Controls { get; private set; }
+        public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
 
         public XtraReportBase Report
         {
@@ -135,28 +139,59 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public class XRLabel : XRControl
+    public partial class XRLabel : XRControl
     {
         public bool AutoWidth { get; set; }
-        public ControlBindings DataBindings { get; } = new ControlBindings();
     }
 
-    public class ControlBinding
+    public partial class XRBinding
     {
-        public ControlBinding(string propertyName, object dataSource, string dataMember) { PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember; }
+        public XRBinding(string propertyName, object dataSource, string dataMember) { PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember; }
+        public XRBinding(string propertyName, object dataSource, string dataMember, string formatString) : this(propertyName, dataSource, dataMember) { FormatString = formatString; }
         public string PropertyName { get; private set; }
         public object DataSource { get; private set; }
         public string DataMember { get; private set; }
         public string FormatString { get; set; }
     }
 
-    public class ControlBindings : Collection<ControlBinding>
+    public partial class XRBindingCollection : Collection<XRBinding>
     {
-        public ControlBinding Add(string propertyName, object dataSource, string dataMember) { var b = new ControlBinding(propertyName, dataSource, dataMember); Add(b); return b; }
-        public ControlBinding Add(string propertyName, object dataSource, string dataMember, string formatString) { var b = Add(propertyName, dataSource, dataMember); b.FormatString = formatString; return b; }
+        public XRBinding Add(string propertyName, object dataSource, string dataMember) { var b = new XRBinding(propertyName, dataSource, dataMember); Add(b); return b; }
+        public void AddRange(XRBinding[] bindings) { foreach (var b in bindings) Add(b); }
     }
 
-    public class XRPageInfo : XRControl
+    public enum XRColumnSortOrder { None, Ascending, Descending }
+    public enum GroupUnion { None, WholePage, WithFirstDetail }
+
+    public partial class GroupField
+    {
+        public GroupField(string fieldName, XRColumnSortOrder sortOrder) { FieldName = fieldName; SortOrder = sortOrder; }
+        public string FieldName { get; private set; }
+        public XRColumnSortOrder SortOrder { get; private set; }
+    }
+
+    public partial class GroupFieldCollection : Collection<GroupField>
+    {
+        public void AddRange(GroupField[] fields) { foreach (var f in fields) Add(f); }
+    }
+
+    /// <summary>A frame over several bands; the stand-in prints nothing of it.</summary>
+    public partial class XRCrossBandControl : XRControl
+    {
+        public Band StartBand { get; set; }
+        public Band EndBand { get; set; }
+        public PointFloat StartPointFloat { get; set; }
+        public PointFloat EndPointFloat { get; set; }
+    }
+
+    public partial class XRCrossBandBox : XRCrossBandControl { }
+
+    public partial class XRCrossBandControlCollection : Collection<XRCrossBandControl>
+    {
+        public void AddRange(XRCrossBandControl[] controls) { foreach (var c in controls) Add(c); }
+    }
+
+    public partial class XRPageInfo : XRControl
     {
         public string Format { get; set; }
         public PageInfo PageInfo { get; set; } = PageInfo.NumberOfTotal;
@@ -171,7 +206,7 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public class XRPictureBox : XRControl
+    public partial class XRPictureBox : XRControl
     {
         public Image Image { get; set; }
         public string ImageUrl { get; set; }
@@ -182,19 +217,19 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public class XRLine : XRControl
+    public partial class XRLine : XRControl
     {
         public int LineWidth { get; set; } = 1;
         public LineDirection LineDirection { get; set; }
         protected internal override string PrintedText { get { return null; } }
     }
 
-    public class XRPanel : XRControl
+    public partial class XRPanel : XRControl
     {
         protected internal override string PrintedText { get { return null; } }
     }
 
-    public class XRRichText : XRControl
+    public partial class XRRichText : XRControl
     {
         public SerializableString RtfText { get; set; } = new SerializableString();
         public string Rtf { get { return RtfText?.Value; } set { RtfText = new SerializableString(value); } }
@@ -204,27 +239,27 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public class XRTableCellCollection : Collection<XRTableCell>
+    public partial class XRTableCellCollection : Collection<XRTableCell>
     {
         public void AddRange(XRTableCell[] cells) { foreach (var c in cells) Add(c); }
     }
 
-    public class XRTableRowCollection : Collection<XRTableRow>
+    public partial class XRTableRowCollection : Collection<XRTableRow>
     {
         public XRTableRow FirstRow { get { return Count > 0 ? this[0] : null; } }
         public void AddRange(XRTableRow[] rows) { foreach (var r in rows) Add(r); }
     }
 
-    public class XRTableCell : XRLabel
+    public partial class XRTableCell : XRLabel
     {
-        public float Weight { get; set; } = 1;
+        public double Weight { get; set; } = 1;
     }
 
-    public class XRTableRow : XRControl
+    public partial class XRTableRow : XRControl
     {
         public XRTableRow() { Cells = new XRTableCellCollection(); }
         public new XRTableCellCollection Cells { get; private set; }
-        public float Weight { get; set; } = 1;
+        public double Weight { get; set; } = 1;
 
         internal override void Print(List<string> lines, string indent)
         {
@@ -242,7 +277,7 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public class XRTable : XRControl
+    public partial class XRTable : XRControl, ISupportInitialize
     {
         public XRTableRowCollection Rows { get; } = new XRTableRowCollection();
         public void BeginInit() { }
@@ -257,7 +292,7 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public class XRSubreport : XRControl
+    public partial class XRSubreport : XRControl
     {
         public XtraReport ReportSource { get; set; }
 
@@ -270,12 +305,12 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public class XRPageBreak : XRControl
+    public partial class XRPageBreak : XRControl
     {
         internal override void Print(List<string> lines, string indent) { if (Visible) lines.Add(indent + "----"); }
     }
 
-    public class Band : XRControl
+    public partial class Band : XRControl
     {
         public SubBandCollection SubBands { get; } = new SubBandCollection();
 
@@ -284,25 +319,43 @@ namespace DevExpress.XtraReports.UI
             var e = new PrintEventArgs();
             OnBeforePrint(e);
             if (e.Cancel || !Visible) return;
-            foreach (var c in Controls.OrderBy(c => c.TopF).ThenBy(c => c.LeftF).ToList()) c.Print(lines, indent);
+            // Controls side by side (same top) make one line, joined by " | ".
+            foreach (var row in Controls.GroupBy(c => Math.Round(c.TopF)).OrderBy(g => g.Key))
+            {
+                var parts = new List<string>();
+                foreach (var c in row.OrderBy(c => c.LeftF))
+                {
+                    var own = new List<string>();
+                    c.Print(own, "");
+                    if (own.Count == 1) { parts.Add(own[0]); continue; }
+                    if (parts.Count > 0) { lines.Add(indent + string.Join(" | ", parts)); parts.Clear(); }
+                    lines.AddRange(own.Select(l => indent + l));
+                }
+                if (parts.Count > 0) lines.Add(indent + string.Join(" | ", parts));
+            }
             foreach (var b in SubBands) b.Print(lines, indent);
         }
     }
 
-    public class SubBand : Band { }
-    public class SubBandCollection : Collection<SubBand> { }
+    public partial class SubBand : Band { }
+    public partial class SubBandCollection : Collection<SubBand> { }
 
-    public class DetailBand : Band { }
-    public class TopMarginBand : Band { }
-    public class BottomMarginBand : Band { }
-    public class PageHeaderBand : Band { }
-    public class PageFooterBand : Band { }
-    public class ReportHeaderBand : Band { }
-    public class ReportFooterBand : Band { }
-    public class GroupHeaderBand : Band { }
-    public class GroupFooterBand : Band { }
+    public partial class DetailBand : Band { }
+    public partial class TopMarginBand : Band { }
+    public partial class BottomMarginBand : Band { }
+    public partial class PageHeaderBand : Band { }
+    public partial class PageFooterBand : Band { }
+    public partial class ReportHeaderBand : Band { }
+    public partial class ReportFooterBand : Band { }
+    public partial class GroupHeaderBand : Band
+    {
+        public GroupFieldCollection GroupFields { get; } = new GroupFieldCollection();
+        public GroupUnion GroupUnion { get; set; }
+        public int Level { get; set; }
+    }
+    public partial class GroupFooterBand : Band { }
 
-    public class BandCollection : Collection<Band>
+    public partial class BandCollection : Collection<Band>
     {
         internal XtraReportBase Owner;
         public void AddRange(Band[] bands) { foreach (var b in bands) Add(b); }
@@ -311,7 +364,7 @@ namespace DevExpress.XtraReports.UI
     }
 
     /// <summary>A report or a detail report: its bands, printed in page order.</summary>
-    public class XtraReportBase : Band
+    public partial class XtraReportBase : Band
     {
         private static readonly Type[] Order =
         {
@@ -327,62 +380,75 @@ namespace DevExpress.XtraReports.UI
         public string DataMember { get; set; }
         public object CurrentRow { get; private set; }
 
+        public XRCrossBandControlCollection CrossBandControls { get; } = new XRCrossBandControlCollection();
+
+        /// <summary>Prints the bands in page order; with data, the detail band once a row, and
+        /// a group header with a group field once a group, bound to the group's first row.</summary>
         internal void PrintReport(List<string> lines, string indent)
         {
             var e = new PrintEventArgs();
             OnBeforePrint(e);
             if (e.Cancel) return;
-            foreach (var band in Bands.OrderBy(b => Array.IndexOf(Order, b.GetType().BaseType == typeof(Band) ? b.GetType() : b.GetType().BaseType)).ToList())
+            var bands = Bands.OrderBy(b => Array.IndexOf(Order, b.GetType().BaseType == typeof(Band) ? b.GetType() : b.GetType().BaseType)).ToList();
+            var rows = DataSource is IEnumerable list && !(DataSource is string) ? list.Cast<object>().ToList() : null;
+            var grouping = bands.OfType<GroupHeaderBand>().FirstOrDefault(g => g.GroupFields.Count > 0);
+            foreach (var band in bands)
             {
-                if (band is DetailBand && DataSource is IEnumerable rows && !(DataSource is string))
+                if (rows == null || !(band is DetailBand)) { if (band != grouping) band.Print(lines, indent); continue; }
+                var groups = grouping == null
+                    ? new List<List<object>> { rows }
+                    : rows.GroupBy(r => Convert.ToString(Value(r, grouping.GroupFields[0].FieldName))).OrderBy(g => g.Key).Select(g => g.ToList()).ToList();
+                foreach (var group in groups)
                 {
-                    foreach (var row in rows)
+                    if (grouping != null && group.Count > 0) { Bind(grouping, group[0]); grouping.Print(lines, indent); }
+                    foreach (var row in group)
                     {
                         CurrentRow = row;
                         Bind(band, row);
                         band.Print(lines, indent);
                     }
-                    CurrentRow = null;
                 }
-                else band.Print(lines, indent);
+                CurrentRow = null;
             }
         }
 
-        /// <summary>Fills the bound labels of a band from one data row.</summary>
+        private static object Value(object row, string member)
+        {
+            return row?.GetType().GetProperty(member)?.GetValue(row, null);
+        }
+
+        /// <summary>Fills the bound texts of a band from one data row.</summary>
         private static void Bind(XRControl control, object row)
         {
             var children = control is XRTable t ? t.Rows.SelectMany(r => r.Cells).Cast<XRControl>() : control.Controls;
             foreach (var c in children)
             {
-                if (c is XRLabel label)
-                    foreach (var b in label.DataBindings)
-                    {
-                        var prop = row.GetType().GetProperty(b.DataMember);
-                        var value = prop?.GetValue(row, null);
-                        var text = string.IsNullOrEmpty(b.FormatString) ? Convert.ToString(value) : string.Format(b.FormatString, value);
-                        if (b.PropertyName == "Text") label.Text = text;
-                    }
+                foreach (var b in c.DataBindings)
+                {
+                    var value = Value(row, b.DataMember);
+                    if (b.PropertyName == "Text") c.Text = string.IsNullOrEmpty(b.FormatString) ? Convert.ToString(value) : string.Format(b.FormatString, value);
+                }
                 Bind(c, row);
             }
         }
     }
 
-    public class DetailReportBand : XtraReportBase
+    public partial class DetailReportBand : XtraReportBase
     {
         internal override void Print(List<string> lines, string indent) { PrintReport(lines, indent); }
     }
 
     /// <summary>What CreateDocument made: the printed lines of one report.</summary>
-    public class Page
+    public partial class Page
     {
         public Page(string title, List<string> lines) { Title = title; Lines = lines; }
         public string Title { get; private set; }
         public List<string> Lines { get; private set; }
     }
 
-    public class PageList : List<Page> { }
+    public partial class PageList : List<Page> { }
 
-    public class XtraReport : XtraReportBase, ISupportInitialize
+    public partial class XtraReport : XtraReportBase, ISupportInitialize
     {
         public Margins Margins { get; set; } = new Margins(100, 100, 100, 100);
         public int PageHeight { get; set; }
@@ -424,7 +490,7 @@ namespace DevExpress.XtraReports.UI
     }
 
     /// <summary>The stand-in preview: a window listing the report's lines page by page.</summary>
-    public static class ReportPreviewForm
+    public static partial class ReportPreviewForm
     {
         public static Form Show(XtraReport report, bool modal = false)
         {

@@ -11,14 +11,14 @@ namespace DevExpress.XtraRichEdit.API.Native
     public enum ParagraphAlignment { Left, Right, Center, Justify }
     public enum UnderlineType { None, Single }
 
-    public class DocumentRange
+    public partial class DocumentRange
     {
         internal DocumentRange(int start, int length) { Start = start; Length = length; }
         public int Start { get; private set; }
         public int Length { get; private set; }
     }
 
-    public class CharacterProperties
+    public partial class CharacterProperties
     {
         internal CharacterProperties(DocumentRange range) { Range = range; }
         internal DocumentRange Range;
@@ -30,14 +30,14 @@ namespace DevExpress.XtraRichEdit.API.Native
         public float? FontSize { get; set; }
     }
 
-    public class Paragraph
+    public partial class Paragraph
     {
         private readonly Document _document;
         internal Paragraph(Document document) { _document = document; }
         public ParagraphAlignment Alignment { get { return _document.Alignment; } set { _document.Alignment = value; } }
     }
 
-    public class Document
+    public partial class Document
     {
         internal readonly RichTextBox Box = new RichTextBox();
         internal ParagraphAlignment Alignment;
@@ -88,7 +88,7 @@ namespace DevExpress.XtraRichEdit.API.Native
 
 namespace DevExpress.XtraRichEdit
 {
-    public class RichEditDocumentServer : IDisposable
+    public partial class RichEditDocumentServer : IDisposable
     {
         public Document Document { get; } = new Document();
         public string RtfText { get { return Document.RtfText; } set { Document.RtfText = value; } }
@@ -97,7 +97,7 @@ namespace DevExpress.XtraRichEdit
     }
 
     /// <summary>Plain text of an RTF string, for the stand-in report listing.</summary>
-    public static class RtfConverter
+    public static partial class RtfConverter
     {
         public static string ToPlainText(string rtf)
         {

@@ -4,14 +4,14 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
-    public class XtraTabPage : TabPage
+    public partial class XtraTabPage : TabPage
     {
         public SuperToolTip SuperTip { get; set; }
         public bool PageVisible { get { return Visible; } set { Visible = value; } }
         public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
     }
 
-    public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
+    public partial class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
         public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { SelectedTab = value; } }
         public void BeginInit() { }

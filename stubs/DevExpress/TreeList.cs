@@ -14,13 +14,13 @@ using DevExpress.XtraTreeList.Nodes;
 
 namespace DevExpress.XtraTreeList.Columns
 {
-    public class OptionsColumn
+    public partial class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
         public bool AllowSort { get; set; } = true;
     }
 
-    public class TreeListColumn
+    public partial class TreeListColumn
     {
         public string Caption { get; set; }
         public string FieldName { get; set; }
@@ -34,7 +34,7 @@ namespace DevExpress.XtraTreeList.Columns
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
     }
 
-    public class TreeListColumnCollection : Collection<TreeListColumn>
+    public partial class TreeListColumnCollection : Collection<TreeListColumn>
     {
         public void AddRange(TreeListColumn[] columns) { foreach (var c in columns) Add(c); }
         protected override void InsertItem(int index, TreeListColumn item) { item.AbsoluteIndex = Count; base.InsertItem(index, item); }
@@ -43,7 +43,7 @@ namespace DevExpress.XtraTreeList.Columns
 
 namespace DevExpress.XtraTreeList.Nodes
 {
-    public class TreeListNode
+    public partial class TreeListNode
     {
         private readonly object[] _values;
         internal readonly TreeNode View = new TreeNode();
@@ -93,7 +93,7 @@ namespace DevExpress.XtraTreeList.Nodes
         }
     }
 
-    public class TreeListNodes : IEnumerable<TreeListNode>
+    public partial class TreeListNodes : IEnumerable<TreeListNode>
     {
         private readonly List<TreeListNode> _nodes = new List<TreeListNode>();
         private readonly TreeList _owner;
@@ -127,7 +127,7 @@ namespace DevExpress.XtraTreeList.Nodes
 
 namespace DevExpress.XtraTreeList
 {
-    public class FocusedNodeChangedEventArgs : EventArgs
+    public partial class FocusedNodeChangedEventArgs : EventArgs
     {
         public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) { OldNode = oldNode; Node = node; }
         public TreeListNode OldNode { get; private set; }
@@ -136,7 +136,7 @@ namespace DevExpress.XtraTreeList
 
     public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
 
-    public class TreeListAppearanceCollection
+    public partial class TreeListAppearanceCollection
     {
         public AppearanceObject Empty { get; } = new AppearanceObject();
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
@@ -147,20 +147,20 @@ namespace DevExpress.XtraTreeList
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
     }
 
-    public class TreeListOptionsMenu
+    public partial class TreeListOptionsMenu
     {
         public bool EnableColumnMenu { get; set; }
         public bool EnableFooterMenu { get; set; }
     }
 
-    public class TreeListOptionsView
+    public partial class TreeListOptionsView
     {
         public bool ShowIndicator { get; set; }
         public bool ShowPreview { get; set; }
         public bool ShowSummaryFooter { get; set; }
     }
 
-    public class TreeList : Control, ISupportInitialize
+    public partial class TreeList : Control, ISupportInitialize
     {
         internal readonly TreeView View = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
         private readonly Dictionary<int, TreeListNode> _byId = new Dictionary<int, TreeListNode>();

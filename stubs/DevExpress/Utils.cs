@@ -22,7 +22,7 @@ namespace DevExpress.Utils
     public enum GroupElementLocation { Default, BeforeText, AfterText }
     public enum Locations { Default, Left, Right, Top, Bottom }
 
-    public class FormatInfo
+    public partial class FormatInfo
     {
         public string FormatString { get; set; } = "";
         public FormatType FormatType { get; set; }
@@ -40,7 +40,7 @@ namespace DevExpress.Utils
         }
     }
 
-    public class TextOptions
+    public partial class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
@@ -48,7 +48,7 @@ namespace DevExpress.Utils
         public Trimming Trimming { get; set; }
     }
 
-    public class AppearanceOptions
+    public partial class AppearanceOptions
     {
         public bool UseFont { get; set; }
         public bool UseBackColor { get; set; }
@@ -58,7 +58,7 @@ namespace DevExpress.Utils
         public bool UseImage { get; set; }
     }
 
-    public class AppearanceObject
+    public partial class AppearanceObject
     {
         public static Font DefaultFont { get { return Control.DefaultFont; } }
         public Color BackColor { get; set; }
@@ -72,7 +72,7 @@ namespace DevExpress.Utils
         public TextOptions TextOptions { get; } = new TextOptions();
     }
 
-    public class PointFloat
+    public partial class PointFloat
     {
         public PointFloat(float x, float y) { X = x; Y = y; }
         public float X { get; set; }
@@ -80,13 +80,13 @@ namespace DevExpress.Utils
     }
 
     /// <summary>One part (title, contents or footer) of a super tooltip.</summary>
-    public class ToolTipItem
+    public partial class ToolTipItem
     {
         public string Text { get; set; }
         public Image Image { get; set; }
     }
 
-    public class SuperToolTipSetupArgs
+    public partial class SuperToolTipSetupArgs
     {
         public ToolTipItem Title { get; } = new ToolTipItem();
         public ToolTipItem Contents { get; } = new ToolTipItem();
@@ -95,7 +95,7 @@ namespace DevExpress.Utils
     }
 
     /// <summary>A tooltip of title, contents and footer; shown as plain text.</summary>
-    public class SuperToolTip : IDisposable
+    public partial class SuperToolTip : IDisposable
     {
         public int MaxWidth { get; set; }
         public SuperToolTipSetupArgs Args { get; private set; } = new SuperToolTipSetupArgs();
@@ -115,7 +115,7 @@ namespace DevExpress.Utils
         public void Dispose() { IsDisposed = true; }
     }
 
-    public class ToolTipControllerShowEventArgs : EventArgs
+    public partial class ToolTipControllerShowEventArgs : EventArgs
     {
         public SuperToolTip SuperTip { get; set; }
         public ToolTipLocation ToolTipLocation { get; set; }
@@ -124,7 +124,7 @@ namespace DevExpress.Utils
     }
 
     /// <summary>Keeps one tooltip per control and shows it through a WinForms ToolTip.</summary>
-    public class ToolTipController : Component
+    public partial class ToolTipController : Component
     {
         private readonly Dictionary<Control, SuperToolTip> _tips = new Dictionary<Control, SuperToolTip>();
         private readonly ToolTip _toolTip = new ToolTip();
@@ -165,7 +165,7 @@ namespace DevExpress.Utils
     }
 
     /// <summary>Images of an ImageCollection as stored in a resource (a PNG placeholder).</summary>
-    public class ImageCollectionStreamer
+    public partial class ImageCollectionStreamer
     {
         public ImageCollectionStreamer(Image image) { Image = image; }
         public ImageCollectionStreamer(Stream stream) : this(new Bitmap(stream)) { }
@@ -174,7 +174,7 @@ namespace DevExpress.Utils
 
     /// <summary>The images of a collection by index; every index without its own image shows the
     /// collection's placeholder.</summary>
-    public class ImageCollectionImages
+    public partial class ImageCollectionImages
     {
         private readonly Dictionary<int, Image> _images = new Dictionary<int, Image>();
         private readonly Dictionary<int, string> _keys = new Dictionary<int, string>();
@@ -189,7 +189,7 @@ namespace DevExpress.Utils
         }
     }
 
-    public class ImageCollection : Component, ISupportInitialize
+    public partial class ImageCollection : Component, ISupportInitialize
     {
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
@@ -208,7 +208,7 @@ namespace DevExpress.Utils
         public void EndInit() { }
     }
 
-    public class SharedImageCollection : ImageCollection
+    public partial class SharedImageCollection : ImageCollection
     {
         public SharedImageCollection() { }
         public SharedImageCollection(IContainer container) : base(container) { }

@@ -3,7 +3,7 @@
 // reader.
 
 /// <summary>Stand-in for the hidden string holder that FormEditValue reads.</summary>
-public static class Strings
+public static partial class Strings
 {
     public static string Get(int id) { return "#" + id; }
 }
@@ -11,7 +11,7 @@ public static class Strings
 namespace Resources2
 {
     /// <summary>Stand-in for the hidden string table of Solmelix.Base.</summary>
-    public static class StringTable
+    public static partial class StringTable
     {
         public static string GetString(int id) { return "#" + id; }
     }
@@ -20,7 +20,7 @@ namespace Resources2
 namespace HiddenStrings
 {
     /// <summary>Stand-in for ReportBase's hidden token getter.</summary>
-    public static class ReportBaseTokens
+    public static partial class ReportBaseTokens
     {
         public static string GetToken_(int id) { return "#" + id; }
     }
@@ -29,7 +29,7 @@ namespace HiddenStrings
 namespace gsEPgQ9IQbl6CQPGIm
 {
     /// <summary>Stand-in for the assembly resolver's obfuscated string holder.</summary>
-    public static class Tt6HCMs5xV2ACIcNYv
+    public static partial class Tt6HCMs5xV2ACIcNYv
     {
         public static string sDtqCDT1I(int id) { return "#" + id; }
     }
@@ -38,7 +38,7 @@ namespace gsEPgQ9IQbl6CQPGIm
 namespace Support.Startup
 {
     /// <summary>Stand-in for the obfuscator's start-up hook: does nothing.</summary>
-    public static class StartupHelper
+    public static partial class StartupHelper
     {
         public static void Initialize() { }
     }

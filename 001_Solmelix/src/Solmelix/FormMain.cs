@@ -6,7 +6,9 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using Solmelix.Base;
+using Solmelix.Print;
 using Solmelix.Project;
+using Solmelix.Project.Xml;
 
 namespace Solmelix
 {
@@ -21,7 +23,9 @@ namespace Solmelix
     private readonly RibbonPage _pageProject = new RibbonPage("Projekt");
     private readonly SplitContainer _split = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 280 };
     private readonly StatusStrip _statusBar = new StatusStrip();
+    private readonly UserControlPerson _customer = new UserControlPerson { Dock = DockStyle.Fill };
     private Modules _modules;
+    private string _fileName;
 
     public FormMain(ITranslation translation)
     {
@@ -36,6 +40,24 @@ namespace Solmelix
       Controls.Add(_ribbon);
       Controls.Add(_statusBar);
       Load += (s, e) => _split.SplitterDistance = 300;
+      AddGroup("Datei", Command("Neu", NewProject), Command("Öffnen", OpenProject), Command("Speichern", () => SaveProject(false)), Command("Speichern unter", () => SaveProject(true)));
+      AddGroup("Projekt", Command("Kundendaten", ShowCustomer));
+      AddGroup("Drucken", Command("Vorschau Auswahl", () => PrintSelected()?.ShowPreview()), Command("Vorschau Projekt", () => PrintProject().ShowPreview()));
+    }
+
+    private static BarButtonItem Command(string caption, Action action)
+    {
+      var item = new BarButtonItem { Caption = caption };
+      item.ItemClick += (s, e) => action();
+      return item;
+    }
+
+    private void AddGroup(string caption, params BarItem[] items)
+    {
+      var group = new RibbonPageGroup(caption);
+      group.ItemLinks.AddRange(items);
+      _pageProject.Groups.Add(group);
+      _ribbon.Rebuild();
     }
 
     public ITranslation Translation { get; private set; }
@@ -56,6 +78,128 @@ namespace Solmelix
       projectTree.Dock = DockStyle.Fill;
       _split.Panel1.Controls.Add(projectTree);
       modules.SelectedChanged += ModulesSelectedChanged;
+      project.PropertyChanged += ProjectPropertyChanged;
+      _customer.Translation = Translation;
+      _customer.Person = project.Customer;
+    }
+
+    /// <summary>
+    /// Customer data shows while the project is in its project-data mode; a sub-project chosen
+    /// in the tree brings its module back.
+    /// </summary>
+    private void ProjectPropertyChanged(object sender, PropertyChangedEventArgs e)
+    {
+      if (e.PropertyName != nameof(Base.Project.SelectMode)) return;
+      var showCustomer = Project.SelectMode == SelectMode.ProjectData;
+      if (showCustomer) _split.Panel2.Controls.Add(_customer); else _split.Panel2.Controls.Remove(_customer);
+      _customer.BringToFront();
+      if (_modules.Selected != null) _modules.Selected.UserControl.Visible = !showCustomer;
+    }
+
+    public void ShowCustomer() => Project.SelectMode = SelectMode.ProjectData;
+
+    public UserControlPerson CustomerControl => _customer;
+
+    public void NewProject()
+    {
+      Project.SelectedSubProject = null;
+      Project.Clear();
+      Project.Created = Project.Updated = DateTime.Today;
+      new Person(PersonType.Customer).AssignTo(Project.Customer);
+      _fileName = null;
+    }
+
+    private void OpenProject()
+    {
+      using (var dialog = new OpenFileDialog { Filter = FileFilter })
+        if (dialog.ShowDialog(this) == DialogResult.OK) OpenProject(dialog.FileName);
+    }
+
+    /// <summary>
+    /// Opens a project file; a file that is no project is refused with a message.
+    /// </summary>
+    public bool OpenProject(string fileName)
+    {
+      try
+      {
+        ProjectFile.Load(Project, fileName);
+      }
+      catch (Exception ex) when (ex is System.IO.IOException || ex is FormatException || ex is ArgumentException)
+      {
+        MessageBox.Show(this, fileName + Environment.NewLine + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return false;
+      }
+      _fileName = fileName;
+      foreach (var modul in _modules) modul.InvokeAfterLoad(EventArgs.Empty);
+      return true;
+    }
+
+    private void SaveProject(bool askName)
+    {
+      if (askName || _fileName == null)
+        using (var dialog = new SaveFileDialog { Filter = FileFilter, DefaultExt = "pfe" })
+        {
+          if (dialog.ShowDialog(this) != DialogResult.OK) return;
+          _fileName = dialog.FileName;
+        }
+      SaveProject(_fileName);
+    }
+
+    public void SaveProject(string fileName)
+    {
+      foreach (var modul in _modules) modul.InvokeBeforeSave(EventArgs.Empty);
+      Project.Updated = DateTime.Today;
+      ProjectFile.Save(Project, fileName);
+      _fileName = fileName;
+    }
+
+    private const string FileFilter = "Solmelix (*.pfe)|*.pfe";
+
+    /// <summary>
+    /// The selected sub-project's report, made ready to show.
+    /// </summary>
+    public ReportBase PrintSelected()
+    {
+      var report = _modules.Selected?.Report;
+      report?.CreateDocument();
+      return report;
+    }
+
+    /// <summary>
+    /// The whole project: title page, then each sub-project's title and report, then the part
+    /// list of all sub-projects.
+    /// </summary>
+    public ReportTitleSuite PrintProject()
+    {
+      var selected = Project.SelectedSubProject;
+      var parts = new JoinPartList();
+      var suite = new ReportTitleSuite { Translation = Translation, Project = Project };
+      using (var status = XtraFormStatus.ShowStatusForm("", Text, this))
+      {
+        suite.CreateDocument();
+        var subProjects = Project.ToList();
+        for (var i = 0; i < subProjects.Count; i++)
+        {
+          var subProject = subProjects[i];
+          status.UpdateCaptionProgress(subProject.Position ?? "", (double)i / subProjects.Count);
+          var title = new ReportTitleSubProject { Translation = Translation, SubProject = subProject };
+          title.CreateDocument();
+          suite.Pages.AddRange(title.Pages);
+          var modul = _modules[subProject.ProjectType];
+          if (modul == null) continue;
+          Project.SelectedSubProject = subProject;
+          var report = modul.Report;
+          report.CreateDocument();
+          suite.Pages.AddRange(report.Pages);
+          parts.Merge(modul.GetPartList().GetJoinedParts);
+        }
+        status.UpdateProgress(1);
+        var partList = new ReportPartList { Translation = Translation, PartList = parts, ProjectType = ProjectType.Profiles };
+        partList.CreateDocument();
+        suite.Pages.AddRange(partList.Pages);
+      }
+      Project.SelectedSubProject = selected;
+      return suite;
     }
 
     private void ModulesSelectedChanged(object sender, ModuleChangedEventArgs e)

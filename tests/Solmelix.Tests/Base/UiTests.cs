@@ -75,13 +75,12 @@ namespace Tests.Base
       report.CreateDocument();
       var lines = report.PrintedLines.ToList();
 
-      Assert.Contains("Freigabe", lines);
-      Assert.Contains(DateTime.Today.ToShortDateString(), lines);
-      Assert.Contains(lines, l => l.StartsWith("#8562#2706") && l.EndsWith(Application.ProductVersion));
+      Assert.Contains(lines, l => l.StartsWith("Freigabe"));
+      Assert.Contains(DateTime.Today.ToShortDateString() + " | #8562#2706" + Application.ProductVersion + " | ", lines.Last());
 
       report.ShowHeader = false;
       report.CreateDocument();
-      Assert.DoesNotContain("Freigabe", report.PrintedLines);
+      Assert.DoesNotContain(report.PrintedLines, l => l.Contains("Freigabe"));
     }
   }
 }
