@@ -329,11 +329,28 @@ namespace DevExpress.XtraEditors
 
         public void PerformClick() { OnClick(EventArgs.Empty); }
 
+        private static readonly System.Reflection.FieldInfo FormResult =
+            typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        /// <summary>As a WinForms button: the form takes the button's DialogResult before the
+        /// Click handlers run, so a handler can still cancel it. Mono closes a modal form as soon as
+        /// its DialogResult is set, so the result is stored quietly first and set for real only if
+        /// it is still there after the handlers.</summary>
         protected override void OnClick(EventArgs e)
         {
-            base.OnClick(e);
             var form = FindForm();
-            if (form != null && DialogResult != DialogResult.None) form.DialogResult = DialogResult;
+            if (form == null || DialogResult == DialogResult.None || FormResult == null)
+            {
+                if (form != null && DialogResult != DialogResult.None) form.DialogResult = DialogResult;
+                base.OnClick(e);
+                return;
+            }
+            FormResult.SetValue(form, DialogResult);
+            base.OnClick(e);
+            var result = form.DialogResult;
+            if (result == DialogResult.None) return;
+            FormResult.SetValue(form, DialogResult.None);
+            form.DialogResult = result;
         }
     }
 

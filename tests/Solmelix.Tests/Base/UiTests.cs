@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -81,6 +82,33 @@ namespace Tests.Base
       report.ShowHeader = false;
       report.CreateDocument();
       Assert.DoesNotContain(report.PrintedLines, l => l.Contains("Freigabe"));
+    }
+
+    [Fact]
+    public void EditValueReturnsTheTypedNumberAndRefusesOneOutOfRange()
+    {
+      var inputs = new Queue<string>(new[] { "150", "42.5" });
+      var refused = 0;
+      using (var timer = new Timer { Interval = 200 })
+      {
+        timer.Tick += (s, e) =>
+        {
+          var forms = Application.OpenForms.Cast<Form>().ToList();
+          var message = forms.FirstOrDefault(f => f.Text == FormEditValue.MessageAttentionWrongInput);
+          if (message != null) { refused++; message.DialogResult = DialogResult.OK; return; }
+          var dialog = forms.OfType<FormEditValue>().FirstOrDefault();
+          if (dialog == null || inputs.Count == 0) return;
+          dialog.Controls.OfType<TextEdit>().Single().Text = inputs.Dequeue();
+          var ok = dialog.Controls.OfType<SimpleButton>().Single(b => b.DialogResult == DialogResult.OK);
+          dialog.BeginInvoke((Action)ok.PerformClick);
+        };
+        timer.Start();
+        var value = 10.0;
+
+        Assert.True(FormEditValue.EditValue(ref value, 0.0, 100.0, null));
+        Assert.Equal(42.5, value);
+        Assert.Equal(1, refused);
+      }
     }
   }
 }

@@ -14,7 +14,8 @@ namespace Tests.ProjectTree
 {
   public class ProjectTreeTests
   {
-    /// <summary>A module with a report of its sub-project's count and a part list of one part.</summary>
+    /// <summary>A module of the one type that has none in the program (Sandwich), with a report of
+    /// its sub-project's position and a part list of one part.</summary>
     private class CountingModul : Modul
     {
       private readonly ProjectType _type;
@@ -53,8 +54,7 @@ namespace Tests.ProjectTree
     private static FormMain Window()
     {
       var window = Program.CreateMainWindow();
-      window.Modules.Add(new CountingModul(ProjectType.VS));
-      window.Modules.Add(new CountingModul(ProjectType.STA));
+      window.Modules.Add(new CountingModul(ProjectType.Sandwich));
       window.Show();
       return window;
     }
@@ -70,29 +70,29 @@ namespace Tests.ProjectTree
       using (var window = Window())
       {
         var tree = Tree(window);
-        var vsGroup = tree.Nodes.Single(n => Equals(n[2], Solmelix.Project.TreeList.NodeType.VS));
+        var group = tree.Nodes.Single(n => Equals(n[2], Solmelix.Project.TreeList.NodeType.Sandwich));
 
-        tree.FocusedNode = vsGroup;
+        tree.FocusedNode = group;
         Button(window, "simpleButtonEdit").PerformClick();
-        tree.FocusedNode = vsGroup;
+        tree.FocusedNode = group;
         Button(window, "simpleButtonEdit").PerformClick();
         var first = window.Project[0];
         var second = window.Project[1];
         Assert.Same(second, window.Project.SelectedSubProject);
-        Assert.Equal(2, vsGroup.Nodes.Count);
+        Assert.Equal(2, group.Nodes.Count);
 
         Button(window, "simpleButtonMoveUp").PerformClick();
         Assert.Equal(new[] { second, first }, window.Project.ToArray());
 
         Button(window, "simpleButtonCopy").PerformClick();
         Assert.Equal(3, window.Project.Count);
-        Assert.Equal(3, vsGroup.Nodes.Count);
+        Assert.Equal(3, group.Nodes.Count);
 
-        tree.FocusedNode = vsGroup.Nodes[0];
+        tree.FocusedNode = group.Nodes[0];
         Button(window, "simpleButtonRemove").PerformClick();
         Assert.Equal(2, window.Project.Count);
         Assert.DoesNotContain(second, window.Project);
-        Assert.Equal(2, vsGroup.Nodes.Count);
+        Assert.Equal(2, group.Nodes.Count);
         window.Close();
       }
     }
@@ -166,8 +166,8 @@ namespace Tests.ProjectTree
     {
       using (var window = Window())
       {
-        new SubProject(window.Project, ProjectType.VS) { Position = "W1", CountParts = 2 };
-        new SubProject(window.Project, ProjectType.STA) { Position = "D1", CountParts = 3 };
+        new SubProject(window.Project, ProjectType.Sandwich) { Position = "W1", CountParts = 2 };
+        new SubProject(window.Project, ProjectType.Sandwich) { Position = "D1", CountParts = 3 };
 
         var lines = window.PrintProject().PrintedLines.ToList();
 
