@@ -54,9 +54,9 @@ namespace Solmelix.Base
             get
             {
                 // Computed once and cached; CodeBase is a file URI, so the "file:\" prefix left by
-                // GetDirectoryName is stripped and a trailing backslash added.
+                // GetDirectoryName ("file:" on Mono) is stripped and a trailing backslash added.
                 if (app_folder == "")
-                    app_folder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase).Replace("file:\\", "") + @"\";
+                    app_folder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase).Replace("file:\\", "").Replace("file:", "") + @"\";
 
                 return app_folder;
             }

@@ -316,8 +316,8 @@ namespace Solmelix.DB682
             LastkombinationVorzeichenErmittelnEtag();
 
             // Without shear or torsion there is no lever-arm bending on the anchor, so bending is
-            // switched off for this combination; it is not switched back on for later
-            // combinations.
+            // switched off for this combination only; each combination starts from the input.
+            BemessungsdatenETAG2.Biegung_des_Duebels = DesignData.Zwischenschicht;
             if (Solmelix.Base.Extensions.Extensions.NearZero(BemessungsdatenETAG.V) &&
                 Solmelix.Base.Extensions.Extensions.NearZero(BemessungsdatenETAG.Mt))
             {

@@ -11,8 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Solmelix.Base;
-using Solmelix.Base.Enums;
-using SetupBase.Base;
 using Solmelix.DB682.Anchors;
 using Solmelix.DB682.Base.Enums;
 using Solmelix.DB682.Geometrie;
@@ -21,9 +19,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Ribbon;
 using Solmelix.DB682.Base.Loads;
 using Solmelix.DB682.Design;
-using Solmelix.DB682.Utils;
 using DevExpress.XtraPrinting;
-using IniStorage;
+using Solmelix.DB682.Base;
+using IniFile = IniStorage.IniFile;
+using ReportBase = Solmelix.Base.ReportBase;
 
 // ReSharper disable ConvertPropertyToExpressionBody
 
@@ -244,7 +243,7 @@ namespace Solmelix.DB682
             designData.Rotation = Types.Rotation.verticalLoadacting;
             // Maps the kind code to a plate type and its anchor count, for example 5 to
             // FixtureTPlate with 6 anchors.
-            switch (data.ReadIntOrDefault("Price.Plate.Kind", "6", 4))
+            switch (data.ReadIntOrDefault("Price.Plate.Kind", "", 4))
             {
                 case 6:
                     subProject.SetValue("Type", Types.Anchorplate.SpecialPlate);
@@ -317,26 +316,26 @@ namespace Solmelix.DB682
             // Each load is the parsed magnitude times a sign from its Sign key. Here "-" gives a
             // negative value, so "12.5" with sign "-" becomes -12.5; components tested against "+"
             // are positive only for "+".
-            designData.Loads.Ng = (data.ReadValueOrDefault("Price.Load_a.SignNg", "-", "") == "-" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_a.Ng", "", ""));
-            designData.Loads.Mgz = (data.ReadValueOrDefault("Price.Load_a.SignMgz", "-", "") == "-" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_a.Mgz", "", ""));
-            designData.Loads.Qgx = (data.ReadValueOrDefault("Price.Load_a.SignQgx", "+", "") == "+" ? 1 : -1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_a.Qgx", "", ""));
-            designData.Loads.Mgx = (data.ReadValueOrDefault("Price.Load_a.SignMgx", "-", "") == "-" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_a.Mgx", "", ""));
-            designData.Loads.Qgy = (data.ReadValueOrDefault("Price.Load_a.SignQgy", "-", "") == "-" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_a.Qgy", "", ""));
-            designData.Loads.Mgy = (data.ReadValueOrDefault("Price.Load_a.SignMgy", "+", "") == "+" ? 1 : -1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_a.Mgy", "", ""));
+            designData.Loads.Ng = (data.ReadValueOrDefault("Price.Load_a.SignNg", "", "-") == "-" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_a.Ng", "", ""));
+            designData.Loads.Mgz = (data.ReadValueOrDefault("Price.Load_a.SignMgz", "", "-") == "-" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_a.Mgz", "", ""));
+            designData.Loads.Qgx = (data.ReadValueOrDefault("Price.Load_a.SignQgx", "", "+") == "+" ? 1 : -1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_a.Qgx", "", ""));
+            designData.Loads.Mgx = (data.ReadValueOrDefault("Price.Load_a.SignMgx", "", "-") == "-" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_a.Mgx", "", ""));
+            designData.Loads.Qgy = (data.ReadValueOrDefault("Price.Load_a.SignQgy", "", "-") == "-" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_a.Qgy", "", ""));
+            designData.Loads.Mgy = (data.ReadValueOrDefault("Price.Load_a.SignMgy", "", "+") == "+" ? 1 : -1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_a.Mgy", "", ""));
             // The second load set is read only for non-design loads; otherwise those fields keep
             // their previous values.
             if (!designData.Loads.IsDesignLoads)
             {
-                designData.Loads.Np = (data.ReadValueOrDefault("Price.Load_r.SignNp", "-", "") == "-" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_r.Np", "", ""));
-                designData.Loads.Mpz = (data.ReadValueOrDefault("Price.Load_r.SignMpz", "-", "") == "-" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_r.Mpz", "", ""));
-                designData.Loads.Qpx = (data.ReadValueOrDefault("Price.Load_r.SignQpx", "+", "") == "+" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_r.Qpx", "", ""));
-                designData.Loads.Mpx = (data.ReadValueOrDefault("Price.Load_r.SignMpx", "-", "") == "-" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_r.Mpx", "", ""));
-                designData.Loads.Qpy = (data.ReadValueOrDefault("Price.Load_r.SignQpy", "+", "") == "+" ? 1 : -1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_r.Qpy", "", ""));
-                designData.Loads.Mpy = (data.ReadValueOrDefault("Price.Load_r.SignMpy", "+", "") == "+" ? 1 : -1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_r.Mpy", "", ""));
+                designData.Loads.Np = (data.ReadValueOrDefault("Price.Load_r.SignNp", "", "-") == "-" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_r.Np", "", ""));
+                designData.Loads.Mpz = (data.ReadValueOrDefault("Price.Load_r.SignMpz", "", "-") == "-" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_r.Mpz", "", ""));
+                designData.Loads.Qpx = (data.ReadValueOrDefault("Price.Load_r.SignQpx", "", "+") == "+" ? 1 : -1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_r.Qpx", "", ""));
+                designData.Loads.Mpx = (data.ReadValueOrDefault("Price.Load_r.SignMpx", "", "-") == "-" ? -1 : 1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_r.Mpx", "", ""));
+                designData.Loads.Qpy = (data.ReadValueOrDefault("Price.Load_r.SignQpy", "", "+") == "+" ? 1 : -1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_r.Qpy", "", ""));
+                designData.Loads.Mpy = (data.ReadValueOrDefault("Price.Load_r.SignMpy", "", "+") == "+" ? 1 : -1) * NumericTools.EditValueToDouble(data.ReadValueOrDefault("Price.Load_r.Mpy", "", ""));
             }
 
             // "1" gives Standard spacing; any other value gives Reduced.
-            designData.Reinforcment = data.ReadValueOrDefault("Price.Reinforcment", "1", "1") == "1" ? ReinforcmentSpacing.Standard : ReinforcmentSpacing.Reduced;
+            designData.Reinforcment = data.ReadValueOrDefault("Price.Reinforcment", "", "1") == "1" ? ReinforcmentSpacing.Standard : ReinforcmentSpacing.Reduced;
             // Codes 0 to 2 map to Zero, Small and Big; any other code leaves ReinforcmentEdge
             // unchanged.
             switch (data.ReadIntOrDefault("Price.ReinforcmentEdge", "", 1))

@@ -349,7 +349,9 @@ namespace Solmelix.DB682
                 // Cases with a near-zero combined interaction entry are skipped to avoid dividing
                 // by zero. If every case is skipped, the result stays null and the value stays 0.
                 if (value.NearZero()) continue;
-                maxInteraction = Math.Max(maxInteraction, data.Einzelergebnis[(int)Ergebnis.InteraktionZug]/value);
+                Double interaction = data.Einzelergebnis[(int)Ergebnis.InteraktionZug]/value;
+                if (result != null && interaction <= maxInteraction) continue;
+                maxInteraction = interaction;
                 result = data;
                 }
 

@@ -62,7 +62,7 @@ namespace Solmelix.DB682.Geometrie
       /// Neuen Ankerabstand aus Detailinformationen aus Datenbank initialisieren
       /// </summary>
       /// <param name="subProject"></param>
-      public Spacings(Base.SubProject subProject)
+      public Spacings(Solmelix.Base.SubProject subProject)
       {
          // Defaults used when the project holds no value: 100 in X and 110 in Y.
          S1X=subProject.GetDouble("S1X", 100);
@@ -74,7 +74,7 @@ namespace Solmelix.DB682.Geometrie
       /// <summary>
       /// Writes all four values, NaN included, so an empty spacing is stored as NaN.
       /// </summary>
-      public void SaveTo(Base.SubProject subProject)
+      public void SaveTo(Solmelix.Base.SubProject subProject)
       {
          subProject.SetValue("S1X", S1X);
          subProject.SetValue("S2X", S2X);

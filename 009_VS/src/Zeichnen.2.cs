@@ -3,6 +3,7 @@ using System.Drawing;
 using Solmelix.Base;
 using Solmelix.VS;
 
+namespace Solmelix.VS {
 public partial class Zeichnen
 {
     /// <summary>
@@ -23,7 +24,7 @@ public partial class Zeichnen
         // pixels; otherwise the stored section origin is used. A 401-wide area gives x0 = 200.
         var x0 = zentriert ? (int) g.VisibleClipBounds.Width/2 : projekt.X0Schnitt;
         var y0 = zentriert ? (int) g.VisibleClipBounds.Height/2 : projekt.Y0Schnitt;
-        NHsT9FaMd(param1, param2, x0, y0, g, massstab, projekt, "f");
+        BildZeichnen(param1, param2, x0, y0, g, massstab, projekt, "f");
 
         double xBewehrung = 0;
         double abstand;
@@ -229,7 +230,8 @@ public partial class Zeichnen
         // area, whatever the scale.
         textX = (float) g.VisibleClipBounds.Width - 100;
         textY = (float) g.VisibleClipBounds.Height - 60;
-        g.DrawString(Translation.GetText(18865), Solmelix.VS.pomtE0oiBU.OEy9NDTPEOmdoyNY2i.ZmbucdXdJS, Solmelix.VS.pomtE0oiBU.OEy9NDTPEOmdoyNY2i.DAyuYwVMOs,
+        g.DrawString(Translation.GetText(18865), Zeichenmittel.Schrift, Zeichenmittel.Textpinsel,
             textX, textY);
     }
+}
 }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Solmelix.VS;
 
+namespace Solmelix.VS {
 public partial class Zeichnen
 {
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1390,4 +1391,5 @@ public partial class Zeichnen
             }
         }
     }
+}
 }

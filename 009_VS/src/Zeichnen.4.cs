@@ -4,6 +4,7 @@ using Solmelix.VS;
 using Parameter = Solmelix.VS.Parameter;
 using System.Runtime.CompilerServices;
 
+namespace Solmelix.VS {
 public partial class Zeichnen
 {
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -321,4 +322,5 @@ public partial class Zeichnen
             aktProjekt.zlok_Fuge[(i)] = SubProject.GetDouble((long)Parameter.W2_H, 8.000) / 2; 
         }
     }
+}
 }

@@ -5,17 +5,13 @@ using System.Drawing.Drawing2D;
 using System.Data;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraGrid.Columns;
 using Solmelix.Base;
 using DevExpress.XtraBars;
 using Solmelix.VS;
 using Solmelix;
 
+namespace Solmelix.VS {
 public partial class Zeichnen
 {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -521,4 +517,5 @@ public partial class Zeichnen
         // the horizontal version, equal ends are not skipped.
         graph.DrawString((Math.Round((y2 - y1) / mass * 1000) / 10).ToString(), Zeichendaten.MassSchrift, Zeichendaten.MassPinsel, (float)Math.Round(x) + 5, (float)Math.Round(y1 + (y2 - y1) / 2));
     }
+}
 }

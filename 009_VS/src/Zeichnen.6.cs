@@ -4,14 +4,13 @@ using System.Drawing.Drawing2D;
 using Solmelix.Base;
 using Solmelix.VS;
 using System.Drawing;
-using DevExpress.XtraGrid;
 using Array = System.Array;
 using Math = System.Math;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using System.Runtime.CompilerServices;
 using DevExpress.XtraPrinting;
+namespace Solmelix.VS {
 public partial class Zeichnen
 {
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -209,4 +208,5 @@ public partial class Zeichnen
         // parameter is not used.
         return (Convert.ToInt32(Math.Round((z * Math.Cos(aktProjekt.Xrot) * Math.Cos(aktProjekt.Yrot) - x * Math.Sin(aktProjekt.Yrot) * Math.Cos(aktProjekt.Zrot) - y * Math.Sin(aktProjekt.Xrot) * Math.Cos(aktProjekt.Zrot)) * scale + y02D)));
     }
+}
 }

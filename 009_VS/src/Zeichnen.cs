@@ -3,6 +3,7 @@ using System.Drawing;
 using Solmelix.Base;
 using Solmelix.VS;
 
+namespace Solmelix.VS {
 public partial class Zeichnen
     {
         #region Variablen
@@ -40,7 +41,7 @@ public partial class Zeichnen
             var eHgtAnsicht = (short) (UserControlVS?.panelControlAnsicht.Height ?? 920);
             var lngMstAnsicht = plot ? aktProjekt.M0Ansicht : aktProjekt.MAnsicht;
 
-            DrawAnsicht(eLngAnsicht, eHgtAnsicht, graphAnsicht, lngMstAnsicht, aktProjekt, plot);
+            ZeichneMasskette(eLngAnsicht, eHgtAnsicht, graphAnsicht, lngMstAnsicht, aktProjekt, plot);
 
             #endregion
 
@@ -50,7 +51,7 @@ public partial class Zeichnen
             var eHgtSchnitt = (short) (UserControlVS?.panelControlSchnitt.Height ?? 920);
             var lngMstSchnitt = plot ? aktProjekt.M0Schnitt : aktProjekt.MSchnitt;
 
-            DrawSchnitt(eLngSchnitt, eHgtSchnitt, graphSchnitt, lngMstSchnitt, aktProjekt, plot);
+            ZeichneSchnitt(eLngSchnitt, eHgtSchnitt, graphSchnitt, lngMstSchnitt, aktProjekt, plot);
 
             #endregion
         }
@@ -65,10 +66,9 @@ public partial class Zeichnen
             z.Yrot = 0;
             z.Zrot = 22.5*Math.PI/180;
             z.Xrot = 22.5 * Math.PI / 180;
-            // For plot, both origin coordinates come from half the visible width, so the origin
-            // sits on the diagonal.
-            if (@as) DrawSystem(e, o, (int)x.VisibleClipBounds.Width/2, (int)x.VisibleClipBounds.Width/2, x, y, z, "0");
-            else DrawSystem(e, o, z.X03D, z.Y03D, x, y, z, "8");
+            // For plot, the origin sits in the middle of the visible area.
+            if (@as) BildZeichnen(e, o, (int)x.VisibleClipBounds.Width/2, (int)x.VisibleClipBounds.Height/2, x, y, z, "0");
+            else BildZeichnen(e, o, z.X03D, z.Y03D, x, y, z, "8");
             double num;
             // The count read under "16" picks how many lengths are summed, from one to four; any
             // other count throws.
@@ -95,3 +95,4 @@ public partial class Zeichnen
         }
         #endregion // Private Methods
     }
+}

@@ -210,7 +210,7 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (var group in page.Groups.Where(g => g.Visible))
                 {
                     var box = new GroupBox { Text = group.Text ?? "", AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Height = 80 };
-                    var items = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, FlowDirection = FlowDirection.TopDown, WrapContents = true, Height = 64 };
+                    var items = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, FlowDirection = FlowDirection.LeftToRight, WrapContents = false };
                     foreach (var link in group.ItemLinks) items.Controls.Add(link.Item.MakeView());
                     box.Controls.Add(items);
                     flow.Controls.Add(box);

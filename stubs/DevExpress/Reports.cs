@@ -75,7 +75,7 @@ namespace DevExpress.XtraReports.UI
         internal XRControl Owner;
         public void AddRange(XRControl[] controls) { foreach (var c in controls) Add(c); }
         public void SetChildIndex(XRControl control, int index) { if (Remove(control)) Insert(index, control); }
-        protected override void InsertItem(int index, XRControl item) { item.Parent = Owner; base.InsertItem(index, item); }
+        protected override void InsertItem(int index, XRControl item) { if (Contains(item)) return; item.Parent = Owner; base.InsertItem(index, item); }
     }
 
     /// <summary>A control of the report; PrintedText gives what the stand-in lists of it.</summary>
@@ -359,7 +359,7 @@ namespace DevExpress.XtraReports.UI
     {
         internal XtraReportBase Owner;
         public void AddRange(Band[] bands) { foreach (var b in bands) Add(b); }
-        protected override void InsertItem(int index, Band item) { item.Parent = Owner; base.InsertItem(index, item); }
+        protected override void InsertItem(int index, Band item) { if (Contains(item)) return; item.Parent = Owner; base.InsertItem(index, item); }
         public Band this[string name] { get { return this.FirstOrDefault(b => b.Name == name); } }
     }
 
@@ -498,6 +498,7 @@ namespace DevExpress.XtraReports.UI
             var text = new List<string>();
             foreach (var page in report.Pages) { text.Add("===== " + page.Title + " ====="); text.AddRange(page.Lines); }
             box.Text = string.Join(Environment.NewLine, text);
+            box.Select(0, 0);
             var form = new Form { Text = "Preview - " + (report.DisplayName ?? report.GetType().Name), Width = 800, Height = 700, Name = "ReportPreview" };
             form.Controls.Add(box);
             if (modal) form.ShowDialog(); else form.Show();

@@ -111,7 +111,7 @@ namespace Solmelix
 
     private void OpenProject()
     {
-      using (var dialog = new OpenFileDialog { Filter = FileFilter })
+      using (var dialog = new OpenFileDialog { Filter = FileFilter, InitialDirectory = FileTools.SolmelixExamplesFolder })
         if (dialog.ShowDialog(this) == DialogResult.OK) OpenProject(dialog.FileName);
     }
 

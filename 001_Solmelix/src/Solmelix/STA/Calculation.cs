@@ -380,13 +380,13 @@ namespace Solmelix.STA
             DesignData.Systemtyp switch
             {
                 Types.Systemtyp.Piplatte => DesignData.StegbreiteOben, // [cm]
-                Types.Systemtyp.Hohlplatte or Types.Systemtyp.Pyramidenplatte => DesignData.AbstandPlatten, // [cm]
+                Types.Systemtyp.Trogplatte or Types.Systemtyp.Nebentraeger => DesignData.AbstandPlatten, // [cm]
                 _ => throw new ArgumentOutOfRangeException()
             };
 
         /// <summary>
-        /// StegbreiteObenFiktiv takes StegbreiteOben for Piplatte and AbstandPlatten for Hohlplatte
-        /// and Pyramidenplatte; any other type throws ArgumentOutOfRangeException. For Trogplatte
+        /// StegbreiteObenFiktiv takes StegbreiteOben for Piplatte and AbstandPlatten for Trogplatte
+        /// and Nebentraeger; any other type throws ArgumentOutOfRangeException. For Trogplatte
         /// the formula below reduces to AbstandPlatten − (StegbreiteOben − StegbreiteUnten)/2,
         /// capped by StegbreiteUnten; 40, 35 and 35 give 32.5.
         /// </summary>

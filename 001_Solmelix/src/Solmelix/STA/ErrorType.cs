@@ -13,6 +13,7 @@ namespace Solmelix.STA
         /// every value.
         /// </summary>
         NotDef,
+        None = NotDef,
 
         /// <summary>
         /// Each member is a distinct power of two, so errors combine with |; for example,

@@ -25,7 +25,7 @@ namespace Solmelix.STA
         public const string BreiteKopf          = "BreiteKopf";
 
         public const string AbstandPlatten      = "AbstandPlatten";
-        public const string ReduzVorhaltemassFt = "ReduzVorhaltemassFt";
+        public const string ReduzVorhaltemassFt = "RedVorhaltemass";
 
         /// <summary>
         /// Because these are const, their strings are copied into every referencing assembly when
@@ -37,5 +37,6 @@ namespace Solmelix.STA
         public const string Ausbaulast            = "Ausbaulast";
         public const string Verkehrslast          = "Verkehrslast";
         public const string Mannlast              = "Mannlast";
+        public const string EmailSend             = "EmailSend";
     }
 }

@@ -6,9 +6,8 @@
  * be assigned before any setter runs, because every setter goes through it.
  */
 using Solmelix.Base;
-using Solmelix.STA.Types;
+using static Solmelix.STA.Types;
 using System;
-using ZiWuSoft.Tools;
 
 namespace Solmelix.STA {
     /// <summary>

@@ -15,6 +15,17 @@ namespace Solmelix.STA
     public static class Types
     {
         /// <summary>
+        /// Schlüssel der Eingabewerte im SubProject (wie in Idents)
+        /// </summary>
+        public const string PropertySubProjectBetonklasseAufbeton = Idents.BetonklasseAufbeton;
+        public const string PropertyBewehrungskorrosion = Idents.Bewehrungskorrosion;
+        public const string PropertyLagerung = Idents.Lagerung;
+        public const string PropertyAusbaulast = Idents.Ausbaulast;
+        public const string PropertyVerkehrslast = Idents.Verkehrslast;
+        public const string PropertyMannlast = Idents.Mannlast;
+        public const string PropertyEmailSend = Idents.EmailSend;
+
+        /// <summary>
         /// Mögliche Beton-Klassen
         /// </summary>
         public enum Betonklasse
@@ -54,7 +65,7 @@ namespace Solmelix.STA
                 case Betonklasse.C3037:
                     return "C30/37";
                 case Betonklasse.C3545:
-                    return "C35/40";
+                    return "C35/45";
                 default:
                     // Reached only for a value cast from an int outside the declared members, such
                     // as (Betonklasse)7; the single string argument is taken as the parameter

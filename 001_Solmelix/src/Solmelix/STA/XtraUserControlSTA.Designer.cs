@@ -19,7 +19,7 @@ namespace Solmelix.STA
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.globalDataTabPage = new DevExpress.XtraTab.XtraTabPage();
-            this.globalDataGroupControl = new DevExpress.XtraEditors.GroupControl();
+            this.inputGroupControl = new DevExpress.XtraEditors.GroupControl();
             this.flaechenspannungLabel = new DevExpress.XtraEditors.LabelControl();
             this.flaechenspannungUnitLabel = new DevExpress.XtraEditors.LabelControl();
             this.restflaecheLabel = new DevExpress.XtraEditors.LabelControl();
@@ -57,7 +57,7 @@ namespace Solmelix.STA
             this.SpannweiteEdit = new DevExpress.XtraEditors.TextEdit();
             this.UeberhoehungEdit = new DevExpress.XtraEditors.TextEdit();
             this.HoeheUnterzugEdit = new DevExpress.XtraEditors.TextEdit();
-            this.SystemwertEdit = new DevExpress.XtraEditors.TextEdit();
+            this.BreiteUnterzugEdit = new DevExpress.XtraEditors.TextEdit();
             this.DickeAufbetonUeberhoehungEdit = new DevExpress.XtraEditors.TextEdit();
             this.systemImage = new System.Windows.Forms.PictureBox();
             this.nebentraegerTabPage = new DevExpress.XtraTab.XtraTabPage();
@@ -139,14 +139,14 @@ namespace Solmelix.STA
             this.projectTabPage.SuspendLayout();
             this.hiddenTabPage.SuspendLayout();
             this.globalDataTabPage.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.globalDataGroupControl)).BeginInit();
-            this.globalDataGroupControl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.inputGroupControl)).BeginInit();
+            this.inputGroupControl.SuspendLayout();
             this.defaultTabPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DickeAufbetonEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SpannweiteEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UeberhoehungEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.HoeheUnterzugEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.SystemwertEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BreiteUnterzugEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DickeAufbetonUeberhoehungEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.systemImage)).BeginInit();
             this.nebentraegerTabPage.SuspendLayout();
@@ -283,49 +283,49 @@ namespace Solmelix.STA
             // globalDataTabPage
             // 
             this.globalDataTabPage.AutoScroll = true;
-            this.globalDataTabPage.Controls.Add(this.globalDataGroupControl);
+            this.globalDataTabPage.Controls.Add(this.inputGroupControl);
             this.globalDataTabPage.ImageIndex = 6;
             this.globalDataTabPage.Name = "SG";
             this.globalDataTabPage.ShowCloseButton = DevExpress.Utils.DefaultBoolean.False;
             this.globalDataTabPage.Size = new System.Drawing.Size(971, 505);
             this.globalDataTabPage.Text = "Aktuelle Systemdaten";
             // 
-            // globalDataGroupControl
+            // inputGroupControl
             // 
-            this.globalDataGroupControl.Controls.Add(this.flaechenspannungLabel);
-            this.globalDataGroupControl.Controls.Add(this.flaechenspannungUnitLabel);
-            this.globalDataGroupControl.Controls.Add(this.restflaecheLabel);
-            this.globalDataGroupControl.Controls.Add(this.stoffwert3UnitLabel);
-            this.globalDataGroupControl.Controls.Add(this.stoffwert3Label);
-            this.globalDataGroupControl.Controls.Add(this.stoffwert2UnitLabel);
-            this.globalDataGroupControl.Controls.Add(this.stoffwert2Label);
-            this.globalDataGroupControl.Controls.Add(this.stoffwert1UnitLabel);
-            this.globalDataGroupControl.Controls.Add(this.stoffwert1Label);
-            this.globalDataGroupControl.Controls.Add(this.stoffwerteFluessigLabel);
-            this.globalDataGroupControl.Controls.Add(this.stoffwerteGasUnitLabel);
-            this.globalDataGroupControl.Controls.Add(this.auswertestationUnitLabel);
-            this.globalDataGroupControl.Controls.Add(this.stoffwerteGasLabel);
-            this.globalDataGroupControl.Controls.Add(this.auswertestationLabel);
-            this.globalDataGroupControl.Controls.Add(this.eckdatenRechtsLabel);
-            this.globalDataGroupControl.Controls.Add(this.eckdatenLinksLabel);
-            this.globalDataGroupControl.Controls.Add(this.achsabstandUnitLabel);
-            this.globalDataGroupControl.Controls.Add(this.halbhoeheUnitLabel);
-            this.globalDataGroupControl.Controls.Add(this.achsabstandRechtsValueLabel);
-            this.globalDataGroupControl.Controls.Add(this.halbhoeheRechtsValueLabel);
-            this.globalDataGroupControl.Controls.Add(this.halbhoeheRechtsLabel);
-            this.globalDataGroupControl.Controls.Add(this.achsabstandRechtsLabel);
-            this.globalDataGroupControl.Controls.Add(this.xRechtsLabel);
-            this.globalDataGroupControl.Controls.Add(this.yRechtsLabel);
-            this.globalDataGroupControl.Controls.Add(this.achsabstandLinksValueLabel);
-            this.globalDataGroupControl.Controls.Add(this.halbhoeheLinksValueLabel);
-            this.globalDataGroupControl.Controls.Add(this.halbhoeheLinksLabel);
-            this.globalDataGroupControl.Controls.Add(this.achsabstandLinksLabel);
-            this.globalDataGroupControl.Controls.Add(this.restflaecheUnitLabel);
-            this.globalDataGroupControl.Location = new System.Drawing.Point(3, 3);
-            this.globalDataGroupControl.Name = "qmiXr39i2";
-            this.globalDataGroupControl.Size = new System.Drawing.Size(352, 300);
-            this.globalDataGroupControl.TabIndex = 1;
-            this.globalDataGroupControl.Text = "STA-Globaldaten";
+            this.inputGroupControl.Controls.Add(this.flaechenspannungLabel);
+            this.inputGroupControl.Controls.Add(this.flaechenspannungUnitLabel);
+            this.inputGroupControl.Controls.Add(this.restflaecheLabel);
+            this.inputGroupControl.Controls.Add(this.stoffwert3UnitLabel);
+            this.inputGroupControl.Controls.Add(this.stoffwert3Label);
+            this.inputGroupControl.Controls.Add(this.stoffwert2UnitLabel);
+            this.inputGroupControl.Controls.Add(this.stoffwert2Label);
+            this.inputGroupControl.Controls.Add(this.stoffwert1UnitLabel);
+            this.inputGroupControl.Controls.Add(this.stoffwert1Label);
+            this.inputGroupControl.Controls.Add(this.stoffwerteFluessigLabel);
+            this.inputGroupControl.Controls.Add(this.stoffwerteGasUnitLabel);
+            this.inputGroupControl.Controls.Add(this.auswertestationUnitLabel);
+            this.inputGroupControl.Controls.Add(this.stoffwerteGasLabel);
+            this.inputGroupControl.Controls.Add(this.auswertestationLabel);
+            this.inputGroupControl.Controls.Add(this.eckdatenRechtsLabel);
+            this.inputGroupControl.Controls.Add(this.eckdatenLinksLabel);
+            this.inputGroupControl.Controls.Add(this.achsabstandUnitLabel);
+            this.inputGroupControl.Controls.Add(this.halbhoeheUnitLabel);
+            this.inputGroupControl.Controls.Add(this.achsabstandRechtsValueLabel);
+            this.inputGroupControl.Controls.Add(this.halbhoeheRechtsValueLabel);
+            this.inputGroupControl.Controls.Add(this.halbhoeheRechtsLabel);
+            this.inputGroupControl.Controls.Add(this.achsabstandRechtsLabel);
+            this.inputGroupControl.Controls.Add(this.xRechtsLabel);
+            this.inputGroupControl.Controls.Add(this.yRechtsLabel);
+            this.inputGroupControl.Controls.Add(this.achsabstandLinksValueLabel);
+            this.inputGroupControl.Controls.Add(this.halbhoeheLinksValueLabel);
+            this.inputGroupControl.Controls.Add(this.halbhoeheLinksLabel);
+            this.inputGroupControl.Controls.Add(this.achsabstandLinksLabel);
+            this.inputGroupControl.Controls.Add(this.restflaecheUnitLabel);
+            this.inputGroupControl.Location = new System.Drawing.Point(3, 3);
+            this.inputGroupControl.Name = "qmiXr39i2";
+            this.inputGroupControl.Size = new System.Drawing.Size(352, 300);
+            this.inputGroupControl.TabIndex = 1;
+            this.inputGroupControl.Text = "STA-Globaldaten";
             // 
             // flaechenspannungLabel
             // 
@@ -674,7 +674,7 @@ namespace Solmelix.STA
             this.defaultTabPage.Controls.Add(this.SpannweiteEdit);
             this.defaultTabPage.Controls.Add(this.UeberhoehungEdit);
             this.defaultTabPage.Controls.Add(this.HoeheUnterzugEdit);
-            this.defaultTabPage.Controls.Add(this.SystemwertEdit);
+            this.defaultTabPage.Controls.Add(this.BreiteUnterzugEdit);
             this.defaultTabPage.Controls.Add(this.DickeAufbetonUeberhoehungEdit);
             this.defaultTabPage.Controls.Add(this.systemImage);
             this.defaultTabPage.ImageIndex = 12;
@@ -759,20 +759,20 @@ namespace Solmelix.STA
             this.HoeheUnterzugEdit.ToolTipController = this.toolTipController;
             this.HoeheUnterzugEdit.EditValueChanged += new System.EventHandler(this.HoeheUnterzugEdit_EditValueChanged);
             // 
-            // SystemwertEdit
+            // BreiteUnterzugEdit
             // 
-            this.SystemwertEdit.EditValue = "";
-            this.SystemwertEdit.Location = new System.Drawing.Point(102, 288);
-            this.SystemwertEdit.Name = "PIect7xvk";
-            this.SystemwertEdit.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.SystemwertEdit.Properties.Appearance.Options.UseFont = true;
-            this.SystemwertEdit.Properties.Appearance.Options.UseTextOptions = true;
-            this.SystemwertEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.SystemwertEdit.Properties.LookAndFeel.SkinName = "Caramel";
-            this.SystemwertEdit.Size = new System.Drawing.Size(51, 20);
-            this.SystemwertEdit.TabIndex = 2;
-            this.SystemwertEdit.ToolTipController = this.toolTipController;
-            this.SystemwertEdit.EditValueChanged += new System.EventHandler(this.SystemwertEdit_EditValueChanged);
+            this.BreiteUnterzugEdit.EditValue = "";
+            this.BreiteUnterzugEdit.Location = new System.Drawing.Point(102, 288);
+            this.BreiteUnterzugEdit.Name = "PIect7xvk";
+            this.BreiteUnterzugEdit.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.BreiteUnterzugEdit.Properties.Appearance.Options.UseFont = true;
+            this.BreiteUnterzugEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.BreiteUnterzugEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.BreiteUnterzugEdit.Properties.LookAndFeel.SkinName = "Caramel";
+            this.BreiteUnterzugEdit.Size = new System.Drawing.Size(51, 20);
+            this.BreiteUnterzugEdit.TabIndex = 2;
+            this.BreiteUnterzugEdit.ToolTipController = this.toolTipController;
+            this.BreiteUnterzugEdit.EditValueChanged += new System.EventHandler(this.BreiteUnterzugEdit_EditValueChanged);
             // 
             // DickeAufbetonUeberhoehungEdit
             // 
@@ -1730,16 +1730,16 @@ namespace Solmelix.STA
             this.hiddenTabPage.ResumeLayout(false);
             this.hiddenTabPage.PerformLayout();
             this.globalDataTabPage.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.globalDataGroupControl)).EndInit();
-            this.globalDataGroupControl.ResumeLayout(false);
-            this.globalDataGroupControl.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.inputGroupControl)).EndInit();
+            this.inputGroupControl.ResumeLayout(false);
+            this.inputGroupControl.PerformLayout();
             this.defaultTabPage.ResumeLayout(false);
             this.defaultTabPage.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DickeAufbetonEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.SpannweiteEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UeberhoehungEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.HoeheUnterzugEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.SystemwertEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BreiteUnterzugEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DickeAufbetonUeberhoehungEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.systemImage)).EndInit();
             this.nebentraegerTabPage.ResumeLayout(false);

@@ -9,18 +9,18 @@ namespace Solmelix.VS
         /// Draws the dimension chains for one cross-section into the drawing, scaled by num_skala
         /// and placed relative to the origin (Leistung, Breite). The shape comes from key "1104" (0
         /// to 3) and the strand type from "esdrahtnr". Any other shape value draws only what
-        /// vorfeld draws.
+        /// VerlegeplanZeichnen draws.
         /// </summary>
         internal void Mass1993(double num_skala, VSProjekt vsList, int Leistung, int Breite)
         {
-            // Rotation is reset before vorfeld runs, so the section is always dimensioned
+            // Rotation is reset before VerlegeplanZeichnen runs, so the section is always dimensioned
             // unrotated, whatever rotation the project held before.
             vsList.Yrot = 0;
             vsList.Zrot = 0;
             vsList.Xrot = 0;
 
-            vorfeld(Leistung, Breite, num_skala, vsList, "29802");
-            // vorfeld runs even when dimension chains are switched off. Only the chains below
+            VerlegeplanZeichnen(Leistung, Breite, num_skala, vsList, "29802");
+            // VerlegeplanZeichnen runs even when dimension chains are switched off. Only the chains below
             // depend on Masskette.
             if (!vsList.Masskette) return;
 

@@ -12,10 +12,10 @@ namespace Solmelix.VS
 			project.Yrot = 0.0;
 			project.Zrot = 0.0;
 			// Turns the model 90 degrees about X, so it stands upright. This must be set before
-			// DrawProject, which draws with the project's current rotation. The rotation stays on
+			// VerlegeplanZeichnen, which draws with the project's current rotation. The rotation stays on
 			// the project after the export.
 			project.Xrot = 1.5707963267948966;
-			this.DrawProject(x, y, scale, project, EncryptedStrings.Decoder.Get(32312));
+			this.VerlegeplanZeichnen(x, y, scale, project, EncryptedStrings.Decoder.Get(32312));
 			if (!project.Masskette)
 			{
 				return;

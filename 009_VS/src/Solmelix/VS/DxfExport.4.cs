@@ -1,9 +1,6 @@
 using System;
-using BimGenerator;
 using DevExpress.XtraEditors;
 using Solmelix.Base;
-using Solmelix.Base.Intern;
-using Solmelix.VS.Gewerk;
 using Math = System.Math;
 
 namespace Solmelix.VS

@@ -83,13 +83,13 @@ namespace Solmelix.VS
             DxfBlockBegin("HSA");
             for (var i = 0; i <= 11; i++)
             {
-                v11 = ParallelewandX(aktProjekt.X1Wand[temp1[i]], aktProjekt.Y1Wand[temp1[i]], aktProjekt.Z1Wand[temp1[i]],
+                v11 = ProjiziereX(aktProjekt.X1Wand[temp1[i]], aktProjekt.Y1Wand[temp1[i]], aktProjekt.Z1Wand[temp1[i]],
                     scale, x0, y0,aktProjekt);
-                v21 = ParallelewandY1(aktProjekt.X1Wand[temp1[i]], aktProjekt.Y1Wand[temp1[i]], aktProjekt.Z1Wand[temp1[i]],
+                v21 = ProjiziereY(aktProjekt.X1Wand[temp1[i]], aktProjekt.Y1Wand[temp1[i]], aktProjekt.Z1Wand[temp1[i]],
                     scale, x0, y0,aktProjekt);
-                v12 = ParallelewandX(aktProjekt.X1Wand[temp2[i]], aktProjekt.Y1Wand[temp2[i]], aktProjekt.Z1Wand[temp2[i]],
+                v12 = ProjiziereX(aktProjekt.X1Wand[temp2[i]], aktProjekt.Y1Wand[temp2[i]], aktProjekt.Z1Wand[temp2[i]],
                     scale, x0, y0, aktProjekt);
-                v22 = ParallelewandY1(aktProjekt.X1Wand[temp2[i]], aktProjekt.Y1Wand[temp2[i]], aktProjekt.Z1Wand[temp2[i]],
+                v22 = ProjiziereY(aktProjekt.X1Wand[temp2[i]], aktProjekt.Y1Wand[temp2[i]], aktProjekt.Z1Wand[temp2[i]],
                     scale, x0, y0,aktProjekt);
 
                 // Both projected y values are written negated, and ParallelewandY1 itself is left
@@ -161,13 +161,13 @@ namespace Solmelix.VS
                 // right corner at equal height and face.
                 for (var j = 0; j <= 3; j++)
                 {
-                    v11 = ParallelewandX(aktProjekt.X2Wand[2 * j + i * 8], aktProjekt.Y2Wand[2 * j + i * 8],
+                    v11 = ProjiziereX(aktProjekt.X2Wand[2 * j + i * 8], aktProjekt.Y2Wand[2 * j + i * 8],
                         aktProjekt.Z2Wand[2 * j + i * 8], scale, x0, y0, aktProjekt);
-                    v21 = ParallelewandY1(aktProjekt.X2Wand[2 * j + i * 8], aktProjekt.Y2Wand[2 * j + i * 8],
+                    v21 = ProjiziereY(aktProjekt.X2Wand[2 * j + i * 8], aktProjekt.Y2Wand[2 * j + i * 8],
                         aktProjekt.Z2Wand[2 * j + i * 8], scale, x0,y0, aktProjekt);
-                    v12 = ParallelewandX(aktProjekt.X2Wand[2 * j + i * 8 + 1], aktProjekt.Y2Wand[2 * j + i * 8 + 1],
+                    v12 = ProjiziereX(aktProjekt.X2Wand[2 * j + i * 8 + 1], aktProjekt.Y2Wand[2 * j + i * 8 + 1],
                         aktProjekt.Z2Wand[2 * j + i * 8 + 1], scale, x0, y0, aktProjekt);
-                    v22 = ParallelewandY1(aktProjekt.X2Wand[2 * j + i * 8 + 1], aktProjekt.Y2Wand[2 * j + i * 8 + 1],
+                    v22 = ProjiziereY(aktProjekt.X2Wand[2 * j + i * 8 + 1], aktProjekt.Y2Wand[2 * j + i * 8 + 1],
                         aktProjekt.Z2Wand[2 * j + i * 8 + 1], scale, x0,y0, aktProjekt);
 
                     DxfDatei(v11.ToString(), v12.ToString(), (-v21).ToString(), (-v22).ToString(), "KU_x", "0");
@@ -175,16 +175,16 @@ namespace Solmelix.VS
                 // Draws edges 0-2 and 1-3, which join bottom to top on the negative face.
                 for (var j = 0; j <= 1; j++)
                 {
-                    v11 = ParallelewandX(aktProjekt.X2Wand[j + i * 8], aktProjekt.Y2Wand[j + i * 8],
+                    v11 = ProjiziereX(aktProjekt.X2Wand[j + i * 8], aktProjekt.Y2Wand[j + i * 8],
                         aktProjekt.Z2Wand[j + i * 8], scale, x0,
                         y0, aktProjekt);
-                    v21 = ParallelewandY1(aktProjekt.X2Wand[j + i * 8], aktProjekt.Y2Wand[j + i * 8],
+                    v21 = ProjiziereY(aktProjekt.X2Wand[j + i * 8], aktProjekt.Y2Wand[j + i * 8],
                         aktProjekt.Z2Wand[j + i * 8], scale, x0,
                         y0, aktProjekt);
-                    v12 = ParallelewandX(aktProjekt.X2Wand[j + i * 8 + 2], aktProjekt.Y2Wand[j + i * 8 + 2],
+                    v12 = ProjiziereX(aktProjekt.X2Wand[j + i * 8 + 2], aktProjekt.Y2Wand[j + i * 8 + 2],
                         aktProjekt.Z2Wand[j + i * 8 + 2], scale, x0,
                         y0, aktProjekt);
-                    v22 = ParallelewandY1(aktProjekt.X2Wand[j + i * 8 + 2], aktProjekt.Y2Wand[j + i * 8 + 2],
+                    v22 = ProjiziereY(aktProjekt.X2Wand[j + i * 8 + 2], aktProjekt.Y2Wand[j + i * 8 + 2],
                         aktProjekt.Z2Wand[j + i * 8 + 2], scale, x0,
                         y0,  aktProjekt);
 
@@ -193,16 +193,16 @@ namespace Solmelix.VS
                 // Draws edges 4-6 and 5-7, which join bottom to top on the positive face.
                 for (var j = 4; j <= 5; j++)
                 {
-                    v11 = ParallelewandX(aktProjekt.X2Wand[j + i * 8], aktProjekt.Y2Wand[j + i * 8],
+                    v11 = ProjiziereX(aktProjekt.X2Wand[j + i * 8], aktProjekt.Y2Wand[j + i * 8],
                         aktProjekt.Z2Wand[j + i * 8], scale, x0,
                         y0, aktProjekt);
-                    v21 = ParallelewandY1(aktProjekt.X2Wand[j + i * 8], aktProjekt.Y2Wand[j + i * 8],
+                    v21 = ProjiziereY(aktProjekt.X2Wand[j + i * 8], aktProjekt.Y2Wand[j + i * 8],
                         aktProjekt.Z2Wand[j + i * 8], scale, x0,
                         y0, aktProjekt);
-                    v12 = ParallelewandX(aktProjekt.X2Wand[j + i * 8 + 2], aktProjekt.Y2Wand[j + i * 8 + 2],
+                    v12 = ProjiziereX(aktProjekt.X2Wand[j + i * 8 + 2], aktProjekt.Y2Wand[j + i * 8 + 2],
                         aktProjekt.Z2Wand[j + i * 8 + 2], scale, x0,
                         y0, aktProjekt);
-                    v22 = ParallelewandY1(aktProjekt.X2Wand[j + i * 8 + 2], aktProjekt.Y2Wand[j + i * 8 + 2],
+                    v22 = ProjiziereY(aktProjekt.X2Wand[j + i * 8 + 2], aktProjekt.Y2Wand[j + i * 8 + 2],
                         aktProjekt.Z2Wand[j + i * 8 + 2], scale, x0,
                         y0, aktProjekt);
 

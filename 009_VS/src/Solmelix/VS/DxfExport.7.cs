@@ -25,17 +25,17 @@ namespace Solmelix.VS
             {
                 // Corners below zMin are clamped up to zMin, which flattens the box bottom onto
                 // that level instead of drawing below it.
-                double y = Math.Max(Data.KDxf.Isi20BoxY[a[i]] + zStart, zMin);
-                double x = Data.KDxf.Isi20BoxX[a[i]] * vzX + x0Fuge;
+                double y = Math.Max(Zeichendaten.Isi20BoxY[a[i]] + zStart, zMin);
+                double x = Zeichendaten.Isi20BoxX[a[i]] * vzX + x0Fuge;
                 // Only the end point's height is tested against zMin. A segment is kept if it ends
                 // above zMin, even when it starts below, and dropped if it ends at or below zMin.
-                int xe = ProjiziereX(x, Data.KDxf.Isi20BoxZ[a[i]], y, scale, x0, y0, aktProjekt);
-                int ye = ProjiziereY(x, Data.KDxf.Isi20BoxZ[a[i]], y, scale, x0, y0, aktProjekt);
+                int xe = ProjiziereX(x, Zeichendaten.Isi20BoxZ[a[i]], y, scale, x0, y0, aktProjekt);
+                int ye = ProjiziereY(x, Zeichendaten.Isi20BoxZ[a[i]], y, scale, x0, y0, aktProjekt);
 
-                y = Math.Max(Data.KDxf.Isi20BoxY[e[i]] + zStart, zMin);
-                x = Data.KDxf.Isi20BoxX[e[i]] * vzX + x0Fuge;
-                int x2 = ProjiziereX(x, Data.KDxf.Isi20BoxZ[e[i]], y, scale, x0, y0, aktProjekt);
-                int y2 = ProjiziereY(x, Data.KDxf.Isi20BoxZ[e[i]], y, scale, x0, y0, aktProjekt);
+                y = Math.Max(Zeichendaten.Isi20BoxY[e[i]] + zStart, zMin);
+                x = Zeichendaten.Isi20BoxX[e[i]] * vzX + x0Fuge;
+                int x2 = ProjiziereX(x, Zeichendaten.Isi20BoxZ[e[i]], y, scale, x0, y0, aktProjekt);
+                int y2 = ProjiziereY(x, Zeichendaten.Isi20BoxZ[e[i]], y, scale, x0, y0, aktProjekt);
 
                 // The projected y values are negated here, flipping the vertical axis for DXF
                 // output. Colour "200" sets the box outline apart from the rope loops, which use
@@ -57,11 +57,11 @@ namespace Solmelix.VS
                 if (SubProject.GetInt32(STANr.IsiBox_Einbandtiefe, 0) == 3 && SubProject.GetDouble(STANr.IsiBox_IsiBoxPlatteStaerke, 0.3) < 0.23)
                 {
                     // Both branches also shift the joint x by 0.03 against vzX.
-                    SeilZeichnen(zNr, zMin, scale, kv, y0, vzX, x0Fuge - 0.03 * vzX, aktProjekt, Data.KDxf.Isi20XDl, Data.KDxf.Isi20YDl, Data.KDxf.Isi20ZDl);
+                    SeilZeichnen(zNr, zMin, scale, kv, y0, vzX, x0Fuge - 0.03 * vzX, aktProjekt, Zeichendaten.Isi20XDl, Zeichendaten.Isi20YDl, Zeichendaten.Isi20ZDl);
                 }
                 else
                 {
-                    SeilZeichnen(zNr, zMin, scale, kv, y0, vzX, x0Fuge - 0.03 * vzX, aktProjekt, Data.KDxf.Isi20X, Data.KDxf.Isi20Y, Data.KDxf.Isi20Z);
+                    SeilZeichnen(zNr, zMin, scale, kv, y0, vzX, x0Fuge - 0.03 * vzX, aktProjekt, Zeichendaten.Isi20X, Zeichendaten.Isi20Y, Zeichendaten.Isi20Z);
                 }
             }
 
@@ -78,15 +78,15 @@ namespace Solmelix.VS
             DxfBlockBegin("SimplexBox");
             for (int i = 0; i <= 13; i++)
             {
-                double y = Data.KDxf.PlusBoxY[a[i]] + zStart;
-                double x = Data.KDxf.PlusBoxX[a[i]] * vzX + x0Fuge;
-                int xe = ProjiziereX(x, Data.KDxf.PlusBoxZ[a[i]], y, scale, x0, y0, aktProjekt);
-                int ye = ProjiziereY(x, Data.KDxf.PlusBoxZ[a[i]], y, scale, x0, y0, aktProjekt);
+                double y = Zeichendaten.PlusBoxY[a[i]] + zStart;
+                double x = Zeichendaten.PlusBoxX[a[i]] * vzX + x0Fuge;
+                int xe = ProjiziereX(x, Zeichendaten.PlusBoxZ[a[i]], y, scale, x0, y0, aktProjekt);
+                int ye = ProjiziereY(x, Zeichendaten.PlusBoxZ[a[i]], y, scale, x0, y0, aktProjekt);
 
-                y = Data.KDxf.PlusBoxY[e[i]] + zStart;
-                x = Data.KDxf.PlusBoxX[e[i]] * vzX + x0Fuge;
-                int x2 = ProjiziereX(x, Data.KDxf.PlusBoxZ[e[i]], y, scale, x0, y0, aktProjekt);
-                int y2 = ProjiziereY(x, Data.KDxf.PlusBoxZ[e[i]], y, scale, x0, y0, aktProjekt);
+                y = Zeichendaten.PlusBoxY[e[i]] + zStart;
+                x = Zeichendaten.PlusBoxX[e[i]] * vzX + x0Fuge;
+                int x2 = ProjiziereX(x, Zeichendaten.PlusBoxZ[e[i]], y, scale, x0, y0, aktProjekt);
+                int y2 = ProjiziereY(x, Zeichendaten.PlusBoxZ[e[i]], y, scale, x0, y0, aktProjekt);
 
                 DxfDatei(xe.ToString(), x2.ToString(), (-ye).ToString(), (-y2).ToString(), "200", "1");
             }
@@ -98,7 +98,7 @@ namespace Solmelix.VS
                 double zNr = zStart + i * 0.18 + 0.02;
                 int kv = x0;
                 int kw = -100;
-                SeilZeichnen(zNr, kw, scale, kv, y0, vzX, x0Fuge, aktProjekt, Data.KDxf.IsiX, Data.KDxf.IsiY, Data.KDxf.IsiZ);
+                SeilZeichnen(zNr, kw, scale, kv, y0, vzX, x0Fuge, aktProjekt, Zeichendaten.IsiX, Zeichendaten.IsiY, Zeichendaten.IsiZ);
             }
 
             DxfBlockEnd("SimplexBox");
@@ -114,15 +114,15 @@ namespace Solmelix.VS
             DxfBlockBegin("SlimBox");
             for (int i = 0; i <= 13; i++)
             {
-                double y = Data.KDxf.SlimBoxY[a[i]] + zStart;
-                double x = Data.KDxf.SlimBoxX[a[i]] * vzX + x0Fuge;
-                int xe = ProjiziereX(x, Data.KDxf.SlimBoxZ[a[i]], y, scale, x0, y0, aktProjekt);
-                int ye = ProjiziereY(x, Data.KDxf.SlimBoxZ[a[i]], y, scale, x0, y0, aktProjekt);
+                double y = Zeichendaten.SlimBoxY[a[i]] + zStart;
+                double x = Zeichendaten.SlimBoxX[a[i]] * vzX + x0Fuge;
+                int xe = ProjiziereX(x, Zeichendaten.SlimBoxZ[a[i]], y, scale, x0, y0, aktProjekt);
+                int ye = ProjiziereY(x, Zeichendaten.SlimBoxZ[a[i]], y, scale, x0, y0, aktProjekt);
 
-                y = Data.KDxf.SlimBoxY[e[i]] + zStart;
-                x = Data.KDxf.SlimBoxX[e[i]] * vzX + x0Fuge;
-                int x2 = ProjiziereX(x, Data.KDxf.SlimBoxZ[e[i]], y, scale, x0, y0, aktProjekt);
-                int y2 = ProjiziereY(x, Data.KDxf.SlimBoxZ[e[i]], y, scale, x0, y0, aktProjekt);
+                y = Zeichendaten.SlimBoxY[e[i]] + zStart;
+                x = Zeichendaten.SlimBoxX[e[i]] * vzX + x0Fuge;
+                int x2 = ProjiziereX(x, Zeichendaten.SlimBoxZ[e[i]], y, scale, x0, y0, aktProjekt);
+                int y2 = ProjiziereY(x, Zeichendaten.SlimBoxZ[e[i]], y, scale, x0, y0, aktProjekt);
 
                 DxfDatei(xe.ToString(), x2.ToString(), (-ye).ToString(), (-y2).ToString(), "200", "1");
             }
@@ -140,11 +140,11 @@ namespace Solmelix.VS
                     && SubProject.GetDouble(STANr.IsiBox_IsiBoxPlatteStaerke, 0.3) < 0.275
                     && vzX < 0)
                 {
-                    SeilZeichnen(zNr, kw, scale, kv, y0, vzX, x0Fuge, aktProjekt, Data.KDxf.SlimXDl, Data.KDxf.SlimYDl, Data.KDxf.SlimZDl);
+                    SeilZeichnen(zNr, kw, scale, kv, y0, vzX, x0Fuge, aktProjekt, Zeichendaten.SlimXDl, Zeichendaten.SlimYDl, Zeichendaten.SlimZDl);
                 }
                 else
                 {
-                    SeilZeichnen(zNr, kw, scale, kv, y0, vzX, x0Fuge, aktProjekt, Data.KDxf.IsiX, Data.KDxf.IsiY, Data.KDxf.IsiZ);
+                    SeilZeichnen(zNr, kw, scale, kv, y0, vzX, x0Fuge, aktProjekt, Zeichendaten.IsiX, Zeichendaten.IsiY, Zeichendaten.IsiZ);
                 }
             }
 
@@ -162,18 +162,18 @@ namespace Solmelix.VS
             DxfBlockBegin("Box");
             for (int i = 0; i <= 13; i++)
             {
-                double y = Data.KDxf.BoxY[a[i]] + zStart;
+                double y = Zeichendaten.BoxY[a[i]] + zStart;
                 // The box moves along x by (depth - 100)/2000 before mirroring. A depth of 80
                 // gives -0.01, and 100 gives no shift. The stored setting must be a valid index
                 // into Einbandtiefe.
-                double x = (Data.KDxf.BoxX[a[i]] + (Data.KDxf.Einbandtiefe[SubProject.GetInt32(STANr.IsiBox_Einbandtiefe, 0)] - 100.0) / 2000.0) * vzX + x0Fuge;
-                int xe = ProjiziereX(x, Data.KDxf.BoxZ[a[i]], y, scale, x0, y0, aktProjekt);
-                int ye = ProjiziereY(x, Data.KDxf.BoxZ[a[i]], y, scale, x0, y0, aktProjekt);
+                double x = (Zeichendaten.BoxX[a[i]] + (Zeichendaten.Einbandtiefe[SubProject.GetInt32(STANr.IsiBox_Einbandtiefe, 0)] - 100.0) / 2000.0) * vzX + x0Fuge;
+                int xe = ProjiziereX(x, Zeichendaten.BoxZ[a[i]], y, scale, x0, y0, aktProjekt);
+                int ye = ProjiziereY(x, Zeichendaten.BoxZ[a[i]], y, scale, x0, y0, aktProjekt);
 
-                y = Data.KDxf.BoxY[e[i]] + zStart;
-                x = (Data.KDxf.BoxX[e[i]] + (Data.KDxf.Einbandtiefe[SubProject.GetInt32(STANr.IsiBox_Einbandtiefe, 0)] - 100.0) / 2000.0) * vzX + x0Fuge;
-                int x2 = ProjiziereX(x, Data.KDxf.BoxZ[e[i]], y, scale, x0, y0, aktProjekt);
-                int y2 = ProjiziereY(x, Data.KDxf.BoxZ[e[i]], y, scale, x0, y0, aktProjekt);
+                y = Zeichendaten.BoxY[e[i]] + zStart;
+                x = (Zeichendaten.BoxX[e[i]] + (Zeichendaten.Einbandtiefe[SubProject.GetInt32(STANr.IsiBox_Einbandtiefe, 0)] - 100.0) / 2000.0) * vzX + x0Fuge;
+                int x2 = ProjiziereX(x, Zeichendaten.BoxZ[e[i]], y, scale, x0, y0, aktProjekt);
+                int y2 = ProjiziereY(x, Zeichendaten.BoxZ[e[i]], y, scale, x0, y0, aktProjekt);
                 DxfDatei(xe.ToString(), x2.ToString(), (-ye).ToString(), (-y2).ToString(), "200", "1");
             }
 
@@ -183,19 +183,19 @@ namespace Solmelix.VS
             int kw = -100;
             // The loop origin moves by (80 - depth)/2000 against vzX. A depth of 80 leaves it
             // unchanged, and 100 gives +0.01*vzX.
-            x0Fuge = x0Fuge - (80.0 - Data.KDxf.Einbandtiefe[SubProject.GetInt32(STANr.IsiBox_Einbandtiefe, 0)]) / 2000.0 * vzX;
+            x0Fuge = x0Fuge - (80.0 - Zeichendaten.Einbandtiefe[SubProject.GetInt32(STANr.IsiBox_Einbandtiefe, 0)]) / 2000.0 * vzX;
             // Any layout value other than 0, 1 or 2 draws no loops, so the block then holds only
             // the box.
             switch (SubProject.GetInt32(STANr.IsiBox_AnordnungVereinfacht, 0))
             {
                 case 0:
-                    SeilZeichnen(zNr, kw, scale, kv, y0, vzX, x0Fuge, aktProjekt, Data.KDxf.Rahmen, Data.KDxf.IsiY, Data.KDxf.IsiZ);
+                    SeilZeichnen(zNr, kw, scale, kv, y0, vzX, x0Fuge, aktProjekt, Zeichendaten.Rahmen, Zeichendaten.IsiY, Zeichendaten.IsiZ);
                     break;
                 case 1:
-                    SeilZeichnen(zNr, kw, scale, kv, y0, vzX, x0Fuge, aktProjekt, Data.KDxf.IsiX, Data.KDxf.IsiY, Data.KDxf.IsiZ);
+                    SeilZeichnen(zNr, kw, scale, kv, y0, vzX, x0Fuge, aktProjekt, Zeichendaten.IsiX, Zeichendaten.IsiY, Zeichendaten.IsiZ);
                     break;
                 case 2:
-                    SeilZeichnen(zNr, kw, scale, kv, y0, vzX, x0Fuge, aktProjekt, Data.KDxf.IsiXkompakt, Data.KDxf.IsiY, Data.KDxf.IsiZ);
+                    SeilZeichnen(zNr, kw, scale, kv, y0, vzX, x0Fuge, aktProjekt, Zeichendaten.IsiXkompakt, Zeichendaten.IsiY, Zeichendaten.IsiZ);
                     break;
             }
             DxfBlockEnd("Box");
@@ -234,11 +234,11 @@ namespace Solmelix.VS
             // end. Scales above 100 draw that segment with width 3.
             if (scale > 100)
             {
-                Data.KDxf.KDxfPenNormal.Width = 3;
+                Zeichendaten.KDxfPenNormal.Width = 3;
             }
             else
             {
-                Data.KDxf.KDxfPenNormal.Width = 1;
+                Zeichendaten.KDxfPenNormal.Width = 1;
             }
             double xRemp = xLokSchlaufe[imax] * vzX + x0Fuge + 0.05 * vzX;
             int xePrev = ProjiziereX(xRemp, yLokSchlaufe[imax], z, scale, x0, y0, aktProjekt);
@@ -253,7 +253,7 @@ namespace Solmelix.VS
                 DxfDatei(xePrev.ToString(), xeLast.ToString(), (-yePrev).ToString(), (-yeLast).ToString(), "256", "1");
             }
 
-            Data.KDxf.KDxfPenNormal.Width = 1;
+            Zeichendaten.KDxfPenNormal.Width = 1;
         }
 
 

@@ -137,15 +137,15 @@ namespace Solmelix.VS
             stringBuilderVs.Replace("xfirstmw", (-sizeX).ToString());
             // The rectangle and the cube append their records into the shared buffer, and these
             // calls must run before that buffer is copied below.
-            DxfRechteck(1000.0, aktProjekt, 0, rectOffsetY);
+            Mass1993(1000.0, aktProjekt, 0, rectOffsetY);
             // The isometric view also moves the cube by -1000 on the horizontal axis.
             if (SubProject.GetInt32("VS_Typ1", 0) == 3)
             {
-                DxfCube(1000.0, aktProjekt, -1000, cubeOffsetY);
+                ExportSideView(1000.0, aktProjekt, -1000, cubeOffsetY);
             }
             else
             {
-                DxfCube(1000.0, aktProjekt, 0, cubeOffsetY);
+                ExportSideView(1000.0, aktProjekt, 0, cubeOffsetY);
             }
 
             // Records below index 100 are never written out, so the shared buffer must be filled
@@ -163,25 +163,28 @@ namespace Solmelix.VS
             stringBuilderVs.AppendLine("2");
             stringBuilderVs.AppendLine("ENTITIES");
 
-            // Only odd block slots are read here (1, 3, 5 …). With blockCount = 4 the loop emits
-            // slots 1 and 3, and the handles are "20101" and "20103". An odd count drops the last
-            // slot, since 5 / 2 is 2.
+            // Only odd block slots are read here (1, 3, 5 …). With blockCount = 5 the loop emits
+            // slots 1 and 3, and the handles are "30001" and "30003".
             for (int i = 1; i <= blockCount / 2; i++)
             {
-                stringBuilderVs.AppendLine("6");
-                stringBuilderVs.AppendLine("CONTINUOUS");
+                stringBuilderVs.AppendLine("0");
+                stringBuilderVs.AppendLine("INSERT");
                 stringBuilderVs.AppendLine("5");
-                stringBuilderVs.AppendLine("20" + (100 + 2 * i - 1));
-                stringBuilderVs.AppendLine("330");
-                stringBuilderVs.AppendLine(blockLayers[2 * i - 1]);
-                stringBuilderVs.AppendLine("100");
-                stringBuilderVs.AppendLine(blockNames[2 * i - 1]);
+                stringBuilderVs.AppendLine("3" + (2 * i - 1).ToString("X4"));
                 stringBuilderVs.AppendLine("100");
                 stringBuilderVs.AppendLine("AcDbEntity");
                 stringBuilderVs.AppendLine("8");
-                stringBuilderVs.AppendLine("0");
+                stringBuilderVs.AppendLine(blockLayers[2 * i - 1]);
                 stringBuilderVs.AppendLine("100");
-                stringBuilderVs.AppendLine("AcDbBlockEnd");
+                stringBuilderVs.AppendLine("AcDbBlockReference");
+                stringBuilderVs.AppendLine("2");
+                stringBuilderVs.AppendLine(blockNames[2 * i - 1]);
+                stringBuilderVs.AppendLine("10");
+                stringBuilderVs.AppendLine("0");
+                stringBuilderVs.AppendLine("20");
+                stringBuilderVs.AppendLine("0");
+                stringBuilderVs.AppendLine("30");
+                stringBuilderVs.AppendLine("0");
             }
 
             stringBuilderVs.AppendLine("0");
@@ -205,7 +208,7 @@ namespace Solmelix.VS
             dxfLines[lineIndex] = "0";
             dxfLines[lineIndex + 1] = "LINE";
 
-            dxfLines[lineIndex + 2] = "100";
+            dxfLines[lineIndex + 2] = "5";
 
             // The handle is derived from the 26-record step. For lineIndex = 2600 the value is
             // 2600 / 26 + 100 = 200, so the handle is "20200". Once the value reaches five digits
@@ -219,28 +222,28 @@ namespace Solmelix.VS
                 dxfLines[lineIndex + 3] = "20" + (lineIndex / 26 + 100).ToString();
             }
 
-            dxfLines[lineIndex + 4] = "AcDbEntity";
-            dxfLines[lineIndex + 5] = farbe;
-            dxfLines[lineIndex + 6] = "6"; 
+            dxfLines[lineIndex + 4] = "100";
+            dxfLines[lineIndex + 5] = "AcDbEntity";
+            dxfLines[lineIndex + 6] = "8"; 
             dxfLines[lineIndex + 7] = layer;
-            dxfLines[lineIndex + 8] = "100"; 
-            dxfLines[lineIndex + 9] = "AcDbLine";
-            dxfLines[lineIndex + 10] = "10"; 
-            dxfLines[lineIndex + 11] = "20"; 
-            dxfLines[lineIndex + 12] = "30"; 
+            dxfLines[lineIndex + 8] = "62"; 
+            dxfLines[lineIndex + 9] = Farbnummer(farbe);
+            dxfLines[lineIndex + 10] = "100"; 
+            dxfLines[lineIndex + 11] = "AcDbLine"; 
+            dxfLines[lineIndex + 12] = "10"; 
             dxfLines[lineIndex + 13] = xa;
-            dxfLines[lineIndex + 14] = "21"; 
+            dxfLines[lineIndex + 14] = "20"; 
             dxfLines[lineIndex + 15] = za;
-            dxfLines[lineIndex + 16] = "22"; 
+            dxfLines[lineIndex + 16] = "30"; 
             dxfLines[lineIndex + 17] = "0"; ;
-            dxfLines[lineIndex + 18] = "31"; 
-            dxfLines[lineIndex + 19] = "0"; ;
-            dxfLines[lineIndex + 20] = "32"; 
-            dxfLines[lineIndex + 21] = xe;
-            dxfLines[lineIndex + 22] = "21"; 
-            dxfLines[lineIndex + 23] = ze;
-            dxfLines[lineIndex + 24] = "22"; 
-            dxfLines[lineIndex + 25] = "0"; ;
+            dxfLines[lineIndex + 18] = "11"; 
+            dxfLines[lineIndex + 19] = xe; ;
+            dxfLines[lineIndex + 20] = "21"; 
+            dxfLines[lineIndex + 21] = ze;
+            dxfLines[lineIndex + 22] = "31"; 
+            dxfLines[lineIndex + 23] = "0";
+            dxfLines[lineIndex + 24] = "6"; 
+            dxfLines[lineIndex + 25] = "CONTINUOUS"; ;
 
             lineIndex = lineIndex + 26;
         }
@@ -256,7 +259,7 @@ namespace Solmelix.VS
             dxfLines[lineIndex] = "0";
             dxfLines[lineIndex + 1] = "TEXT";
 
-            dxfLines[lineIndex + 2] = "100";
+            dxfLines[lineIndex + 2] = "5";
 
             // Text records advance by 28, but the handle still divides by 26. A line and a text
             // record that start at nearby indices can therefore get the same handle.
@@ -269,30 +272,30 @@ namespace Solmelix.VS
                 dxfLines[lineIndex + 3] = "20" + (lineIndex / 26 + 100).ToString();
             }
 
-            dxfLines[lineIndex + 4] = "AcDbEntity";
-            dxfLines[lineIndex + 5] = "256";
-            dxfLines[lineIndex + 6] = "6"; 
+            dxfLines[lineIndex + 4] = "100";
+            dxfLines[lineIndex + 5] = "AcDbEntity";
+            dxfLines[lineIndex + 6] = "8"; 
             dxfLines[lineIndex + 7] = layer;
-            dxfLines[lineIndex + 8] = "100"; 
-            dxfLines[lineIndex + 9] = "AcDbText";
-            dxfLines[lineIndex + 10] = "72"; 
-            dxfLines[lineIndex + 11] = xa;
-            dxfLines[lineIndex + 12] = "20"; 
-            dxfLines[lineIndex + 13] = za;
-            dxfLines[lineIndex + 14] = "30"; 
-            dxfLines[lineIndex + 15] = "0"; ;
-            dxfLines[lineIndex + 16] = "10"; 
-            dxfLines[lineIndex + 17] = xa;
-            dxfLines[lineIndex + 18] = "20"; 
-            dxfLines[lineIndex + 19] = za;
-            dxfLines[lineIndex + 20] = "30"; 
-            dxfLines[lineIndex + 21] = "0"; ;
-            dxfLines[lineIndex + 22] = "73"; 
-            dxfLines[lineIndex + 23] = ausgabe;
-            dxfLines[lineIndex + 24] = "1"; 
-            dxfLines[lineIndex + 25] = "Solmelix"; ;
-            dxfLines[lineIndex + 26] = "40"; 
-            dxfLines[lineIndex + 27] = "17";
+            dxfLines[lineIndex + 8] = "62"; 
+            dxfLines[lineIndex + 9] = Farbnummer(farbe);
+            dxfLines[lineIndex + 10] = "100"; 
+            dxfLines[lineIndex + 11] = "AcDbText";
+            dxfLines[lineIndex + 12] = "10"; 
+            dxfLines[lineIndex + 13] = xa;
+            dxfLines[lineIndex + 14] = "20"; 
+            dxfLines[lineIndex + 15] = za;
+            dxfLines[lineIndex + 16] = "30"; 
+            dxfLines[lineIndex + 17] = "0"; ;
+            dxfLines[lineIndex + 18] = "40"; 
+            dxfLines[lineIndex + 19] = "17";
+            dxfLines[lineIndex + 20] = "1"; 
+            dxfLines[lineIndex + 21] = ausgabe;
+            dxfLines[lineIndex + 22] = "72"; 
+            dxfLines[lineIndex + 23] = "0";
+            dxfLines[lineIndex + 24] = "100"; 
+            dxfLines[lineIndex + 25] = "AcDbText";
+            dxfLines[lineIndex + 26] = "73"; 
+            dxfLines[lineIndex + 27] = "0";
 
             lineIndex = lineIndex + 28;
         }
@@ -307,12 +310,12 @@ namespace Solmelix.VS
             dxfLines[lineIndex] = "0";
             dxfLines[lineIndex + 1] = "BLOCK";
 
-            dxfLines[lineIndex + 2] = "100";
+            dxfLines[lineIndex + 2] = "5";
 
-            dxfLines[lineIndex + 3] = blockCount.ToString();
-            dxfLines[lineIndex + 4] = "AcDbEntity";
-            dxfLines[lineIndex + 5] = "6"; 
-            dxfLines[lineIndex + 6] = "CONTINUOUS";
+            dxfLines[lineIndex + 3] = "1" + blockCount.ToString("X4");
+            dxfLines[lineIndex + 4] = "100";
+            dxfLines[lineIndex + 5] = "AcDbEntity"; 
+            dxfLines[lineIndex + 6] = "8";
             dxfLines[lineIndex + 7] = layer; blockLayers[blockCount] = layer;
             dxfLines[lineIndex + 8] = "100"; 
             dxfLines[lineIndex + 9] = "AcDbBlockBegin";
@@ -349,11 +352,11 @@ namespace Solmelix.VS
             dxfLines[lineIndex] = "0";
             dxfLines[lineIndex + 1] = "ENDBLK";
 
-            dxfLines[lineIndex + 2] = "100";
-            dxfLines[lineIndex + 3] = blockCount.ToString();
-            dxfLines[lineIndex + 4] = "AcDbEntity";
-            dxfLines[lineIndex + 5] = "6"; 
-            dxfLines[lineIndex + 6] = "CONTINUOUS";
+            dxfLines[lineIndex + 2] = "5";
+            dxfLines[lineIndex + 3] = "1" + blockCount.ToString("X4");
+            dxfLines[lineIndex + 4] = "100";
+            dxfLines[lineIndex + 5] = "AcDbEntity"; 
+            dxfLines[lineIndex + 6] = "8";
             dxfLines[lineIndex + 7] = layer;
             dxfLines[lineIndex + 8] = "100"; 
             dxfLines[lineIndex + 9] = "AcDbBlockEnd";

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
 using Solmelix.Base;
 
 namespace Solmelix.VS
@@ -169,14 +168,14 @@ namespace Solmelix.VS
                 // used. Setting Checked fires its CheckedChanged handler, which stores the mode.
                 rbnVollhartmetallRand.Checked = true;
                 // FreieEingabe
-                SubProject.SetValue(Strings.AbstandPlusMode, Strings.AbstandPlusModeFree);
+                SubProject.SetValue(Idents.AbstandPlusMode, Idents.AbstandPlusModeFree);
             }
         }
 
         private void tspTextBoxRand_TextChanged(object sender, EventArgs e)
         {
             // get user input
-            SubProject.SetValue(Strings.RandPlusText, tspTextBoxRand.Text);
+            SubProject.SetValue(Idents.RandPlusText, tspTextBoxRand.Text);
         }
 
         private void rbnAnfanghaftmetallRand_CheckedChanged(object sender, EventArgs e)
@@ -184,10 +183,10 @@ namespace Solmelix.VS
             // save user input
             if (rbnAnfanghaftmetallRand.Checked)
             {
-                SubProject.SetValue(Strings.RandPlusMode, Strings.RandPlusModeAh);
+                SubProject.SetValue(Idents.RandPlusMode, Idents.RandPlusModeAh);
                 // Choosing the preset also writes the lower limit InfManRandPlus as the edge
                 // value, so the range check below passes for it.
-                SubProject.SetValue(Strings.RandPlus, Grenzen.InfManRandPlus);
+                SubProject.SetValue(Idents.RandPlus, Grenzen.InfManRandPlus);
             }
         }
 
@@ -196,7 +195,7 @@ namespace Solmelix.VS
             // save user input
             if (rbnVollhartmetallRand.Checked)
             {
-                SubProject.SetValue(Strings.RandPlusMode, Strings.RandPlusModeVh);
+                SubProject.SetValue(Idents.RandPlusMode, Idents.RandPlusModeVh);
             }
         }
 
@@ -208,7 +207,7 @@ namespace Solmelix.VS
                 // Focusing the spacing box likewise selects Vollhartmetall before the user types.
                 rbnVollhartmetallAbstand.Checked = true;
                 // VhHandEco
-                SubProject.SetValue(Strings.AbstandPlusMode, Strings.AbstandPlusModeVhEco);
+                SubProject.SetValue(Idents.AbstandPlusMode, Idents.AbstandPlusModeVhEco);
             }
         }
 
@@ -218,9 +217,9 @@ namespace Solmelix.VS
             double DoubleValue;
             if (Double.TryParse(tspTextBoxAbstand.Text, out DoubleValue))
             {                
-                // Only parsable text is stored, scaled by 1/100, e.g. "12" becomes 0.12. Invalid
-                // text is ignored and is not flagged here.
-                SubProject.SetValue(Strings.AbstandPlusText, DoubleValue / 100);
+                // Only parsable text is stored, as entered like the edge text, e.g. "12"; LoadDaten
+                // scales it by 1/100. Invalid text is ignored and is not flagged here.
+                SubProject.SetValue(Idents.AbstandPlusText, DoubleValue);
             }
         }
 
@@ -229,7 +228,7 @@ namespace Solmelix.VS
             // save user input 
             if (rbnAnfanghaftmetallAbstand.Checked)
             {
-                SubProject.SetValue(Strings.AbstandPlusMode, Strings.AbstandPlusModeAh);
+                SubProject.SetValue(Idents.AbstandPlusMode, Idents.AbstandPlusModeAh);
             }
         }
 
@@ -238,7 +237,7 @@ namespace Solmelix.VS
             // save user input 
             if (rbnVollhartmetallAbstand.Checked)
             {
-                SubProject.SetValue(Strings.AbstandPlusMode, Strings.AbstandPlusModeVh);
+                SubProject.SetValue(Idents.AbstandPlusMode, Idents.AbstandPlusModeVh);
             }
         }
 
@@ -247,7 +246,7 @@ namespace Solmelix.VS
             // save user input 
             if (rbnFreieEingabeAbstand.Checked)
             {
-                SubProject.SetValue(Strings.AbstandPlusMode, Strings.AbstandPlusModeFree);
+                SubProject.SetValue(Idents.AbstandPlusMode, Idents.AbstandPlusModeFree);
             }
         }
         #endregion
@@ -257,19 +256,19 @@ namespace Solmelix.VS
         private void GetDaten()
         {
             // Randwert
-            tspTextBoxRand.Text = SubProject.GetDouble(Strings.RandPlusText, 15d).ToString();
-            tspTextBoxAbstand.Text = SubProject.GetDouble(Strings.AbstandPlusText, 12d).ToString();
+            tspTextBoxRand.Text = SubProject.GetDouble(Idents.RandPlusText, 15d).ToString();
+            tspTextBoxAbstand.Text = SubProject.GetDouble(Idents.AbstandPlusText, 12d).ToString();
 
             // RandwertModus
-            string RandModus = SubProject.GetString(Strings.RandPlusMode, Strings.RandPlusModeAh);
+            string RandModus = SubProject.GetString(Idents.RandPlusMode, Idents.RandPlusModeAh);
             // Unknown mode strings leave the radio buttons as they are.
             switch (RandModus)
             {
-                case Strings.RandPlusModeAh:
+                case Idents.RandPlusModeAh:
                     rbnAnfanghaftmetallRand.Checked = true;
                     break;
 
-                case Strings.RandPlusModeVh:
+                case Idents.RandPlusModeVh:
                     rbnVollhartmetallRand.Checked = true;
                     break;
 
@@ -278,18 +277,18 @@ namespace Solmelix.VS
             }
 
             // Abstandswert
-            string AbstandModus = SubProject.GetString(Strings.AbstandPlusMode, Strings.AbstandPlusModeAh);
+            string AbstandModus = SubProject.GetString(Idents.AbstandPlusMode, Idents.AbstandPlusModeAh);
             switch (AbstandModus)
             {
-                case Strings.AbstandPlusModeAh:
+                case Idents.AbstandPlusModeAh:
                     rbnAnfanghaftmetallAbstand.Checked = true;
                     break;
 
-                case Strings.AbstandPlusModeVh:
+                case Idents.AbstandPlusModeVh:
                     rbnVollhartmetallAbstand.Checked = true;
                     break;
 
-                case Strings.AbstandPlusModeFree:
+                case Idents.AbstandPlusModeFree:
                     rbnFreieEingabeAbstand.Checked = true;
                     break;
 
@@ -333,7 +332,7 @@ namespace Solmelix.VS
                 dxErrorProvider.ClearErrors();
 
                 // Prüfung Rand Grenzwerte
-                double DoubleValue = SubProject.GetDouble(Strings.RandPlus, 0.15);
+                double DoubleValue = SubProject.GetDouble(Idents.RandPlus, 0.15);
                 if (DoubleValue > Grenzen.SupManRandPlus)
                 {
                     _VSProjekt.EingabenBoxOk = false;                    
@@ -353,7 +352,7 @@ namespace Solmelix.VS
                 }
 
                 // Prüfung Abstand Grenzwerte
-                DoubleValue = SubProject.GetDouble(Strings.AbstandPlus, 0.12);
+                DoubleValue = SubProject.GetDouble(Idents.AbstandPlus, 0.12);
                 if (DoubleValue > Grenzen.SupManAbstandPlus)
                 {
                     _VSProjekt.EingabenBoxOk = false;                    

@@ -118,6 +118,21 @@ namespace Solmelix.VS
         public const string RbRandPlus = "RbRandPlus";
         public const string RbAbstandPlus = "RbAbstandPlus";
 
+        /// <summary>
+        /// Entered text and chosen mode of the Plus edge and spacing dialog; each mode value names
+        /// the option chosen in the dialog.
+        /// </summary>
+        public const string RandPlusText = "RandPlusText";
+        public const string AbstandPlusText = "AbstandPlusText";
+        public const string RandPlusMode = "RandPlusMode";
+        public const string AbstandPlusMode = "AbstandPlusMode";
+        public const string RandPlusModeAh = "Ah";
+        public const string RandPlusModeVh = "Vh";
+        public const string AbstandPlusModeAh = "Ah";
+        public const string AbstandPlusModeVh = "Vh";
+        public const string AbstandPlusModeVhEco = "VhEco";
+        public const string AbstandPlusModeFree = "Free";
+
         public const string RandSlim = "RandSlim";
         public const string AbstandSlim = "AbstandSlim";
         public const string RbRandSlim = "RbRandSlim";

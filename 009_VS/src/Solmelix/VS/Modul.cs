@@ -62,8 +62,8 @@ namespace Solmelix.VS
 
 		/// <summary>
 		/// The stone type, format and count come from T_Aenderungsart (default 2), and the mortar
-		/// type and place from T_Loesungstyp (default 0). Any value not handled throws
-		/// ArgumentOutOfRangeException.
+		/// type and place from T_Loesungstyp (default 0; 5 lists no mortar). Any value not handled
+		/// throws ArgumentOutOfRangeException.
 		/// </summary>
 		public override Base.BasePartList GetPartList()
 		{
@@ -128,6 +128,9 @@ namespace Solmelix.VS
 				case 3:
 					mSorte = Translation.GetText(22701L);
 					mOrt = Translation.GetText(22707L);
+					break;
+				// Type 5 needs no calculation and lists no mortar.
+				case 5:
 					break;
 				default:
 					throw new ArgumentOutOfRangeException();
@@ -441,7 +444,7 @@ namespace Solmelix.VS
 		{
 			get
 			{
-				yield return RibbonSystem.ribbonPageStart;
+				yield return RibbonSystem.ribbonPage1;
 			}
 		}
 

@@ -29,9 +29,9 @@ namespace Solmelix.VS
             svBruttoItem.Visibility = BarItemVisibility.Never;
             svExpenseReceiptItem.Visibility = BarItemVisibility.Never;
             svExpenseListItem.Visibility = BarItemVisibility.Never;
-            mvViewModeEdit.Visibility = BarItemVisibility.Never;
+            barEditItem8.Visibility = BarItemVisibility.Never;
             mvDiscountModeEdit.Visibility = BarItemVisibility.Never;
-            mvDiscountPercentEdit.Visibility = BarItemVisibility.Never;
+            barEditItem11.Visibility = BarItemVisibility.Never;
             mvBruttoItem.Visibility = BarItemVisibility.Never;
             mvDiscountGrantedItem.Visibility = BarItemVisibility.Never;
             mvDiscountNotGrantedItem.Visibility = BarItemVisibility.Never;
@@ -54,12 +54,12 @@ namespace Solmelix.VS
 
                 // The summary item takes the glyph and caption of the pressed billing type button,
                 // so it always shows the active type.
-                billingTypeItem.LargeGlyph = unitPriceButton.LargeGlyph;
-                billingTypeItem.Caption = unitPriceButton.Caption;
+                barSubItemSystem.LargeGlyph = unitPriceButton.LargeGlyph;
+                barSubItemSystem.Caption = unitPriceButton.Caption;
                 zaldadexPButton.Enabled = true;
             }
             // Abrechnungsart: ISI
-            else if (isiButton.Down)
+            else if (barButtonItemIsi.Down)
             {
                 // Abr-Art nur bei EP/ISI verfügbar
                 epBillingModeItem.Visibility = BarItemVisibility.Always;
@@ -70,8 +70,8 @@ namespace Solmelix.VS
                 // REB nur bei EP/ISI
                 epRebItem.Visibility = BarItemVisibility.Always;
 
-                billingTypeItem.LargeGlyph = isiButton.LargeGlyph;
-                billingTypeItem.Caption = isiButton.Caption;
+                barSubItemSystem.LargeGlyph = barButtonItemIsi.LargeGlyph;
+                barSubItemSystem.Caption = barButtonItemIsi.Caption;
                 zaldadexPButton.Enabled = true;
             }
             // Abrechnungsart: Lohn
@@ -82,8 +82,8 @@ namespace Solmelix.VS
                 // Original auflisten bei LV i.d.R. verfügbar
                 lvExpenseModeEdit.Visibility = BarItemVisibility.Always;
 
-                billingTypeItem.LargeGlyph = lvButton.LargeGlyph;
-                billingTypeItem.Caption = lvButton.Caption;
+                barSubItemSystem.LargeGlyph = lvButton.LargeGlyph;
+                barSubItemSystem.Caption = lvButton.Caption;
 
                 // Wählen >= korrigiert
                 if (zaldadexPButton.Down)
@@ -158,8 +158,8 @@ namespace Solmelix.VS
 
                 // Both hour buttons share one branch; the caption shows which of the two is
                 // pressed.
-                billingTypeItem.LargeGlyph = svButton.LargeGlyph;
-                billingTypeItem.Caption = svButton.Down
+                barSubItemSystem.LargeGlyph = svButton.LargeGlyph;
+                barSubItemSystem.Caption = svButton.Down
                     ? svButton.Caption
                     : svAltButton.Caption;
 
@@ -228,7 +228,7 @@ namespace Solmelix.VS
             else if (mvButton.Down)
             {
                 // Abr-Typ bei MV immer verfügbar
-                mvViewModeEdit.Visibility = BarItemVisibility.Always;
+                barEditItem8.Visibility = BarItemVisibility.Always;
 
                 // Rabatt
                 mvDiscountModeEdit.Visibility = BarItemVisibility.Always;
@@ -236,8 +236,8 @@ namespace Solmelix.VS
                 // Material, machine and subcontract only set their glyph and caption here. Their
                 // view and discount modes are applied together in the shared block after this
                 // chain.
-                billingTypeItem.LargeGlyph = mvButton.LargeGlyph;
-                billingTypeItem.Caption = mvButton.Caption;
+                barSubItemSystem.LargeGlyph = mvButton.LargeGlyph;
+                barSubItemSystem.Caption = mvButton.Caption;
 
                 // Wählen >= korrigiert
                 if (zaldadexPButton.Down)
@@ -250,13 +250,13 @@ namespace Solmelix.VS
             else if (maButton.Down)
             {
                 // Abr-Typ bei MV immer verfügbar
-                mvViewModeEdit.Visibility = BarItemVisibility.Always;
+                barEditItem8.Visibility = BarItemVisibility.Always;
 
                 // Rabatt
                 mvDiscountModeEdit.Visibility = BarItemVisibility.Always;
 
-                billingTypeItem.LargeGlyph = maButton.LargeGlyph;
-                billingTypeItem.Caption = maButton.Caption;
+                barSubItemSystem.LargeGlyph = maButton.LargeGlyph;
+                barSubItemSystem.Caption = maButton.Caption;
 
                 // Wählen >= korrigiert
                 if (zaldadexPButton.Down)
@@ -269,13 +269,13 @@ namespace Solmelix.VS
             else if (flButton.Down)
             {
                 // Abr-Typ bei MV immer verfügbar
-                mvViewModeEdit.Visibility = BarItemVisibility.Always;
+                barEditItem8.Visibility = BarItemVisibility.Always;
 
                 // Rabatt
                 mvDiscountModeEdit.Visibility = BarItemVisibility.Always;
 
-                billingTypeItem.LargeGlyph = flButton.LargeGlyph;
-                billingTypeItem.Caption = flButton.Caption;
+                barSubItemSystem.LargeGlyph = flButton.LargeGlyph;
+                barSubItemSystem.Caption = flButton.Caption;
 
                 // Wählen >= korrigiert
                 if (zaldadexPButton.Down)
@@ -300,15 +300,15 @@ namespace Solmelix.VS
                     mvBruttoItem.Visibility = BarItemVisibility.Always;
                     // The discount percent editor is shown only in the Netto view and hidden in
                     // Brutto.
-                    mvDiscountPercentEdit.Visibility = BarItemVisibility.Never;
-                    mvViewModeEdit.EditValue = mvViewModeComboBox.Items[0];
+                    barEditItem11.Visibility = BarItemVisibility.Never;
+                    barEditItem8.EditValue = repositoryItemComboBox4.Items[0];
                 }
                 // Netto
                 else if (SubProject.GetString(Settings.Default.KeyMvViewMode, Settings.Default.DefaultMvViewMode) == Settings.Default.ValueMvViewModeNetto)
                 {
                     mvBruttoItem.Visibility = BarItemVisibility.Never;
-                    mvDiscountPercentEdit.Visibility = BarItemVisibility.Always;
-                    mvViewModeEdit.EditValue = mvViewModeComboBox.Items[1];
+                    barEditItem11.Visibility = BarItemVisibility.Always;
+                    barEditItem8.EditValue = repositoryItemComboBox4.Items[1];
                 }
                 else
                 {
@@ -349,7 +349,7 @@ namespace Solmelix.VS
         private void ReportTypeItemClick(object sender, ItemClickEventArgs args)
         {
             // ISI?
-            if (isiButton.Down)
+            if (barButtonItemIsi.Down)
             {
                 // Bild mit ISI
                 zaldadexPButton.LargeGlyph = Resources.Zaldadex_P_ISI_60x60;
@@ -379,7 +379,7 @@ namespace Solmelix.VS
                 reportTypeItem.LargeGlyph = vsZaldadexButton.LargeGlyph;
 
                 // ISI?
-                if (isiButton.Down)
+                if (barButtonItemIsi.Down)
                 {
                     // ISI von VS/LV
                     reportTypeItem.Glyph = Resources.VS_Zaldadex_ISI_60x60;
@@ -409,7 +409,7 @@ namespace Solmelix.VS
                 reportTypeItem.LargeGlyph = zaldadexPButton.LargeGlyph;
 
                 // ISI?
-                if (isiButton.Down)
+                if (barButtonItemIsi.Down)
                 {
                     // ISI von Zaldadex P
                     reportTypeItem.Glyph = Resources.Zaldadex_P_ISI_60x60;
@@ -464,7 +464,7 @@ namespace Solmelix.VS
         private void MvViewModeEditValueChanged(object sender, EventArgs args)
         {
             // MV-Ansicht ausgeblendet?
-            if (mvViewModeEdit.Visibility == BarItemVisibility.Never)
+            if (barEditItem8.Visibility == BarItemVisibility.Never)
             {
                 // While the MV view editor is hidden, another billing type is active. Changes are
                 // then ignored, so neither the setting nor the item visibility is touched.
@@ -472,17 +472,17 @@ namespace Solmelix.VS
             }
 
             // Brutto?
-            if (mvViewModeComboBox.Items.IndexOf(mvViewModeEdit.EditValue) == 0)
+            if (repositoryItemComboBox4.Items.IndexOf(barEditItem8.EditValue) == 0)
             {
                 mvBruttoItem.Visibility = BarItemVisibility.Always;
-                mvDiscountPercentEdit.Visibility = BarItemVisibility.Never;
+                barEditItem11.Visibility = BarItemVisibility.Never;
                 SubProject.SetValue(Settings.Default.KeyMvViewMode, Settings.Default.ValueMvViewModeBrutto);
             }
             // Netto?
-            else if (mvViewModeComboBox.Items.IndexOf(mvViewModeEdit.EditValue) == 1)
+            else if (repositoryItemComboBox4.Items.IndexOf(barEditItem8.EditValue) == 1)
             {
                 mvBruttoItem.Visibility = BarItemVisibility.Never;
-                mvDiscountPercentEdit.Visibility = BarItemVisibility.Always;
+                barEditItem11.Visibility = BarItemVisibility.Always;
                 SubProject.SetValue(Settings.Default.KeyMvViewMode, Settings.Default.ValueMvViewModeNetto);
             }
             else
@@ -502,7 +502,7 @@ namespace Solmelix.VS
             double result;
             // double.TryParse uses the current culture, so the decimal separator follows the
             // user's locale. Text that does not parse leaves the stored discount unchanged.
-            if (double.TryParse(mvDiscountPercentEdit.EditValue.ToString(), out result))
+            if (double.TryParse(barEditItem11.EditValue.ToString(), out result))
             {
                 SubProject.SetValue(Settings.Default.KeyMvDiscount, result / 100);
             }

@@ -9,15 +9,15 @@ namespace Solmelix.VS
 void Vs1SelectionChanged(object sender, System.EventArgs e)
     {
         // While the selector is hidden, changes are ignored and nothing is written to the project.
-        if (wwiuXOiGtU.Visibility == DevExpress.XtraBars.BarItemVisibility.Never)
+        if (barEditItem6.Visibility == DevExpress.XtraBars.BarItemVisibility.Never)
             return;
 
         // Index 0 marks the component as not calculable: the item shown here appears and the
         // percentage editor is hidden.
-        if (axuudd2trN.Items.IndexOf(wwiuXOiGtU.EditValue) == 0)
+        if (repositoryItemComboBox2.Items.IndexOf(barEditItem6.EditValue) == 0)
         {
             MXSuSJuqEF.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
-            DAyuYwVMOs.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            barEditItem2.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             this.SubProject.SetValue(
                 (int) Solmelix.Base.Projekt.T.VS_1,
                 (int) Solmelix.Base.EbdnEppEnum.Index_VS_nicht_berechenbar);
@@ -26,10 +26,10 @@ void Vs1SelectionChanged(object sender, System.EventArgs e)
 
         // Index 1 marks it calculable and shows the percentage editor whose handler stores the
         // value.
-        if (axuudd2trN.Items.IndexOf(wwiuXOiGtU.EditValue) == 1)
+        if (repositoryItemComboBox2.Items.IndexOf(barEditItem6.EditValue) == 1)
         {
             MXSuSJuqEF.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-            DAyuYwVMOs.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+            barEditItem2.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             this.SubProject.SetValue(
                 (int) Solmelix.Base.Projekt.T.VS_1,
                 (int) Solmelix.Base.EbdnEppEnum.Index_VS_berechenbar);
@@ -46,29 +46,29 @@ void VentildiagrammValueChanged(object sender, System.EventArgs e)
         // The editor holds a percentage, and the project stores a fraction: 25 becomes 0.25. If
         // the text doesn't parse under the current culture, nothing is stored and the old value
         // stays. A null EditValue throws on ToString.
-        if (Double.TryParse(DAyuYwVMOs.EditValue.ToString(), out double ergebnis))
+        if (Double.TryParse(barEditItem2.EditValue.ToString(), out double ergebnis))
             this.SubProject.SetValue((int) Solmelix.Base.Projekt.T.VS_Ventildiagramm, ergebnis/100);
     }
 
 void Vs2SelectionChanged(object sender, System.EventArgs e)
     {
-        if (m0mur0k6HT.Visibility == DevExpress.XtraBars.BarItemVisibility.Never)
+        if (barEditItem10.Visibility == DevExpress.XtraBars.BarItemVisibility.Never)
             return;
 
-        if (LChu9hwTtJ.Items.IndexOf(mJquNCPNXw.EditValue) == 0)
+        if (repositoryItemComboBox3.Items.IndexOf(barEditItem7.EditValue) == 0)
         {
             rpcuaoevOa.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
-            nJgunoxWBI.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            barEditItem4.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             this.SubProject.SetValue(
                 (int) Solmelix.Base.Projekt.T.VS_2,
                 (int) Solmelix.Base.EbdnEppEnum.Index_VS_nicht_berechenbar);
             return;
         }
 
-        if (LChu9hwTtJ.Items.IndexOf(mJquNCPNXw.EditValue) == 1)
+        if (repositoryItemComboBox3.Items.IndexOf(barEditItem7.EditValue) == 1)
         {
             rpcuaoevOa.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-            nJgunoxWBI.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+            barEditItem4.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             this.SubProject.SetValue(
                 (int) Solmelix.Base.Projekt.T.VS_2,
                 (int) Solmelix.Base.EbdnEppEnum.Index_VS_berechenbar);
@@ -80,21 +80,21 @@ void Vs2SelectionChanged(object sender, System.EventArgs e)
 
 void RueckschlagventilValueChanged(object sender, System.EventArgs e)
     {
-        if (Double.TryParse(nJgunoxWBI.EditValue.ToString(), out double ergebnis))
+        if (Double.TryParse(barEditItem4.EditValue.ToString(), out double ergebnis))
             this.SubProject.SetValue((int) Solmelix.Base.Projekt.T.VS_Rueckschlagventil, ergebnis/100);
     }
 
 void Vs3SelectionChanged(object sender, System.EventArgs e)
     {
-        if (m0mur0k6HT.Visibility == DevExpress.XtraBars.BarItemVisibility.Never)
+        if (barEditItem10.Visibility == DevExpress.XtraBars.BarItemVisibility.Never)
             return;
 
         // The same three-way mapping as VS_5: 0 is not calculable, 1 is calculable, 2 is unknown.
         // Anything else throws below.
-        if (bx.Items.IndexOf(m0mur0k6HT.EditValue) == 0)
+        if (repositoryItemComboBox5.Items.IndexOf(barEditItem10.EditValue) == 0)
         {
             dtIu17sjl1.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
-            N2MueLK6oT.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            barEditItem13.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             this.SubProject.SetValue(
                 (int) Solmelix.Base.Projekt.T.VS_3,
                 (int) Solmelix.Base.EbdnEppEnum.Index_VS_nicht_berechenbar);
@@ -102,10 +102,10 @@ void Vs3SelectionChanged(object sender, System.EventArgs e)
             return;
         }
 
-        if (bx.Items.IndexOf(m0mur0k6HT.EditValue) == 1)
+        if (repositoryItemComboBox5.Items.IndexOf(barEditItem10.EditValue) == 1)
         {
             dtIu17sjl1.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-            N2MueLK6oT.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+            barEditItem13.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             this.SubProject.SetValue(
                 (int) Solmelix.Base.Projekt.T.VS_3,
                 (int) Solmelix.Base.EbdnEppEnum.Index_VS_berechenbar);
@@ -114,10 +114,10 @@ void Vs3SelectionChanged(object sender, System.EventArgs e)
 
         // Index 2 stores "unknown" but keeps the same visibility as index 1, so the percentage
         // editor stays visible.
-        if (bx.Items.IndexOf(m0mur0k6HT.EditValue) == 2)
+        if (repositoryItemComboBox5.Items.IndexOf(barEditItem10.EditValue) == 2)
         {
             dtIu17sjl1.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-            N2MueLK6oT.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+            barEditItem13.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             this.SubProject.SetValue(
                 (int) Solmelix.Base.Projekt.T.VS_3,
                 (int) Solmelix.Base.EbdnEppEnum.Index_VS_unbekannt);
@@ -129,7 +129,7 @@ void Vs3SelectionChanged(object sender, System.EventArgs e)
 
 void SicherungLaserValueChanged(object sender, System.EventArgs e)
     {
-        if (Double.TryParse(N2MueLK6oT.EditValue.ToString(), out double ergebnis))
+        if (Double.TryParse(barEditItem13.EditValue.ToString(), out double ergebnis))
             this.SubProject.SetValue((int) Solmelix.Base.Projekt.T.VS_Sicherung_Laser, ergebnis/100);
     }
 
@@ -146,13 +146,13 @@ void Vs3UnknownItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e
 
 void AbschlussventilSelectionChanged(object sender, System.EventArgs e)
     {
-        if (f3SuGwUFue.Visibility == DevExpress.XtraBars.BarItemVisibility.Never)
+        if (barEditItem14.Visibility == DevExpress.XtraBars.BarItemVisibility.Never)
             return;
 
-        if (c7Ouq7GbpG.Items.IndexOf(f3SuGwUFue.EditValue) == 0)
+        if (repositoryItemComboBox6.Items.IndexOf(barEditItem14.EditValue) == 0)
         {
             bv.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
-            DUruOGLWZQ.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            barEditItem16.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             this.SubProject.SetValue(
                 (int) Solmelix.Base.Projekt.T.VS_Abschlussventil,
                 (int) Solmelix.Base.EbdnEppEnum.Index_VS_nicht_berechenbar);
@@ -160,10 +160,10 @@ void AbschlussventilSelectionChanged(object sender, System.EventArgs e)
             return;
         }
 
-        if (c7Ouq7GbpG.Items.IndexOf(f3SuGwUFue.EditValue) == 1)
+        if (repositoryItemComboBox6.Items.IndexOf(barEditItem14.EditValue) == 1)
         {
             bv.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-            DUruOGLWZQ.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+            barEditItem16.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             this.SubProject.SetValue(
                 (int) Solmelix.Base.Projekt.T.VS_Abschlussventil,
                 (int) Solmelix.Base.EbdnEppEnum.Index_VS_berechenbar);
@@ -175,19 +175,19 @@ void AbschlussventilSelectionChanged(object sender, System.EventArgs e)
 
 void BefuellschlauchValueChanged(object sender, System.EventArgs e)
     {
-        if (Double.TryParse(DUruOGLWZQ.EditValue.ToString(), out double ergebnis))
+        if (Double.TryParse(barEditItem16.EditValue.ToString(), out double ergebnis))
             this.SubProject.SetValue((int) Solmelix.Base.Projekt.T.VS_Befuellschlauch, ergebnis/100);
     }
 
 void Vs5SelectionChanged(object sender, System.EventArgs e)
     {
-        if (h8ru2TW2Rp.Visibility == DevExpress.XtraBars.BarItemVisibility.Never)
+        if (barEditItem17.Visibility == DevExpress.XtraBars.BarItemVisibility.Never)
             return;
 
-        if (Q78usvsWfd.Items.IndexOf(h8ru2TW2Rp.EditValue) == 0)
+        if (repositoryItemComboBox7.Items.IndexOf(barEditItem17.EditValue) == 0)
         {
             lyOuPKdSdn.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
-            tq1u7jUF2f.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            barEditItem19.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             this.SubProject.SetValue(
                 (int) Solmelix.Base.Projekt.T.VS_5,
                 (int) Solmelix.Base.EbdnEppEnum.Index_VS_nicht_berechenbar);
@@ -195,10 +195,10 @@ void Vs5SelectionChanged(object sender, System.EventArgs e)
             return;
         }
 
-        if (Q78usvsWfd.Items.IndexOf(h8ru2TW2Rp.EditValue) == 1)
+        if (repositoryItemComboBox7.Items.IndexOf(barEditItem17.EditValue) == 1)
         {
             lyOuPKdSdn.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-            tq1u7jUF2f.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+            barEditItem19.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             this.SubProject.SetValue(
                 (int) Solmelix.Base.Projekt.T.VS_5,
                 (int) Solmelix.Base.EbdnEppEnum.Index_VS_berechenbar);
@@ -206,10 +206,10 @@ void Vs5SelectionChanged(object sender, System.EventArgs e)
         }
 
         // Index 2 stores "unknown" and leaves the percentage editor visible, like index 1.
-        if (Q78usvsWfd.Items.IndexOf(h8ru2TW2Rp.EditValue) == 2)
+        if (repositoryItemComboBox7.Items.IndexOf(barEditItem17.EditValue) == 2)
         {
             lyOuPKdSdn.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-            tq1u7jUF2f.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+            barEditItem19.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             this.SubProject.SetValue(
                 (int) Solmelix.Base.Projekt.T.VS_5,
                 (int) Solmelix.Base.EbdnEppEnum.Index_VS_unbekannt);
@@ -221,7 +221,7 @@ void Vs5SelectionChanged(object sender, System.EventArgs e)
 
 void HalteventilValueChanged(object sender, System.EventArgs e)
     {
-        if (Double.TryParse(tq1u7jUF2f.EditValue.ToString(), out double ergebnis))
+        if (Double.TryParse(barEditItem19.EditValue.ToString(), out double ergebnis))
             this.SubProject.SetValue((int) Solmelix.Base.Projekt.T.VS_Halteventil, ergebnis/100);
     }
 
@@ -239,12 +239,12 @@ void FirstOptionItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs 
     {
         // Copies this ribbon check state onto the user control's item, so the ribbon is the source
         // of the state.
-        this.UserControlVS.MPdhDuuqQP.Checked = this.Tctu3GuS3D.Checked;
+        this.UserControlVS.MPdhDuuqQP.Checked = this.barCheckItem1.Checked;
     }
 
 void SecondOptionItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        this.UserControlVS.dIKhIpH5A4.Checked = this.MZMuoDL2wD.Checked;
+        this.UserControlVS.dIKhIpH5A4.Checked = this.barCheckItem2.Checked;
     }
 
 void Fs2S3PositionChanged(object sender, System.EventArgs e)
@@ -253,7 +253,7 @@ void Fs2S3PositionChanged(object sender, System.EventArgs e)
         // not in the list is stored as -1.
         this.SubProject.SetValue(
             (int) Solmelix.Base.Projekt.T.VS_FS2_S3_Position,
-            cb.Items.IndexOf(this.yRXhxhEJ0F.EditValue.ToString()));
+            repositoryItemComboBox10.Items.IndexOf(this.barEditItem22.EditValue.ToString()));
     }
 
 /// <summary>
@@ -263,28 +263,28 @@ void Fs1S1PositionChanged(object sender, System.EventArgs e)
     {
                 this.SubProject.SetValue(
             (int) Solmelix.Base.Projekt.T.VS_FS1_S1_Position,
-            this.yWshbGIUot.Items.IndexOf(this.AbthBNOaA6.EditValue.ToString()));
+            this.repositoryItemComboBox11.Items.IndexOf(this.barEditItem23.EditValue.ToString()));
     }
 
 void Fs1S2PositionChanged(object sender, System.EventArgs e)
     {
                 this.SubProject.SetValue(
             (int) Solmelix.Base.Projekt.T.VS_FS1_S2_Position,
-            this.dIKhIpH5A4.Items.IndexOf(this.MPdhDuuqQP.EditValue.ToString()));
+            this.repositoryItemComboBox12.Items.IndexOf(this.barEditItem24.EditValue.ToString()));
     }
 
 void Fs1S3PositionChanged(object sender, System.EventArgs e)
     {
         this.SubProject.SetValue(
             (int) Solmelix.Base.Projekt.T.VS_FS1_S3_Position,
-            this.cd.Items.IndexOf(this.mXGhYKexgT.EditValue.ToString()));
+            this.repositoryItemComboBox13.Items.IndexOf(this.barEditItem25.EditValue.ToString()));
     }
 
 void Fs1S4PositionChanged(object sender, System.EventArgs e)
     {
                 this.SubProject.SetValue(
             (int) Solmelix.Base.Projekt.T.VS_FS1_S4_Position,
-            this.xGyhkg7LeV.Items.IndexOf(this.bEZhKaHoP6.EditValue.ToString()));
+            this.repositoryItemComboBox14.Items.IndexOf(this.barEditItem26.EditValue.ToString()));
     }
 
 /// <summary>
@@ -312,14 +312,14 @@ void ResetViewItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     }
 
     /// <summary>
-    /// dxpNdg5gk is disposed only on an explicit dispose and only if it was created. The base class
+    /// components is disposed only on an explicit dispose and only if it was created. The base class
     /// disposes everything else.
     /// </summary>
     protected override void Dispose(bool disposing)
     {
-        if (disposing && dxpNdg5gk != null)
+        if (disposing && components != null)
         {
-            dxpNdg5gk.Dispose();
+            components.Dispose();
         }
         base.Dispose(disposing);
     }

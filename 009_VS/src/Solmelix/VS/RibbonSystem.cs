@@ -159,7 +159,7 @@ namespace Solmelix.VS
                 return;
             if (e.PropertyName.StartsWith("Ru_H"))
                 return;
-            UpdateControls();
+            LoadSubProject();
             Bemessung();
             RaiseCalculationChangedEvent();
         }
@@ -170,20 +170,20 @@ namespace Solmelix.VS
         private DevExpress.XtraBars.Ribbon.RibbonStatusBar ribbonStatusBar;
         internal DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup2;
-        private DevExpress.XtraBars.BarSubItem barSubItem1;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem1;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem2;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem3;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem4;
-        private DevExpress.XtraBars.BarSubItem barSubItem2;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem5;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem6;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem7;
+        private DevExpress.XtraBars.BarSubItem barSubItemSystem;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemBz250;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemIsi;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemPlus;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemSlim;
+        private DevExpress.XtraBars.BarSubItem barSubItemBox;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemBoxBlack;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemBoxWhite;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemBoxBlue;
         private DevExpress.XtraBars.BarEditItem barEditItem1;
         private DevExpress.XtraBars.BarEditItem barEditItem2;
-        private DevExpress.XtraBars.BarSubItem barSubItem3;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem8;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem9;
+        private DevExpress.XtraBars.BarSubItem barSubItemPagel;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemPagel;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemPagelP;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit1;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit2;
         private DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup repositoryItemRadioGroup1;
@@ -192,11 +192,11 @@ namespace Solmelix.VS
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit3;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit3;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit4;
-        private DevExpress.XtraBars.BarSubItem barSubItem4;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem10;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem11;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem12;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem13;
+        private DevExpress.XtraBars.BarSubItem barSubItemWallType;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemWallType1;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemWallType2;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemWallType3;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemWallType4;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit4;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit5;
         private DevExpress.XtraBars.BarEditItem barEditItem3;
@@ -210,7 +210,7 @@ namespace Solmelix.VS
         private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox2;
         private DevExpress.XtraBars.BarEditItem barEditItem7;
         private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox3;
-        private DevExpress.XtraBars.BarCheckItem barCheckItem1;
+        private DevExpress.XtraBars.BarCheckItem barCheckItemFire;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup3;
         private DevExpress.XtraBars.BarEditItem barEditItem8;
         private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox4;
@@ -239,9 +239,9 @@ namespace Solmelix.VS
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit13;
         private DevExpress.XtraBars.BarEditItem barEditItem19;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit14;
-        private DevExpress.XtraBars.BarCheckItem barCheckItem2;
+        private DevExpress.XtraBars.BarCheckItem barCheckItem1;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup4;
-        private DevExpress.XtraBars.BarCheckItem barCheckItem3;
+        private DevExpress.XtraBars.BarCheckItem barCheckItem2;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit15;
         private DevExpress.XtraBars.BarEditItem barEditItem20;
         private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox8;
@@ -268,9 +268,9 @@ namespace Solmelix.VS
         private DevExpress.XtraBars.BarEditItem barEditItem26;
         private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox14;
         private DevExpress.XtraBars.BarStaticItem barStaticItem12;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem14;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemRefresh;
         private DevExpress.XtraBars.BarStaticItem barStaticItem13;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem15;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemSlim2;
 
         /// <summary>
         /// Checks the edge and spacing inputs for the chosen slab type against the limits in
@@ -435,30 +435,30 @@ namespace Solmelix.VS
             ribbonPageGroup5.Text = Translation.GetText(19461);
             ribbonPageGroup3.Text = Translation.GetText(18816);
             ribbonPageGroup4.Text = Translation.GetText(18861);
-            barSubItem4.Caption = Translation.GetText(19418);
-            barSubItem1.Caption = Translation.GetText(18771);
-            barSubItem3.Caption = Translation.GetText(22722);
-            barSubItem2.Caption = Translation.GetText(18603);
-            barButtonItem10.Caption = Translation.GetText(19418);
-            barButtonItem11.Caption = Translation.GetText(19419);
-            barButtonItem12.Caption = Translation.GetText(19420);
-            barButtonItem13.Caption = Translation.GetText(19421);
-            barButtonItem10.Description = Translation.GetText(19422);
-            barButtonItem11.Description = Translation.GetText(19423);
-            barButtonItem12.Description = Translation.GetText(19424);
-            barButtonItem13.Description = Translation.GetText(19425);
+            barSubItemWallType.Caption = Translation.GetText(19418);
+            barSubItemSystem.Caption = Translation.GetText(18771);
+            barSubItemPagel.Caption = Translation.GetText(22722);
+            barSubItemBox.Caption = Translation.GetText(18603);
+            barButtonItemWallType1.Caption = Translation.GetText(19418);
+            barButtonItemWallType2.Caption = Translation.GetText(19419);
+            barButtonItemWallType3.Caption = Translation.GetText(19420);
+            barButtonItemWallType4.Caption = Translation.GetText(19421);
+            barButtonItemWallType1.Description = Translation.GetText(19422);
+            barButtonItemWallType2.Description = Translation.GetText(19423);
+            barButtonItemWallType3.Description = Translation.GetText(19424);
+            barButtonItemWallType4.Description = Translation.GetText(19425);
             barStaticItem1.Caption = Translation.GetText(18598);
             barStaticItem2.Caption = Translation.GetText(18849);
-            barButtonItem1.Caption = Translation.GetText(18771);
-            barButtonItem2.Caption = Translation.GetText(18772);
-            barButtonItem3.Caption = Translation.GetText(18600);
-            barButtonItem4.Caption = Translation.GetText(18602);
-            barButtonItem15.Caption = Translation.GetText(22596);
+            barButtonItemBz250.Caption = Translation.GetText(18771);
+            barButtonItemIsi.Caption = Translation.GetText(18772);
+            barButtonItemPlus.Caption = Translation.GetText(18600);
+            barButtonItemSlim.Caption = Translation.GetText(18602);
+            barButtonItemSlim2.Caption = Translation.GetText(22596);
             // Only the part from GetText changes with the language. The suffixes added after it
             // stay as written.
-            barButtonItem5.Caption = Translation.GetText(18603) + " im Dialog";
-            barButtonItem6.Caption = Translation.GetText(18603) + " 1:100";
-            barButtonItem7.Caption = Translation.GetText(18603) + " 1:50";
+            barButtonItemBoxBlack.Caption = Translation.GetText(18603) + " im Dialog";
+            barButtonItemBoxWhite.Caption = Translation.GetText(18603) + " 1:100";
+            barButtonItemBoxBlue.Caption = Translation.GetText(18603) + " 1:50";
 
             // Items are replaced by index, so these lists must already hold that many entries from
             // the designer, or the assignment throws. Replacing the entry instead of adding one
@@ -490,12 +490,12 @@ namespace Solmelix.VS
             // Only the part after the colon is translated. The German prefix stays in every
             // language.
             barEditItem5.Caption = "Schalter Detailebenen:" + Translation.GetText(19473);
-            barButtonItem8.Caption = Translation.GetText(22700);
-            barButtonItem9.Caption = Translation.GetText(22701);
-            barCheckItem1.Caption = Translation.GetText(18881);
-            barCheckItem2.Caption = Translation.GetText(19428);
-            barCheckItem3.Caption = Translation.GetText(19429);
-            barButtonItem14.Caption = Translation.GetText(19468);
+            barButtonItemPagel.Caption = Translation.GetText(22700);
+            barButtonItemPagelP.Caption = Translation.GetText(22701);
+            barCheckItemFire.Caption = Translation.GetText(18881);
+            barCheckItem1.Caption = Translation.GetText(19428);
+            barCheckItem2.Caption = Translation.GetText(19429);
+            barButtonItemRefresh.Caption = Translation.GetText(19468);
 
 
 

@@ -196,9 +196,9 @@ namespace Solmelix.VS
             new DevExpress.XtraEditors.Controls.RadioGroupItem(((object)(0)), Strings.Get(62630)),
             new DevExpress.XtraEditors.Controls.RadioGroupItem(((object)(1)), Strings.Get(62648))});
 			this.repositoryItemRadioGroup1.Name = Strings.Get(62666);
-            this.ribbonControl.ExpandCollapseItem.Id = 0;
+            ((BarItem)this.ribbonControl.ExpandCollapseItem).Id = 0;
             this.ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
-            this.ribbonControl.ExpandCollapseItem,
+            (BarItem)this.ribbonControl.ExpandCollapseItem,
             this.barSubItemSystem,
             this.barButtonItemBz250,
             this.barButtonItemIsi,
@@ -333,7 +333,7 @@ namespace Solmelix.VS
             this.barButtonItemIsi.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemIsi.LargeGlyph = Resources.ISI_60x60;
             this.barButtonItemIsi.Name = Strings.Get(62824);
-            this.barButtonItemIsi.ItemClick += new ItemClickEventHandler(this.barButtonItemIsi_ItemClick);
+            this.barButtonItemIsi.ItemClick += new ItemClickEventHandler(this.GraphicTwo_ItemClick);
             this.barButtonItemBz250.ButtonStyle = BarButtonStyle.Check;
             this.barButtonItemBz250.Caption = Strings.Get(62838);
             this.barButtonItemBz250.GroupIndex = 2;
@@ -345,7 +345,7 @@ namespace Solmelix.VS
             this.barButtonItemBz250.ItemAppearance.Normal.Options.UseImage = true;
             this.barButtonItemBz250.LargeGlyph = Resources.VS_BZ_250_60x60;
             this.barButtonItemBz250.Name = Strings.Get(62874);
-            this.barButtonItemBz250.ItemClick += new ItemClickEventHandler(this.barButtonItemBz250_ItemClick);
+            this.barButtonItemBz250.ItemClick += new ItemClickEventHandler(this.GraphicOne_ItemClick);
             this.barButtonItemPlus.ButtonStyle = BarButtonStyle.Check;
             this.barButtonItemPlus.Caption = Strings.Get(62886);
             this.barButtonItemPlus.GroupIndex = 2;
@@ -356,7 +356,7 @@ namespace Solmelix.VS
             this.barButtonItemPlus.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemPlus.LargeGlyph = Resources.Plus_60x60;
             this.barButtonItemPlus.Name = Strings.Get(62920);
-            this.barButtonItemPlus.ItemClick += new ItemClickEventHandler(this.barButtonItemPlus_ItemClick);
+            this.barButtonItemPlus.ItemClick += new ItemClickEventHandler(this.GraphicThree_ItemClick);
             this.barButtonItemSlim.ButtonStyle = BarButtonStyle.Check;
             this.barButtonItemSlim.Caption = Strings.Get(62936);
             this.barButtonItemSlim.GroupIndex = 2;
@@ -367,7 +367,7 @@ namespace Solmelix.VS
             this.barButtonItemSlim.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemSlim.LargeGlyph = Resources.Slim_60x60;
             this.barButtonItemSlim.Name = Strings.Get(62970);
-            this.barButtonItemSlim.ItemClick += new ItemClickEventHandler(this.barButtonItemSlim_ItemClick);
+            this.barButtonItemSlim.ItemClick += new ItemClickEventHandler(this.GraphicFour_ItemClick);
             this.barSubItemBox.Caption = Strings.Get(62986);
             this.barSubItemBox.Id = 32;
             this.barSubItemBox.ItemAppearance.Normal.Font = new Font(Strings.Get(63002), 8.25f, FontStyle.Bold);
@@ -398,7 +398,7 @@ namespace Solmelix.VS
             this.barButtonItemBoxBlack.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemBoxBlack.LargeGlyph = Resources.VS_Box_Schwarz_60x60;
             this.barButtonItemBoxBlack.Name = Strings.Get(63086);
-            this.barButtonItemBoxBlack.ItemClick += new ItemClickEventHandler(this.barButtonItemBoxBlack_ItemClick);
+            this.barButtonItemBoxBlack.ItemClick += new ItemClickEventHandler(this.GraphicFiveFirst_ItemClick);
             this.barButtonItemBoxWhite.ButtonStyle = BarButtonStyle.Check;
             this.barButtonItemBoxWhite.Caption = Strings.Get(63104);
             this.barButtonItemBoxWhite.GroupIndex = 2;
@@ -409,7 +409,7 @@ namespace Solmelix.VS
             this.barButtonItemBoxWhite.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemBoxWhite.LargeGlyph = Resources.VS_Box_weiss_60x60;
             this.barButtonItemBoxWhite.Name = Strings.Get(63144);
-            this.barButtonItemBoxWhite.ItemClick += new ItemClickEventHandler(this.barButtonItemBoxWhite_ItemClick);
+            this.barButtonItemBoxWhite.ItemClick += new ItemClickEventHandler(this.GraphicFiveSecond_ItemClick);
             this.barButtonItemBoxBlue.ButtonStyle = BarButtonStyle.Check;
             this.barButtonItemBoxBlue.Caption = Strings.Get(63164);
             this.barButtonItemBoxBlue.GroupIndex = 2;
@@ -420,7 +420,7 @@ namespace Solmelix.VS
             this.barButtonItemBoxBlue.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemBoxBlue.LargeGlyph = Resources.VS_Box_blau_60x60;
             this.barButtonItemBoxBlue.Name = Strings.Get(63204);
-            this.barButtonItemBoxBlue.ItemClick += new ItemClickEventHandler(this.barButtonItemBoxBlue_ItemClick);
+            this.barButtonItemBoxBlue.ItemClick += new ItemClickEventHandler(this.GraphicFiveThird_ItemClick);
             this.barButtonItemSlim2.ButtonStyle = BarButtonStyle.Check;
             this.barButtonItemSlim2.Caption = Strings.Get(63224);
             this.barButtonItemSlim2.GroupIndex = 2;
@@ -431,7 +431,7 @@ namespace Solmelix.VS
             this.barButtonItemSlim2.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemSlim2.LargeGlyph = Resources.Slim_60x60;
             this.barButtonItemSlim2.Name = Strings.Get(63268);
-            this.barButtonItemSlim2.ItemClick += new ItemClickEventHandler(this.barButtonItemSlim2_ItemClick);
+            this.barButtonItemSlim2.ItemClick += new ItemClickEventHandler(this.GraphicSix_ItemClick);
             this.barEditItem1.Caption = Strings.Get(63292);
             this.barEditItem1.CaptionAlignment = HorzAlignment.Far;
             this.barEditItem1.Edit = this.repositoryItemTextEdit1;
@@ -453,7 +453,7 @@ namespace Solmelix.VS
             this.barEditItem2.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barEditItem2.Name = Strings.Get(63346);
             this.barEditItem2.Visibility = BarItemVisibility.Never;
-            this.barEditItem2.EditValueChanged += new EventHandler(this.barEditItem2_EditValueChanged);
+            this.barEditItem2.EditValueChanged += new EventHandler(this.VentildiagrammValueChanged);
             this.barSubItemPagel.Caption = Strings.Get(63378);
             this.barSubItemPagel.Glyph = Resources.VS_Pagel_ISI_60x60;
             this.barSubItemPagel.Id = 49;
@@ -483,7 +483,7 @@ namespace Solmelix.VS
             this.barButtonItemPagel.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemPagel.LargeGlyph = Resources.VS_Pagel_ISI_60x60;
             this.barButtonItemPagel.Name = Strings.Get(63500);
-            this.barButtonItemPagel.ItemClick += new ItemClickEventHandler(this.barButtonItemPagel_ItemClick);
+            this.barButtonItemPagel.ItemClick += new ItemClickEventHandler(this.StampButton_ItemClick);
             this.barButtonItemPagelP.ButtonStyle = BarButtonStyle.Check;
             this.barButtonItemPagelP.Caption = Strings.Get(63544);
             this.barButtonItemPagelP.GroupIndex = 3;
@@ -494,7 +494,7 @@ namespace Solmelix.VS
             this.barButtonItemPagelP.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemPagelP.LargeGlyph = Resources.Pagel_P_ISI_60x60;
             this.barButtonItemPagelP.Name = Strings.Get(63608);
-            this.barButtonItemPagelP.ItemClick += new ItemClickEventHandler(this.barButtonItemPagel_ItemClick);
+            this.barButtonItemPagelP.ItemClick += new ItemClickEventHandler(this.StampButton_ItemClick);
             this.barSubItemWallType.Caption = Strings.Get(63650);
             this.barSubItemWallType.Id = 66;
             this.barSubItemWallType.LargeGlyph = Resources.Wandtyp11;
@@ -525,7 +525,7 @@ namespace Solmelix.VS
             this.barButtonItemWallType1.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemWallType1.LargeGlyph = Resources.Wandtyp11;
             this.barButtonItemWallType1.Name = Strings.Get(63914);
-            this.barButtonItemWallType1.ItemClick += new ItemClickEventHandler(this.barButtonItemWallType_ItemClick);
+            this.barButtonItemWallType1.ItemClick += new ItemClickEventHandler(this.OfferButton_ItemClick);
             this.barButtonItemWallType2.ButtonStyle = BarButtonStyle.Check;
             this.barButtonItemWallType2.Caption = Strings.Get(63954);
             this.barButtonItemWallType2.Description = Strings.Get(63972);
@@ -537,7 +537,7 @@ namespace Solmelix.VS
             this.barButtonItemWallType2.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemWallType2.LargeGlyph = Resources.Wandtyp21;
             this.barButtonItemWallType2.Name = Strings.Get(64086);
-            this.barButtonItemWallType2.ItemClick += new ItemClickEventHandler(this.barButtonItemWallType_ItemClick);
+            this.barButtonItemWallType2.ItemClick += new ItemClickEventHandler(this.OfferButton_ItemClick);
             this.barButtonItemWallType3.ButtonStyle = BarButtonStyle.Check;
             this.barButtonItemWallType3.Caption = Strings.Get(64126);
             this.barButtonItemWallType3.Description = Strings.Get(64144);
@@ -549,7 +549,7 @@ namespace Solmelix.VS
             this.barButtonItemWallType3.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemWallType3.LargeGlyph = Resources.Wandtyp3;
             this.barButtonItemWallType3.Name = Strings.Get(64268);
-            this.barButtonItemWallType3.ItemClick += new ItemClickEventHandler(this.barButtonItemWallType_ItemClick);
+            this.barButtonItemWallType3.ItemClick += new ItemClickEventHandler(this.OfferButton_ItemClick);
             this.barButtonItemWallType4.ButtonStyle = BarButtonStyle.Check;
             this.barButtonItemWallType4.Caption = Strings.Get(64308);
             this.barButtonItemWallType4.Description = Strings.Get(64324);
@@ -561,7 +561,7 @@ namespace Solmelix.VS
             this.barButtonItemWallType4.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemWallType4.LargeGlyph = Resources.Wandtyp4;
             this.barButtonItemWallType4.Name = Strings.Get(64454);
-            this.barButtonItemWallType4.ItemClick += new ItemClickEventHandler(this.barButtonItemWallType_ItemClick);
+            this.barButtonItemWallType4.ItemClick += new ItemClickEventHandler(this.OfferButton_ItemClick);
             this.barEditItem3.Caption = Strings.Get(64494);
             this.barEditItem3.CaptionAlignment = HorzAlignment.Far;
             this.barEditItem3.Edit = this.repositoryItemTextEdit3;
@@ -594,7 +594,7 @@ namespace Solmelix.VS
             this.barEditItem4.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barEditItem4.Name = Strings.Get(64628);
             this.barEditItem4.Visibility = BarItemVisibility.Never;
-            this.barEditItem4.EditValueChanged += new EventHandler(this.barEditItem4_EditValueChanged);
+            this.barEditItem4.EditValueChanged += new EventHandler(this.RueckschlagventilValueChanged);
             this.repositoryItemTextEdit4.Appearance.BackColor = Color.Transparent;
             this.repositoryItemTextEdit4.Appearance.Font = new Font(Strings.Get(64666), 8.25f, FontStyle.Bold);
             this.repositoryItemTextEdit4.Appearance.Options.UseBackColor = true;
@@ -613,7 +613,7 @@ namespace Solmelix.VS
             this.barEditItem5.EditWidth = 90;
             this.barEditItem5.Id = 79;
             this.barEditItem5.Name = Strings.Get(64776);
-            this.barEditItem5.EditValueChanged += new EventHandler(this.barEditItem5_EditValueChanged);
+            this.barEditItem5.EditValueChanged += new EventHandler(this.ViewFormat_EditValueChanged);
             this.repositoryItemComboBox1.Appearance.Font = new Font(Strings.Get(64806), 8.25f, FontStyle.Bold);
             this.repositoryItemComboBox1.Appearance.Options.UseFont = true;
             this.repositoryItemComboBox1.AutoHeight = false;
@@ -634,7 +634,7 @@ namespace Solmelix.VS
             this.barEditItem6.Id = 81;
             this.barEditItem6.Name = Strings.Get(64952);
             this.barEditItem6.Visibility = BarItemVisibility.Never;
-            this.barEditItem6.EditValueChanged += new EventHandler(this.barEditItem6_EditValueChanged);
+            this.barEditItem6.EditValueChanged += new EventHandler(this.Vs1SelectionChanged);
             this.repositoryItemComboBox2.Appearance.Font = new Font(Strings.Get(64986), 8.25f, FontStyle.Bold);
             this.repositoryItemComboBox2.Appearance.Options.UseFont = true;
             this.repositoryItemComboBox2.AutoHeight = false;
@@ -653,7 +653,7 @@ namespace Solmelix.VS
             this.barEditItem7.Id = 84;
             this.barEditItem7.Name = Strings.Get(65106);
             this.barEditItem7.Visibility = BarItemVisibility.Never;
-            this.barEditItem7.EditValueChanged += new EventHandler(this.barEditItem7_EditValueChanged);
+            this.barEditItem7.EditValueChanged += new EventHandler(this.Vs2SelectionChanged);
             this.repositoryItemComboBox3.Appearance.Font = new Font(Strings.Get(65146), 8.25f, FontStyle.Bold);
             this.repositoryItemComboBox3.Appearance.Options.UseFont = true;
             this.repositoryItemComboBox3.AutoHeight = false;
@@ -677,7 +677,7 @@ namespace Solmelix.VS
             this.barEditItem8.Id = 88;
             this.barEditItem8.Name = Strings.Get(65324);
             this.barEditItem8.Visibility = BarItemVisibility.Never;
-            this.barEditItem8.EditValueChanged += new EventHandler(this.barEditItem8_EditValueChanged);
+            this.barEditItem8.EditValueChanged += new EventHandler(this.MvViewModeEditValueChanged);
             this.repositoryItemComboBox4.Appearance.Font = new Font(Strings.Get(65360), 8.25f, FontStyle.Bold);
             this.repositoryItemComboBox4.Appearance.Options.UseFont = true;
             this.repositoryItemComboBox4.AutoHeight = false;
@@ -716,7 +716,7 @@ namespace Solmelix.VS
             this.barEditItem10.Id = 92;
             this.barEditItem10.Name = Strings.Get(65602);
             this.barEditItem10.Visibility = BarItemVisibility.Never;
-            this.barEditItem10.EditValueChanged += new EventHandler(this.barEditItem10_EditValueChanged);
+            this.barEditItem10.EditValueChanged += new EventHandler(this.Vs3SelectionChanged);
             this.repositoryItemComboBox5.Appearance.Font = new Font(Strings.Get(65644), 8.25f, FontStyle.Bold);
             this.repositoryItemComboBox5.Appearance.Options.UseFont = true;
             this.repositoryItemComboBox5.AutoHeight = false;
@@ -741,7 +741,7 @@ namespace Solmelix.VS
             this.barEditItem11.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barEditItem11.Name = Strings.Get(65806);
             this.barEditItem11.Visibility = BarItemVisibility.Never;
-            this.barEditItem11.EditValueChanged += new EventHandler(this.barEditItem11_EditValueChanged);
+            this.barEditItem11.EditValueChanged += new EventHandler(this.MvDiscountEditValueChanged);
             this.repositoryItemTextEdit6.Appearance.Font = new Font(Strings.Get(65840), 8.25f, FontStyle.Bold);
             this.repositoryItemTextEdit6.Appearance.Options.UseFont = true;
             this.repositoryItemTextEdit6.Appearance.Options.UseTextOptions = true;
@@ -781,8 +781,8 @@ namespace Solmelix.VS
             this.barEditItem13.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barEditItem13.Name = Strings.Get(66050);
             this.barEditItem13.Visibility = BarItemVisibility.Never;
-            this.barEditItem13.EditValueChanged += new EventHandler(this.barEditItem13_EditValueChanged);
-            this.barEditItem13.ShownEditor += new ItemClickEventHandler(this.barEditItem13_ShownEditor);
+            this.barEditItem13.EditValueChanged += new EventHandler(this.SicherungLaserValueChanged);
+            this.barEditItem13.ShownEditor += new ItemClickEventHandler(this.Vs3UnknownItemClick);
             this.repositoryItemTextEdit8.Appearance.Font = new Font(Strings.Get(66090), 8.25f, FontStyle.Bold);
             this.repositoryItemTextEdit8.Appearance.Options.UseFont = true;
             this.repositoryItemTextEdit8.Appearance.Options.UseTextOptions = true;
@@ -801,7 +801,7 @@ namespace Solmelix.VS
             this.barEditItem14.Id = 97;
             this.barEditItem14.Name = Strings.Get(66206);
             this.barEditItem14.Visibility = BarItemVisibility.Never;
-            this.barEditItem14.EditValueChanged += new EventHandler(this.barEditItem14_EditValueChanged);
+            this.barEditItem14.EditValueChanged += new EventHandler(this.AbschlussventilSelectionChanged);
             this.repositoryItemComboBox6.Appearance.Font = new Font(Strings.Get(66242), 8.25f, FontStyle.Bold);
             this.repositoryItemComboBox6.Appearance.Options.UseFont = true;
             this.repositoryItemComboBox6.AutoHeight = false;
@@ -847,7 +847,7 @@ namespace Solmelix.VS
             this.barEditItem16.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barEditItem16.Name = Strings.Get(66486);
             this.barEditItem16.Visibility = BarItemVisibility.Never;
-            this.barEditItem16.EditValueChanged += new EventHandler(this.barEditItem16_EditValueChanged);
+            this.barEditItem16.EditValueChanged += new EventHandler(this.BefuellschlauchValueChanged);
             this.repositoryItemTextEdit10.Appearance.Font = new Font(Strings.Get(66520), 8.25f, FontStyle.Bold);
             this.repositoryItemTextEdit10.Appearance.Options.UseFont = true;
             this.repositoryItemTextEdit10.Appearance.Options.UseTextOptions = true;
@@ -866,7 +866,7 @@ namespace Solmelix.VS
             this.barEditItem17.Id = 102;
             this.barEditItem17.Name = Strings.Get(66634);
             this.barEditItem17.Visibility = BarItemVisibility.Never;
-            this.barEditItem17.EditValueChanged += new EventHandler(this.barEditItem17_EditValueChanged);
+            this.barEditItem17.EditValueChanged += new EventHandler(this.Vs5SelectionChanged);
             this.repositoryItemComboBox7.Appearance.Font = new Font(Strings.Get(66676), 8.25f, FontStyle.Bold);
             this.repositoryItemComboBox7.Appearance.Options.UseFont = true;
             this.repositoryItemComboBox7.AutoHeight = false;
@@ -911,8 +911,8 @@ namespace Solmelix.VS
             this.barEditItem19.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barEditItem19.Name = Strings.Get(66952);
             this.barEditItem19.Visibility = BarItemVisibility.Never;
-            this.barEditItem19.EditValueChanged += new EventHandler(this.barEditItem19_EditValueChanged);
-            this.barEditItem19.ShownEditor += new ItemClickEventHandler(this.barEditItem19_ShownEditor);
+            this.barEditItem19.EditValueChanged += new EventHandler(this.HalteventilValueChanged);
+            this.barEditItem19.ShownEditor += new ItemClickEventHandler(this.Vs5UnknownItemClick);
             this.repositoryItemTextEdit12.Appearance.Font = new Font(Strings.Get(66992), 8.25f, FontStyle.Bold);
             this.repositoryItemTextEdit12.Appearance.Options.UseFont = true;
             this.repositoryItemTextEdit12.Appearance.Options.UseTextOptions = true;
@@ -928,14 +928,14 @@ namespace Solmelix.VS
             this.barCheckItem1.Id = 105;
             this.barCheckItem1.Name = Strings.Get(67076);
             this.barCheckItem1.RibbonStyle = RibbonItemStyles.SmallWithText;
-            this.barCheckItem1.CheckedChanged += new ItemClickEventHandler(this.barCheckItem1_CheckedChanged);
+            this.barCheckItem1.CheckedChanged += new ItemClickEventHandler(this.FirstOptionItemClick);
             this.barCheckItem2.BindableChecked = true;
             this.barCheckItem2.Caption = Strings.Get(67102);
             this.barCheckItem2.Checked = true;
             this.barCheckItem2.Id = 106;
             this.barCheckItem2.Name = Strings.Get(67114);
             this.barCheckItem2.RibbonStyle = RibbonItemStyles.SmallWithText;
-            this.barCheckItem2.CheckedChanged += new ItemClickEventHandler(this.barCheckItem2_CheckedChanged);
+            this.barCheckItem2.CheckedChanged += new ItemClickEventHandler(this.SecondOptionItemClick);
             this.barEditItem20.CaptionAlignment = HorzAlignment.Far;
             this.barEditItem20.Edit = this.repositoryItemComboBox8;
             this.barEditItem20.EditWidth = 90;
@@ -982,7 +982,7 @@ namespace Solmelix.VS
             this.barEditItem22.Id = 115;
             this.barEditItem22.Name = Strings.Get(67514);
             this.barEditItem22.Visibility = BarItemVisibility.Never;
-            this.barEditItem22.EditValueChanged += new EventHandler(this.barEditItem22_EditValueChanged);
+            this.barEditItem22.EditValueChanged += new EventHandler(this.Fs2S3PositionChanged);
             this.repositoryItemComboBox10.Appearance.Font = new Font(Strings.Get(67546), 8.25f, FontStyle.Bold);
             this.repositoryItemComboBox10.Appearance.Options.UseFont = true;
             this.repositoryItemComboBox10.AutoHeight = false;
@@ -1014,7 +1014,7 @@ namespace Solmelix.VS
             this.barEditItem23.Id = 118;
             this.barEditItem23.Name = Strings.Get(67812);
             this.barEditItem23.Visibility = BarItemVisibility.Never;
-            this.barEditItem23.EditValueChanged += new EventHandler(this.barEditItem23_EditValueChanged);
+            this.barEditItem23.EditValueChanged += new EventHandler(this.Fs1S1PositionChanged);
             this.repositoryItemComboBox11.Appearance.Font = new Font(Strings.Get(67858), 8.25f, FontStyle.Bold);
             this.repositoryItemComboBox11.Appearance.Options.UseFont = true;
             this.repositoryItemComboBox11.AutoHeight = false;
@@ -1033,7 +1033,7 @@ namespace Solmelix.VS
             this.barEditItem24.Id = 119;
             this.barEditItem24.Name = Strings.Get(67996);
             this.barEditItem24.Visibility = BarItemVisibility.Never;
-            this.barEditItem24.EditValueChanged += new EventHandler(this.barEditItem24_EditValueChanged);
+            this.barEditItem24.EditValueChanged += new EventHandler(this.Fs1S2PositionChanged);
             this.repositoryItemComboBox12.Appearance.Font = new Font(Strings.Get(68036), 8.25f, FontStyle.Bold);
             this.repositoryItemComboBox12.Appearance.Options.UseFont = true;
             this.repositoryItemComboBox12.AutoHeight = false;
@@ -1073,7 +1073,7 @@ namespace Solmelix.VS
             this.barEditItem25.Id = 124;
             this.barEditItem25.Name = Strings.Get(68390);
             this.barEditItem25.Visibility = BarItemVisibility.Never;
-            this.barEditItem25.EditValueChanged += new EventHandler(this.barEditItem25_EditValueChanged);
+            this.barEditItem25.EditValueChanged += new EventHandler(this.Fs1S3PositionChanged);
             this.repositoryItemComboBox13.Appearance.Font = new Font(Strings.Get(68440), 8.25f, FontStyle.Bold);
             this.repositoryItemComboBox13.Appearance.Options.UseFont = true;
             this.repositoryItemComboBox13.AppearanceDisabled.Font = new Font(Strings.Get(68456), 8.25f, FontStyle.Bold);
@@ -1095,7 +1095,7 @@ namespace Solmelix.VS
             this.barEditItem26.Id = 125;
             this.barEditItem26.Name = Strings.Get(68594);
             this.barEditItem26.Visibility = BarItemVisibility.Never;
-            this.barEditItem26.EditValueChanged += new EventHandler(this.barEditItem26_EditValueChanged);
+            this.barEditItem26.EditValueChanged += new EventHandler(this.Fs1S4PositionChanged);
             this.repositoryItemComboBox14.Appearance.Font = new Font(Strings.Get(68638), 8.25f, FontStyle.Bold);
             this.repositoryItemComboBox14.Appearance.Options.UseFont = true;
             this.repositoryItemComboBox14.AppearanceDisabled.Font = new Font(Strings.Get(68654), 8.25f, FontStyle.Bold);
@@ -1120,7 +1120,7 @@ namespace Solmelix.VS
             this.barButtonItemRefresh.Id = 127;
             this.barButtonItemRefresh.LargeGlyph = Resources.Refresh32;
             this.barButtonItemRefresh.Name = Strings.Get(68832);
-            this.barButtonItemRefresh.ItemClick += new ItemClickEventHandler(this.barButtonItemRefresh_ItemClick);
+            this.barButtonItemRefresh.ItemClick += new ItemClickEventHandler(this.ResetViewItemClick);
             this.barStaticItem13.Id = 128;
             this.barStaticItem13.Name = Strings.Get(68870);
             this.barStaticItem13.TextAlignment = StringAlignment.Near;

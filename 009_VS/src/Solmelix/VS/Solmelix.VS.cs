@@ -2,11 +2,9 @@ using System;
 using Solmelix.Base;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraGrid.Views.Grid;
 using System.Runtime.CompilerServices;
 
 namespace Solmelix.VS
@@ -23,62 +21,62 @@ namespace Solmelix.VS
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LoadSubProject()
 		{
-			// OfferActive is 0..3, matching the order OfferButton_ItemClick writes: bs=0,
-			// KQNublX6Pm=1, po0uD5kkQZ=2, bt=3. Both places must change together.
+			// OfferActive is 0..3, matching the order OfferButton_ItemClick writes: barButtonItemWallType1=0,
+			// barButtonItemWallType2=1, barButtonItemWallType3=2, barButtonItemWallType4=3. Both places must change together.
 			switch (SubProject.GetInt32("OfferActive", 0))
 			{
 				case 0:
-					bs.Down = true;
-					wJFujQZEcU.LargeGlyph = bs.LargeGlyph;
-					wJFujQZEcU.Caption = bs.Caption;
+					barButtonItemWallType1.Down = true;
+					barSubItemWallType.LargeGlyph = barButtonItemWallType1.LargeGlyph;
+					barSubItemWallType.Caption = barButtonItemWallType1.Caption;
 					break;
 				case 1:
-					KQNublX6Pm.Down = true;
-					wJFujQZEcU.LargeGlyph = KQNublX6Pm.LargeGlyph;
-					wJFujQZEcU.Caption = KQNublX6Pm.Caption;
+					barButtonItemWallType2.Down = true;
+					barSubItemWallType.LargeGlyph = barButtonItemWallType2.LargeGlyph;
+					barSubItemWallType.Caption = barButtonItemWallType2.Caption;
 					break;
 				case 2:
-					po0uD5kkQZ.Down = true;
-					wJFujQZEcU.LargeGlyph = po0uD5kkQZ.LargeGlyph;
-					wJFujQZEcU.Caption = po0uD5kkQZ.Caption;
+					barButtonItemWallType3.Down = true;
+					barSubItemWallType.LargeGlyph = barButtonItemWallType3.LargeGlyph;
+					barSubItemWallType.Caption = barButtonItemWallType3.Caption;
 					break;
 				case 3:
-					bt.Down = true;
-					wJFujQZEcU.LargeGlyph = bt.LargeGlyph;
-					wJFujQZEcU.Caption = bt.Caption;
+					barButtonItemWallType4.Down = true;
+					barSubItemWallType.LargeGlyph = barButtonItemWallType4.LargeGlyph;
+					barSubItemWallType.Caption = barButtonItemWallType4.Caption;
 					break;
 			    default:
 			        throw new ArgumentOutOfRangeException();
 			}
 
-			// Defaults to 2 (bn). The cases cover 1..6; values 5 and 6 are not in numeric order,
+			// Defaults to 2 (barButtonItemIsi). The cases cover 1..6; values 5 and 6 are not in numeric order,
 			// and 5 needs GraphicCurrent to pick the sub-item.
 			switch (SubProject.GetInt32("GraphicActive", 2))
 			{
 				case 1:
-					nGRrlxAEh.Down = true;
-					AIrijclLO.LargeGlyph = nGRrlxAEh.LargeGlyph;
-					AIrijclLO.Caption = nGRrlxAEh.Caption;
+					barButtonItemBz250.Down = true;
+					barSubItemSystem.LargeGlyph = barButtonItemBz250.LargeGlyph;
+					barSubItemSystem.Caption = barButtonItemBz250.Caption;
 					break;
 				case 2:
-					bn.Down = true;
-					AIrijclLO.LargeGlyph = bn.LargeGlyph;
-					AIrijclLO.Caption = bn.Caption;
+					barButtonItemIsi.Down = true;
+					barSubItemSystem.LargeGlyph = barButtonItemIsi.LargeGlyph;
+					barSubItemSystem.Caption = barButtonItemIsi.Caption;
 					break;
 				case 3:
-					jyE1NsYlj.Down = true;
-					AIrijclLO.LargeGlyph = jyE1NsYlj.LargeGlyph;
-					AIrijclLO.Caption = jyE1NsYlj.Caption;
+					barButtonItemPlus.Down = true;
+					barSubItemSystem.LargeGlyph = barButtonItemPlus.LargeGlyph;
+					barSubItemSystem.Caption = barButtonItemPlus.Caption;
 					break;
 				case 4:
-					jSD0YHsth.Down = true;
-					AIrijclLO.LargeGlyph = jSD0YHsth.LargeGlyph;
-					AIrijclLO.Caption = jSD0YHsth.Caption;
+					barButtonItemSlim.Down = true;
+					barSubItemSystem.LargeGlyph = barButtonItemSlim.LargeGlyph;
+					barSubItemSystem.Caption = barButtonItemSlim.Caption;
 					break;
 				case 6:
-					tUihXGarGk.Down = true;
-					AIrijclLO.LargeGlyph = tUihXGarGk.LargeGlyph;
-					AIrijclLO.Caption = tUihXGarGk.Caption;
+					barButtonItemSlim2.Down = true;
+					barSubItemSystem.LargeGlyph = barButtonItemSlim2.LargeGlyph;
+					barSubItemSystem.Caption = barButtonItemSlim2.Caption;
 					break;
 				case 5:
 					// GraphicCurrent is read only when GraphicActive is 5. The GraphicFive
@@ -86,21 +84,21 @@ namespace Solmelix.VS
 					switch (SubProject.GetInt32("GraphicCurrent", 0))
 					{
 						case 0:
-							ZV2gqZ2QG.Down = true;
-							AIrijclLO.LargeGlyph = ZV2gqZ2QG.LargeGlyph;
-							AIrijclLO.Caption = ZV2gqZ2QG.Caption;
+							barButtonItemBoxBlack.Down = true;
+							barSubItemSystem.LargeGlyph = barButtonItemBoxBlack.LargeGlyph;
+							barSubItemSystem.Caption = barButtonItemBoxBlack.Caption;
 							break;
 						case 1:
-							Rac3ItVm9.Down = true;
-							AIrijclLO.LargeGlyph = Rac3ItVm9.LargeGlyph;
-							// The caption comes from ZV2gqZ2QG, not Rac3ItVm9, so the menu shows
+							barButtonItemBoxWhite.Down = true;
+							barSubItemSystem.LargeGlyph = barButtonItemBoxWhite.LargeGlyph;
+							// The caption comes from barButtonItemBoxBlack, not barButtonItemBoxWhite, so the menu shows
 							// the first sub-item's caption with this item's glyph.
-							AIrijclLO.Caption = ZV2gqZ2QG.Caption;
+							barSubItemSystem.Caption = barButtonItemBoxBlack.Caption;
 							break;
 						case 2:
-							SI1tmdUEG.Down = true;
-							AIrijclLO.LargeGlyph = SI1tmdUEG.LargeGlyph;
-							AIrijclLO.Caption = ZV2gqZ2QG.Caption;
+							barButtonItemBoxBlue.Down = true;
+							barSubItemSystem.LargeGlyph = barButtonItemBoxBlue.LargeGlyph;
+							barSubItemSystem.Caption = barButtonItemBoxBlack.Caption;
 							break;
 						default:
 							throw new ArgumentOutOfRangeException();
@@ -110,38 +108,38 @@ namespace Solmelix.VS
 					throw new ArgumentOutOfRangeException();
 			}
 
-			// Stamp 0 and 2 both press jamuvnUarY, and 1 and 3 both press cYquuEHQVI. The even or
+			// Stamp 0 and 2 both press barButtonItemPagel, and 1 and 3 both press barButtonItemPagelP. The even or
 			// odd value picks the button, and the value itself picks the image and translated
 			// caption.
 			switch (SubProject.GetInt32("StampActive", 0))
 			{
 				case 0:
-					jamuvnUarY.Down = true;
-					jamuvnUarY.LargeGlyph = Properties.Resources.VS_Pagel_60x60;
-					VxczjcHLK.LargeGlyph = Properties.Resources.VS_Pagel_60x60;
-					VxczjcHLK.Caption = Translation.GetText(18775);
-					VxczjcHLK.Glyph = Properties.Resources.VS_Pagel_60x60;
+					barButtonItemPagel.Down = true;
+					barButtonItemPagel.LargeGlyph = Properties.Resources.VS_Pagel_60x60;
+					barSubItemPagel.LargeGlyph = Properties.Resources.VS_Pagel_60x60;
+					barSubItemPagel.Caption = Translation.GetText(18775);
+					barSubItemPagel.Glyph = Properties.Resources.VS_Pagel_60x60;
 					break;
 				case 1:
-					cYquuEHQVI.Down = true;
-					cYquuEHQVI.LargeGlyph = Properties.Resources.Pagel_P_60x60;
-					VxczjcHLK.LargeGlyph = Properties.Resources.Pagel_P_60x60;
-					VxczjcHLK.Caption = Translation.GetText(18776);
-					VxczjcHLK.Glyph = Properties.Resources.Pagel_P_60x60;
+					barButtonItemPagelP.Down = true;
+					barButtonItemPagelP.LargeGlyph = Properties.Resources.Pagel_P_60x60;
+					barSubItemPagel.LargeGlyph = Properties.Resources.Pagel_P_60x60;
+					barSubItemPagel.Caption = Translation.GetText(18776);
+					barSubItemPagel.Glyph = Properties.Resources.Pagel_P_60x60;
 					break;
 				case 2:
-					jamuvnUarY.Down = true;
-					VxczjcHLK.LargeGlyph = Properties.Resources.VS_Pagel_ISI_60x60;
-					jamuvnUarY.LargeGlyph = Properties.Resources.VS_Pagel_ISI_60x60;
-					VxczjcHLK.Caption = Translation.GetText(22722);
-					VxczjcHLK.Glyph = Properties.Resources.VS_Pagel_ISI_60x60;
+					barButtonItemPagel.Down = true;
+					barSubItemPagel.LargeGlyph = Properties.Resources.VS_Pagel_ISI_60x60;
+					barButtonItemPagel.LargeGlyph = Properties.Resources.VS_Pagel_ISI_60x60;
+					barSubItemPagel.Caption = Translation.GetText(22722);
+					barSubItemPagel.Glyph = Properties.Resources.VS_Pagel_ISI_60x60;
 					break;
 				case 3:
-					cYquuEHQVI.Down = true;
-					VxczjcHLK.LargeGlyph = Properties.Resources.Pagel_P_ISI_60x60;
-					cYquuEHQVI.LargeGlyph = Properties.Resources.Pagel_P_ISI_60x60;
-					VxczjcHLK.Caption = Translation.GetText(22704);
-					VxczjcHLK.Glyph = Properties.Resources.Pagel_P_ISI_60x60;
+					barButtonItemPagelP.Down = true;
+					barSubItemPagel.LargeGlyph = Properties.Resources.Pagel_P_ISI_60x60;
+					barButtonItemPagelP.LargeGlyph = Properties.Resources.Pagel_P_ISI_60x60;
+					barSubItemPagel.Caption = Translation.GetText(22704);
+					barSubItemPagel.Glyph = Properties.Resources.Pagel_P_ISI_60x60;
 					break;
 				default:
 					throw new ArgumentOutOfRangeException();
@@ -149,73 +147,72 @@ namespace Solmelix.VS
 
 			// Null sender: the graphic item is refreshed from the pressed states set above, not
 			// from a clicked item.
-			UpdateGraphicItem(null);
+			UpdateBillingTypeItems(null);
 			SubProject.GetInt32("", 0);
 			// AnsichtFormat is used directly as a list index. A stored -1 or a value past the item
 			// count throws.
-			pvnuk63Ejo.EditValue = ZmbucdXdJS.Items[SubProject.GetInt32("AnsichtFormat", 0)];
+			barEditItem5.EditValue = repositoryItemComboBox1.Items[SubProject.GetInt32("AnsichtFormat", 0)];
 
 			// Stored as a fraction and shown as a percent: 0.15 becomes "15".
-			DUruOGLWZQ.EditValue = (SubProject.GetDouble("VSAbstandPlus", 0.15) * 100).ToString();
-			tq1u7jUF2f.EditValue = (this.VSProjekt.AbstandPlus * 100).ToString();
+			barEditItem16.EditValue = (SubProject.GetDouble("VSAbstandPlus", 0.15) * 100).ToString();
+			barEditItem19.EditValue = (this.VSProjekt.AbstandPlus * 100).ToString();
 
-			// The default "Normal" matches neither case, so a project without PlusFormat throws
-			// here. The same holds for SlimFormat below.
-			switch (SubProject.GetString("PlusFormat", "Normal"))
+			// A project without PlusFormat shows the first format; the same holds for SlimFormat
+			// below.
+			switch (SubProject.GetString("PlusFormat", "100"))
 			{
 				case "100":
-					f3SuGwUFue.EditValue = c7Ouq7GbpG.Items[0];
+					barEditItem14.EditValue = repositoryItemComboBox6.Items[0];
 					break;
 				case "200":
-					f3SuGwUFue.EditValue = c7Ouq7GbpG.Items[1];
+					barEditItem14.EditValue = repositoryItemComboBox6.Items[1];
 					break;
 				default:
 					throw new ArgumentOutOfRangeException();
 			}
 
-			// The default "" matches no case, so AbstandIstWert must be stored as "0", "35" or
-			// "65".
-			switch (SubProject.GetString("AbstandIstWert", ""))
+			// AbstandIstWert is stored as "0", "35" or "65"; a project without it shows "0".
+			switch (SubProject.GetString("AbstandIstWert", "0"))
 			{
 				case "0":
-					h8ru2TW2Rp.EditValue = Q78usvsWfd.Items[0];
+					barEditItem17.EditValue = repositoryItemComboBox7.Items[0];
 					break;
 				case "35":
-					h8ru2TW2Rp.EditValue = Q78usvsWfd.Items[1];
+					barEditItem17.EditValue = repositoryItemComboBox7.Items[1];
 					break;
 				case "65":
-					h8ru2TW2Rp.EditValue = Q78usvsWfd.Items[2];
+					barEditItem17.EditValue = repositoryItemComboBox7.Items[2];
 					break;
 				default:
 					throw new ArgumentOutOfRangeException();
 			}
 
-			nJgunoxWBI.EditValue = (SubProject.GetDouble("VSAbstandSlim", 0.15) * 100).ToString();
-			N2MueLK6oT.EditValue = (this.VSProjekt.AbstandSlim * 100).ToString();
+			barEditItem4.EditValue = (SubProject.GetDouble("VSAbstandSlim", 0.15) * 100).ToString();
+			barEditItem13.EditValue = (this.VSProjekt.AbstandSlim * 100).ToString();
 
-			switch (SubProject.GetString("SlimFormat", "Normal"))
+			switch (SubProject.GetString("SlimFormat", "100"))
 			{
 				case "100":
-					mJquNCPNXw.EditValue = LChu9hwTtJ.Items[0];
+					barEditItem7.EditValue = repositoryItemComboBox3.Items[0];
 					break;
 				case "200":
-					mJquNCPNXw.EditValue = LChu9hwTtJ.Items[1];
+					barEditItem7.EditValue = repositoryItemComboBox3.Items[1];
 					break;
 				default:
 					throw new ArgumentOutOfRangeException();
 			}
 
-			// Paper names map to bx items in order: A4=0, Letter=1, Legal=2.
+			// Paper names map to repositoryItemComboBox5 items in order: A4=0, Letter=1, Legal=2.
 			switch (SubProject.GetString("PrintSystemPaperKind", "Letter"))
 			{
 				case "A4":
-					m0mur0k6HT.EditValue = bx.Items[0];
+					barEditItem10.EditValue = repositoryItemComboBox5.Items[0];
 					break;
 				case "Letter":
-					m0mur0k6HT.EditValue = bx.Items[1];
+					barEditItem10.EditValue = repositoryItemComboBox5.Items[1];
 					break;
 				case "Legal":
-					m0mur0k6HT.EditValue = bx.Items[2];
+					barEditItem10.EditValue = repositoryItemComboBox5.Items[2];
 					break;
 				default:
 					throw new ArgumentOutOfRangeException();
@@ -224,7 +221,7 @@ namespace Solmelix.VS
 			// Unlike the spacing fields above, these are assigned as doubles, not strings: 0.08
 			// becomes 8.
 			bp.EditValue = SubProject.GetDouble("DefaultSpreadwidth", 0.08) * 100;
-			DAyuYwVMOs.EditValue = SubProject.GetDouble("DefaultBuildinghoehe", 0.16) * 100;
+			barEditItem2.EditValue = SubProject.GetDouble("DefaultBuildinghoehe", 0.16) * 100;
 
 			switch (SubProject.GetString("SkalierungOrOffsetBevorzugen", "Skalierung"))
 			{
@@ -238,15 +235,14 @@ namespace Solmelix.VS
 					throw new ArgumentOutOfRangeException();
 			}
 
-			// The default "Logo und Text" has no case, so a project without LogoDarstellung
-			// throws.
-			switch (SubProject.GetString("LogoDarstellung", "Logo und Text"))
+			// A project without LogoDarstellung shows the logo.
+			switch (SubProject.GetString("LogoDarstellung", "Logo"))
 			{
 				case "Logo":
-					wwiuXOiGtU.EditValue = axuudd2trN.Items[0];
+					barEditItem6.EditValue = repositoryItemComboBox2.Items[0];
 					break;
 				case "Text":
-					wwiuXOiGtU.EditValue = axuudd2trN.Items[1];
+					barEditItem6.EditValue = repositoryItemComboBox2.Items[1];
 					break;
 				default:
 					throw new ArgumentOutOfRangeException();
@@ -256,13 +252,13 @@ namespace Solmelix.VS
 
 			// Each Fundamentseparation setting is a raw index into its combo's items and must stay
 			// within that list.
-			yRXhxhEJ0F.EditValue = cb.Items[SubProject.GetInt32("Fundamentseparation", 2)];
-			AbthBNOaA6.EditValue = yWshbGIUot.Items[SubProject.GetInt32("FundamentseparationDarstellung", 1)];
+			barEditItem22.EditValue = repositoryItemComboBox10.Items[SubProject.GetInt32("Fundamentseparation", 2)];
+			barEditItem23.EditValue = repositoryItemComboBox11.Items[SubProject.GetInt32("FundamentseparationDarstellung", 1)];
 
-			MPdhDuuqQP.EditValue = dIKhIpH5A4.Items[SubProject.GetInt32("FundamentseparationStil", 1)];
+			barEditItem24.EditValue = repositoryItemComboBox12.Items[SubProject.GetInt32("FundamentseparationStil", 1)];
 
-			mXGhYKexgT.EditValue = cd.Items[SubProject.GetInt32("FundamentseparationRund", 1)];
-			bEZhKaHoP6.EditValue = xGyhkg7LeV.Items[SubProject.GetInt32("FundamentseparationWinkel", 1)];
+			barEditItem25.EditValue = repositoryItemComboBox13.Items[SubProject.GetInt32("FundamentseparationRund", 1)];
+			barEditItem26.EditValue = repositoryItemComboBox14.Items[SubProject.GetInt32("FundamentseparationWinkel", 1)];
 		}
 
 		/// <summary>
@@ -272,28 +268,28 @@ namespace Solmelix.VS
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OfferButton_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (bs.Down)
+			if (barButtonItemWallType1.Down)
 			{
-				wJFujQZEcU.LargeGlyph = bs.LargeGlyph;
-				wJFujQZEcU.Caption = bs.Caption;
+				barSubItemWallType.LargeGlyph = barButtonItemWallType1.LargeGlyph;
+				barSubItemWallType.Caption = barButtonItemWallType1.Caption;
 				SubProject.SetValue("OfferActive", 0);
 			}
-			else if (KQNublX6Pm.Down)
+			else if (barButtonItemWallType2.Down)
 			{
-				wJFujQZEcU.LargeGlyph = KQNublX6Pm.LargeGlyph;
-				wJFujQZEcU.Caption = KQNublX6Pm.Caption;
+				barSubItemWallType.LargeGlyph = barButtonItemWallType2.LargeGlyph;
+				barSubItemWallType.Caption = barButtonItemWallType2.Caption;
 				SubProject.SetValue("OfferActive", 1);
 			}
-			else if (po0uD5kkQZ.Down)
+			else if (barButtonItemWallType3.Down)
 			{
-				wJFujQZEcU.LargeGlyph = po0uD5kkQZ.LargeGlyph;
-				wJFujQZEcU.Caption = po0uD5kkQZ.Caption;
+				barSubItemWallType.LargeGlyph = barButtonItemWallType3.LargeGlyph;
+				barSubItemWallType.Caption = barButtonItemWallType3.Caption;
 				SubProject.SetValue("OfferActive", 2);
 			}
-			else if (bt.Down)
+			else if (barButtonItemWallType4.Down)
 			{
-				wJFujQZEcU.LargeGlyph = bt.LargeGlyph;
-				wJFujQZEcU.Caption = bt.Caption;
+				barSubItemWallType.LargeGlyph = barButtonItemWallType4.LargeGlyph;
+				barSubItemWallType.Caption = barButtonItemWallType4.Caption;
 				SubProject.SetValue("OfferActive", 3);
 			}
 			else
@@ -301,9 +297,9 @@ namespace Solmelix.VS
 				throw new ArgumentOutOfRangeException();
 			}
 
-			// The Rund and Winkel editors stay usable only while offer 2 (po0uD5kkQZ) is selected.
-			mXGhYKexgT.Enabled = po0uD5kkQZ.Down;
-			bEZhKaHoP6.Enabled = po0uD5kkQZ.Down;
+			// The Rund and Winkel editors stay usable only while offer 2 (barButtonItemWallType3) is selected.
+			barEditItem25.Enabled = barButtonItemWallType3.Down;
+			barEditItem26.Enabled = barButtonItemWallType3.Down;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -311,33 +307,33 @@ namespace Solmelix.VS
 		{
 			// Saves the position of the text in the list. If the text is not in the list, IndexOf
 			// stores -1, and LoadSubProject would then throw on that index.
-			SubProject.SetValue("AnsichtFormat", ZmbucdXdJS.Items.IndexOf(pvnuk63Ejo.EditValue.ToString()));
+			SubProject.SetValue("AnsichtFormat", repositoryItemComboBox1.Items.IndexOf(barEditItem5.EditValue.ToString()));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void GraphicTwo_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			SubProject.SetValue("GraphicActive", 2);
-			UpdateGraphicItem(sender);
+			UpdateBillingTypeItems(sender);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void GraphicOne_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			SubProject.SetValue("GraphicActive", 1);
-			UpdateGraphicItem(sender);
+			UpdateBillingTypeItems(sender);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void GraphicThree_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			// The graphic is prepared, then the item refreshed, then the stamp reset to
-			// jamuvnUarY. GraphicActive is written last, so it still holds the previous value
+			// barButtonItemPagel. GraphicActive is written last, so it still holds the previous value
 			// while these calls run.
 			PrepareGraphicThree(null, null);
 			PrepareGraphicThreeFormat(null, null);
-			UpdateGraphicItem(sender);
-			StampButton_ItemClick(jamuvnUarY, e);
+			UpdateBillingTypeItems(sender);
+			StampButton_ItemClick(barButtonItemPagel, e);
 			SubProject.SetValue("GraphicActive", 3);
 		}
 
@@ -346,8 +342,8 @@ namespace Solmelix.VS
 		{
 			PrepareGraphicFour(null, null);
 			PrepareGraphicFourFormat(null, null);
-			UpdateGraphicItem(sender);
-			StampButton_ItemClick(jamuvnUarY, e);
+			UpdateBillingTypeItems(sender);
+			StampButton_ItemClick(barButtonItemPagel, e);
 			SubProject.SetValue("GraphicActive", 4);
 		}
 
@@ -356,8 +352,8 @@ namespace Solmelix.VS
 		{
 			PrepareGraphicFour(null, null);
 			PrepareGraphicFourFormat(null, null);
-			UpdateGraphicItem(sender);
-			StampButton_ItemClick(jamuvnUarY, e);
+			UpdateBillingTypeItems(sender);
+			StampButton_ItemClick(barButtonItemPagel, e);
 			SubProject.SetValue("GraphicActive", 6);
 		}
 
@@ -368,8 +364,8 @@ namespace Solmelix.VS
 			// GraphicCurrent value 0, 1 or 2 that LoadSubProject reads back.
 			PrepareGraphicFive(null, null);
 			PrepareGraphicFiveFormat(null, null);
-			UpdateGraphicItem(sender);
-			StampButton_ItemClick(jamuvnUarY, e);
+			UpdateBillingTypeItems(sender);
+			StampButton_ItemClick(barButtonItemPagel, e);
 			SubProject.SetValue("GraphicActive", 5);
 			SubProject.SetValue("GraphicCurrent", 0);
 		}
@@ -379,8 +375,8 @@ namespace Solmelix.VS
 		{
 			PrepareGraphicFive(null, null);
 			PrepareGraphicFiveFormat(null, null);
-			UpdateGraphicItem(sender);
-			StampButton_ItemClick(jamuvnUarY, e);
+			UpdateBillingTypeItems(sender);
+			StampButton_ItemClick(barButtonItemPagel, e);
 			SubProject.SetValue("GraphicActive", 5);
 			SubProject.SetValue("GraphicCurrent", 1);
 		}
@@ -390,8 +386,8 @@ namespace Solmelix.VS
 		{
 			PrepareGraphicFive(null, null);
 			PrepareGraphicFiveFormat(null, null);
-			UpdateGraphicItem(sender);
-			StampButton_ItemClick(jamuvnUarY, e);
+			UpdateBillingTypeItems(sender);
+			StampButton_ItemClick(barButtonItemPagel, e);
 			SubProject.SetValue("GraphicActive", 5);
 			SubProject.SetValue("GraphicCurrent", 2);
 		}

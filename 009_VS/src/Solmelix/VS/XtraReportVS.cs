@@ -1,6 +1,5 @@
 using System;
 using System.Drawing; 
-using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraReports.UI;
 using Solmelix.Base;
  using DevExpress.XtraBars; 

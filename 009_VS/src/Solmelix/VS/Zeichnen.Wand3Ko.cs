@@ -2,7 +2,7 @@ using Solmelix.Base;
 
 namespace Solmelix.VS {
   public partial class Zeichnen {
-    private static double Wert(int schluessel, double standard) {
+    private double Wert(int schluessel, double standard) {
       return SubProject.GetDouble(StringTable.Get(schluessel), standard);
     }
 

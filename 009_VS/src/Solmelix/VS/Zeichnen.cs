@@ -48,7 +48,7 @@ namespace Solmelix.VS
                 float rZeichnung = grafik.VisibleClipBounds.Height;
                 mitteZ = (int) rZeichnung / 2;
             }
-            ZeichneAnsicht(ansicht, detail, mitteX, mitteZ, grafik, massstab, projekt, Texte.Get(274));
+            BildZeichnen(ansicht, detail, mitteX, mitteZ, grafik, massstab, projekt, Texte.Get(274));
             // The caption is anchored 100 px left of and 60 px above the bottom-right corner of
             // the visible area, whatever the scale.
             float hPosition = grafik.VisibleClipBounds.Width - 100f;

@@ -1,0 +1,32 @@
+namespace Solmelix.VS
+{
+	/// <summary>
+	/// Keys of the sub-project values the module reads by name, and the fixed legend texts of the
+	/// status bar.
+	/// </summary>
+	public static class Xlt
+	{
+		/// <summary>Connector type: 1 BZ, 2 ISI, 3 Plus, 4 Slim, 5 Box, 6 Slim (plan); the report reads it as AnschlussGelenk.</summary>
+		public const string T_Aenderungsart = "AnschlussGelenk";
+		/// <summary>Mortar and design type: 0 to 3 name the mortar, 5 needs no calculation; the report reads it as Typ.</summary>
+		public const string T_Loesungstyp = "Typ";
+		public const string T_Stein_Brandschutztechnisch_relevant = Idents.BrandNachweis;
+
+		public const string T_Sorte_AN_Unterzug = "BZ";
+		public const string T_Format_AN_Unterzug = "BZ 250";
+		public const string T_Sorte_IZ_Unterzug = "ISI";
+		public const string T_PS_IZ_Unterzug = "ISI 20";
+		public const string T_Format_IZ_Unterzug = "ISI 20/3";
+		public const string T_Sorte_IZ_Plus_Unterzug = "Plus";
+		public const string T_Format_IZ_Plus_Unterzug = "Plus 4/4";
+		public const string T_Sorte_IZ_PlusRechteck_Unterzug = "Slim";
+		public const string T_Format_IZ_PlusRechteck_Unterzug = "Slim 4/9";
+
+		public const string LegendResultTab = "Schub: ";
+		public const string LegendResultTabSchub = "Schub < ";
+		public const string LegendResultTabDruckfLT2 = "Druck: keine Druckkraft";
+		public const string LegendResultTabDruckfLT3 = "Druck: Zug maßgebend";
+		public const string FensterI3 = "Fenster";
+		public const string Keller = "Keller";
+	}
+}

@@ -1,0 +1,155 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Solmelix;
+using Solmelix.Base;
+using Solmelix.DB682;
+using Solmelix.DB682.Geometrie;
+using Xunit;
+
+namespace Tests.DB682
+{
+    /// <summary>The DB682 module as the program creates it in the main window.</summary>
+    public class ModulTests
+    {
+        private static void Run(System.Action<FormMain, SubProject, Solmelix.DB682.Modul> test)
+        {
+            using (var window = Program.CreateMainWindow())
+            {
+                var sub = new SubProject(window.Project, ProjectType.DB682);
+                window.Project.SelectedSubProject = sub;
+                Application.DoEvents();
+                test(window, sub, (Solmelix.DB682.Modul)window.Modules.Selected);
+            }
+        }
+
+        private static Dictionary<string, object> Config(string printWithOverload) => new Dictionary<string, object>
+        {
+            { "UsingSoftwareRendering", true }, { "PrintScreenshotInForeground", false }, { "DataExchange", "" },
+            { "EditDelay", 300 }, { "PrintWithOverload", printWithOverload }
+        };
+
+        /// <summary>A new sub-project designs with the default input: three utilisations, all OK.</summary>
+        [Fact]
+        public void NewSubProjectGivesADesign()
+        {
+            Run((window, sub, modul) =>
+            {
+                Assert.Same(modul.UserControl, modul.UserControlDB682);
+                Assert.Equal(ResultState.Ok, modul.ResultState);
+                Assert.Equal(3, modul.Status.Count);
+                Assert.Equal(modul.AnchorPool.SelectedAnchor.ArtComplete, sub.GetString("Material"));
+            });
+        }
+
+        /// <summary>Geometry out of the anchor's scope puts its message in the status line instead of results.</summary>
+        [Fact]
+        public void ScopeChecksReportGeometryOutOfScope()
+        {
+            Run((window, sub, modul) =>
+            {
+                var d = new PersistDesignData(sub);
+                d.ConcreteThickness = 100;
+                Assert.Equal(ResultState.Invalid, modul.ResultState);
+                Assert.Contains("Bauteildicke", modul.Status.Single().Caption);
+                d.ConcreteThickness = 200;
+                Assert.Equal(ResultState.Ok, modul.ResultState);
+
+                d.Anchorplate = new SizeD(150, 150);
+                Assert.Contains("Ankerplatte", modul.Status.Single().Caption);
+                d.Anchorplate = new SizeD(300, 320);
+
+                d.EdgeDistances[0].Infinity = false;
+                d.EdgeDistances[0].Value = 30;
+                Assert.Contains("Randabstand", modul.Status.Single().Caption);
+                d.EdgeDistances[0].Infinity = true;
+
+                d.Spacings = new Spacings(30, 30, 110, 110);
+                Assert.Contains("Achsabstand", modul.Status.Single().Caption);
+                Assert.Equal(ResultState.Invalid, modul.ResultState);
+            });
+        }
+
+        /// <summary>ResultState follows the utilisation: Nok above 1.005, Ok up to 9.8 with PrintWithOverload.</summary>
+        [Fact]
+        public void ResultStateFollowsTheUtilisation()
+        {
+            Run((window, sub, modul) =>
+            {
+                var d = new PersistDesignData(sub);
+                d.Loads.Ng = 30;
+                d.ConcreteClass = ConcreteClass.C25_30;
+                Assert.Equal(ResultState.Nok, modul.ResultState);
+
+                modul.ApplicationConfigChanged(Config("Enable"));
+                d.ConcreteClass = ConcreteClass.C20_25;
+                Assert.Equal(ResultState.Ok, modul.ResultState);
+
+                modul.ApplicationConfigChanged(Config("Disable"));
+                d.ConcreteClass = ConcreteClass.C25_30;
+                Assert.Equal(ResultState.Nok, modul.ResultState);
+            });
+        }
+
+        /// <summary>The part list holds the sub-project's count times the anchors per plate.</summary>
+        [Fact]
+        public void PartListCountsTheAnchors()
+        {
+            Run((window, sub, modul) =>
+            {
+                sub.CountParts = 3;
+                var part = modul.GetPartList().Single().Single();
+                Assert.Equal(18, part.Count);
+                Assert.Equal(modul.AnchorPool.SelectedAnchor.BestellNr, part.OderNumber);
+            });
+        }
+
+        /// <summary>An INI exchange file fills a new sub-project.</summary>
+        [Fact]
+        public void IniImportFillsTheSubProject()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "plate12.ini");
+            File.WriteAllText(file, string.Join("\n",
+                "[Price.Position]", "=P7",
+                "[Price.AttributesCount]", "=2",
+                "[Price.Attributes]", "a0=rot", "a1=blau",
+                "[Price.AnchorDesignation]", "=ZD M10/90",
+                "[Price.ConstructionArt]", "=Stahl",
+                "[Price.ConcreteState]", "=0",
+                "[Price.EdgeDist1]", "=120", "[Price.EdgeDistInf1]", "=0",
+                "[Price.Thickness]", "=250",
+                "[Price.Plate.Kind]", "=4", "[Price.Plate.Type]", "=1",
+                "[Price.Plate.Width]", "=220", "[Price.Plate.Heigth]", "=240",
+                "[Price.Plate.SpacingsX1]", "=120", "[Price.Plate.SpacingsY1]", "=130",
+                "[Price.IsDesignLoads]", "=0",
+                "[Price.Load_a.Ng]", "=12,5", "[Price.Load_a.SignNg]", "=+",
+                "[Price.Load_r.Qpx]", "=4", "[Price.Load_r.SignQpx]", "=+",
+                "[Price.ConcreteClass]", "=4",
+                "[Price.Zwischenschicht]", "=0"));
+            Run((window, sub, modul) =>
+            {
+                var imported = new SubProject(window.Project, ProjectType.DB682);
+                modul.Import(file, () => imported);
+                Assert.Equal("P7", imported.Position);
+                Assert.Equal("plate12", imported.Description);
+                Assert.Equal("rot\nblau\n", imported.Comment);
+                Assert.Equal("ZD M10/90 Stahl", imported.GetString("Material"));
+
+                var d = new DesignData(imported);
+                Assert.Equal(ConcreteState.Uncracked, d.ConcreteState);
+                Assert.False(d.EdgeDistances[0].Infinity);
+                Assert.Equal(120, d.EdgeDistances[0].Value);
+                Assert.Equal(250, d.ConcreteThickness);
+                Assert.Equal(4, d.AnchorCount);
+                Assert.Equal(220, d.Anchorplate.Width);
+                Assert.Equal(new Spacings(120, 0, 130, 0), d.Spacings);
+                Assert.Equal(12.5, d.Loads.Ng);
+                Assert.Equal(4, d.Loads.Qpx);
+                Assert.Equal(ConcreteClass.C30_37, d.ConcreteClass);
+                Assert.False(d.Zwischenschicht);
+            });
+            File.Delete(file);
+        }
+    }
+}
