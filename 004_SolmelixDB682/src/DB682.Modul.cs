@@ -461,7 +461,7 @@ namespace Solmelix.DB682
         public override IEnumerable<RibbonPage> RibbonPages
         {
             // Yields one page, which creates the ribbon form on first enumeration.
-            get { yield return RibbonFormTempMain.RibbonPageMain; }
+            get { yield return RibbonFormTempMain.ribbonPageDesign; }
         }
 
         /// <summary>

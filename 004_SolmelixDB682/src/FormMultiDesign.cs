@@ -96,6 +96,19 @@ namespace Solmelix.DB682
 			return null;
 		}
 
+		/// <summary>
+		/// Opens the multi-design for the module's sub-project and writes the anchor chosen with OK
+		/// to it as its "Material"; on cancel the sub-project stays as it is.
+		/// </summary>
+		public static void ShowMultiDesign(Modul modul)
+		{
+			var anchor = ShowMultiDesign(modul.Translation, modul.AnchorPool, new DesignData(modul.SubProject));
+			if (anchor != null)
+			{
+				modul.SubProject.SetValue("Material", anchor.ArtComplete);
+			}
+		}
+
 		private void ApplyTranslation(ITranslation translation)
 		{
 			Text = translation.GetText(8825);
@@ -396,7 +409,7 @@ namespace Solmelix.DB682
 			// 
 			// gridColumn1
 			// 
-			columnCaption.FieldName = "a9LnnABq7X58hNQAJh";
+			columnCaption.FieldName = "AnchorCaption";
 			columnCaption.Name = "gridColumn1";
 			columnCaption.Visible = true;
 			columnCaption.VisibleIndex = 0;
@@ -404,7 +417,7 @@ namespace Solmelix.DB682
 			// n1ewmb2smDDWokBpwm
 			// 
 			columnTension.ColumnEdit = repositoryItemPercent;
-			columnTension.FieldName = "n1ewmb2smDDWokBpwm";
+			columnTension.FieldName = "TensileLoad";
 			columnTension.Name = "n1ewmb2smDDWokBpwm";
 			columnTension.Visible = true;
 			columnTension.VisibleIndex = 1;
@@ -418,7 +431,7 @@ namespace Solmelix.DB682
 			// p1fWh7sb8
 			// 
 			columnShear.ColumnEdit = repositoryItemPercent;
-			columnShear.FieldName = "p1fWh7sb8";
+			columnShear.FieldName = "Quer";
 			columnShear.Name = "p1fWh7sb8";
 			columnShear.Visible = true;
 			columnShear.VisibleIndex = 2;
@@ -426,7 +439,7 @@ namespace Solmelix.DB682
 			// wgLAcWQFw
 			// 
 			columnInteraction.ColumnEdit = repositoryItemPercent;
-			columnInteraction.FieldName = "wgLAcWQFw";
+			columnInteraction.FieldName = "Interaktion";
 			columnInteraction.Name = "wgLAcWQFw";
 			columnInteraction.Visible = true;
 			columnInteraction.VisibleIndex = 3;
@@ -434,7 +447,7 @@ namespace Solmelix.DB682
 			// wrzWUkD0HS0cNsnUC7
 			// 
 			columnTotalLoad.ColumnEdit = repositoryItemPercent;
-			columnTotalLoad.FieldName = "wrzWUkD0HS0cNsnUC7";
+			columnTotalLoad.FieldName = "Gesamtlast";
 			columnTotalLoad.Name = "wrzWUkD0HS0cNsnUC7";
 			columnTotalLoad.Visible = true;
 			columnTotalLoad.VisibleIndex = 4;
@@ -442,7 +455,7 @@ namespace Solmelix.DB682
 			// bs
 			// 
 			columnCheck1.ColumnEdit = repositoryItemCheckResult;
-			columnCheck1.FieldName = "AicTCZyaKOmgam09sa";
+			columnCheck1.FieldName = "AnkerplattengroesseOk";
 			columnCheck1.Name = "bs";
 			columnCheck1.Visible = true;
 			columnCheck1.VisibleIndex = 5;
@@ -457,7 +470,7 @@ namespace Solmelix.DB682
 			// DlJh96a2B
 			// 
 			columnCheck2.ColumnEdit = repositoryItemCheckResult;
-			columnCheck2.FieldName = "DlJh96a2B";
+			columnCheck2.FieldName = "RandabstandOk";
 			columnCheck2.Name = "DlJh96a2B";
 			columnCheck2.Visible = true;
 			columnCheck2.VisibleIndex = 6;
@@ -465,7 +478,7 @@ namespace Solmelix.DB682
 			// xPYGwGbXW
 			// 
 			columnCheck3.ColumnEdit = repositoryItemCheckResult;
-			columnCheck3.FieldName = "xPYGwGbXW";
+			columnCheck3.FieldName = "AchsabstandOk";
 			columnCheck3.Name = "xPYGwGbXW";
 			columnCheck3.Visible = true;
 			columnCheck3.VisibleIndex = 7;
@@ -473,7 +486,7 @@ namespace Solmelix.DB682
 			// h6PVyVrnp
 			// 
 			columnCheck4.ColumnEdit = repositoryItemCheckResult;
-			columnCheck4.FieldName = "h6PVyVrnp";
+			columnCheck4.FieldName = "BauteildickeOk";
 			columnCheck4.Name = "h6PVyVrnp";
 			columnCheck4.Visible = true;
 			columnCheck4.VisibleIndex = 8;
@@ -481,7 +494,7 @@ namespace Solmelix.DB682
 			// QDJC8pJxR
 			// 
 			columnCheck5.ColumnEdit = repositoryItemCheckResult;
-			columnCheck5.FieldName = "QDJC8pJxR";
+			columnCheck5.FieldName = "PlattenueberstandOk";
 			columnCheck5.Name = "QDJC8pJxR";
 			// 
 			// MultiBemessung

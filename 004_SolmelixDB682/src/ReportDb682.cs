@@ -10,6 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using Solmelix.Base;
 using Solmelix.DB682.Reports;
+using ReportBase = Solmelix.Base.ReportBase;
 
 namespace Solmelix.DB682
 {

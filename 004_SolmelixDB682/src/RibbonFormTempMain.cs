@@ -851,11 +851,11 @@ namespace Solmelix.DB682
             SuspendLayout();
             ribbonControl.ApplicationButtonText = null;
             ribbonControl.AutoSizeItems = true;
-            ribbonControl.ExpandCollapseItem.Id = 0;
-            ribbonControl.ExpandCollapseItem.Name = "";
+            ((BarItem)ribbonControl.ExpandCollapseItem).Id = 0;
+            ((BarItem)ribbonControl.ExpandCollapseItem).Name = "";
             ribbonControl.Items.AddRange(new BarItem[]
             {
-                ribbonControl.ExpandCollapseItem, barEditItemConcreteClass, barEditItemConcreteState, barEditItemReinforcment,
+                (BarItem)ribbonControl.ExpandCollapseItem, barEditItemConcreteClass, barEditItemConcreteState, barEditItemReinforcment,
                 barButtonItemEdgeCloseToBearingPlate, barButtonItemEdgeLessCloseToBearingPlate, barButtonItemEdgeDistanceTopBottom,
                 barEditItemAnchorFamily, barEditItemAnchorMaterial, barEditItemAnchor, barButtonItemRotate, barButtonItemEdgeLeft,
                 barButtonItemEdgeRight, barButtonItemEdgeBottom, barButtonItemEdgeTop, barButtonItemLoadCharacteristic,

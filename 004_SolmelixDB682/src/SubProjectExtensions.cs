@@ -13,5 +13,11 @@ namespace Solmelix.DB682
         {
             subProject.RaisePropertyChanged("Translation");
         }
+
+        /// <summary>The stored value, or defaultValue when the key holds none (the ribbon reads its layout so).</summary>
+        public static object GetObject(this SubProject subProject, string key, object defaultValue)
+        {
+            return subProject.GetObject(key) ?? defaultValue;
+        }
     }
 }

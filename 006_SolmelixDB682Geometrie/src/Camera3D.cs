@@ -5,7 +5,6 @@ using System.Threading;
 using System.Windows.Forms;
 using Microsoft.DirectX;
 using Microsoft.DirectX.Direct3D;
-using WorldDB682;
 
 namespace Solmelix.DB682.Geometrie
 {

@@ -1,6 +1,4 @@
 using System;
-using Base;
-using EventHandling;
 
 
 namespace Solmelix.DB682.Geometrie

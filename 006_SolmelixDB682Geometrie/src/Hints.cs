@@ -2,7 +2,7 @@ using Solmelix.DB682.Base;
 using System.Windows.Forms;
 using Solmelix.Base;
 using DevExpress.Utils;
-using Struktur3D;
+using static Solmelix.DB682.Geometrie.Struktur3D;
 
 namespace Solmelix.DB682.Geometrie
 {
@@ -83,7 +83,6 @@ namespace Solmelix.DB682.Geometrie
 			m_Error = error;
 			TranslationHelper = translationHelper;
 			ShowHint = showHint;
-			m_World3D.HoveredObjectChanged += m_World3D_HoveredObjectChanged;
 		}
 
 		#endregion

@@ -15,6 +15,11 @@ namespace Solmelix.DB682.Geometrie
 	{
 		public static float Aufhellung = 1;
 
+		/// <summary>
+		/// Size in world units of one tile of the surface textures.
+		/// </summary>
+		public static System.Drawing.SizeF CommonTextureSize = new System.Drawing.SizeF(500, 500);
+
 		protected VertexBuffer int_vb;
 		private Material material;
 		protected Device int_device;
@@ -51,6 +56,19 @@ namespace Solmelix.DB682.Geometrie
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return clickable; }
+		}
+
+		/// <summary>
+		/// True while the mouse is on this object in its world.
+		/// </summary>
+		protected bool IsObjectHovered()
+		{
+			return int_world != null && int_world.HoveredObject == this;
+		}
+
+		protected bool isHovered()
+		{
+			return IsObjectHovered();
 		}
 
 		internal bool VertexBufferCreated

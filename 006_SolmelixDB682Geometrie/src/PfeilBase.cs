@@ -15,6 +15,14 @@ namespace Solmelix.DB682.Geometrie
         internal Vector3 point2;
         internal Vector3 pointHeight;
         internal bool mirrorHeight;
+
+        /// <summary>
+        /// The base corner of the arrow opposite point1; labels line up along point1 - pointBase.
+        /// </summary>
+        internal Vector3 pointBase
+        {
+            get { return point2; }
+        }
         public ChangeLastOffset changeLastOffset;
 
         private MyRegion Region;
@@ -50,10 +58,10 @@ namespace Solmelix.DB682.Geometrie
                     builder1.AddVertex(new MyVertex((decimal)point.X, (decimal)point.Y));
                 }
                 BooleanFactory factory = new BooleanFactory(builder1.Region, builder0.Region);
-                // The outline is intersected with a tiny triangle at (10000,10000); the result's
-                // Triangles feed the vertex buffer, so Kontur must stay a valid closed polygon for
-                // PolyBoolean.
-                Region = (MyRegion)factory.CalculateResult(Operation.Intersection, true);
+                // A tiny triangle at (10000,10000), far outside the unit outline, is taken away from
+                // it, which leaves the outline itself; the result's Triangles feed the vertex
+                // buffer, so Kontur must stay a valid closed polygon for PolyBoolean.
+                Region = (MyRegion)factory.CalculateResult(Operation.Difference, true);
             }
             return Region;
         }

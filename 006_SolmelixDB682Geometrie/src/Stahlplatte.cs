@@ -1,7 +1,6 @@
 using System;
 using Solmelix.DB682.Geometrie.Komponenten;
 using Microsoft.DirectX;
-using Solmelix.DB682.Resourcen.Resources;
 using Microsoft.DirectX.Direct3D;
 using System.Drawing;
 

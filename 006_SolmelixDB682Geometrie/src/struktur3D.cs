@@ -415,6 +415,14 @@ namespace Solmelix.DB682.Geometrie
          lastDirQxq=50,
          lastDirMyq=51,
          lastDirQyq=52,
+
+         // Achsen des globalen und des lokalen Koordinatensystems
+         csysAxisXGlobal=53,
+         csysAxisYGlobal=54,
+         csysAxisZGlobal=55,
+         csysAxisXLocal=56,
+         csysAxisYLocal=57,
+         csysAxisZLocal=58,
       }
 
       /// <summary>

@@ -609,3 +609,72 @@ namespace DevExpress.XtraBars
         public bool CanOpenEdit { get; set; } = true;
     }
 }
+
+namespace DevExpress.XtraEditors
+{
+    public partial class TextEdit
+    {
+        private System.Windows.Forms.Timer _bufferTimer;
+
+        /// <summary>
+        /// Buffered firing: while the user types in the focused editor, the change is passed on
+        /// after EditValueChangedDelay ms without typing, or when the editor is left.
+        /// </summary>
+        protected override void OnEditValueChanged()
+        {
+            if (Properties.EditValueChangedFiringMode == DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Buffered && IsModified && Box.Focused)
+            {
+                if (_bufferTimer == null)
+                {
+                    _bufferTimer = new System.Windows.Forms.Timer();
+                    _bufferTimer.Tick += (s, e) => FlushBufferedChange();
+                    Box.Leave += (s, e) => FlushBufferedChange();
+                }
+                _bufferTimer.Stop();
+                _bufferTimer.Interval = Math.Max(1, Properties.EditValueChangedDelay);
+                _bufferTimer.Start();
+                return;
+            }
+            base.OnEditValueChanged();
+        }
+
+        private void FlushBufferedChange()
+        {
+            if (!_bufferTimer.Enabled) return;
+            _bufferTimer.Stop();
+            base.OnEditValueChanged();
+        }
+    }
+}
+
+namespace DevExpress.XtraBars
+{
+    public partial class BarButtonItem
+    {
+        /// <summary>
+        /// A button whose DropDownControl is a PopupMenu opens the menu's items as a WinForms
+        /// context menu; a click on an item clicks that item.
+        /// </summary>
+        protected override Control CreateControl()
+        {
+            var button = new Button { AutoSize = true };
+            button.Click += (s, e) =>
+            {
+                var menu = DropDownControl as PopupMenu;
+                if (menu == null || menu.ItemLinks.Count == 0)
+                {
+                    OnClick(null);
+                    return;
+                }
+                var strip = new ContextMenuStrip();
+                foreach (var link in menu.ItemLinks)
+                {
+                    var item = link.Item;
+                    strip.Items.Add(item.Caption, item.Glyph, (s2, e2) => item.PerformClick());
+                }
+                strip.Show(button, 0, button.Height);
+            };
+            return button;
+        }
+    }
+}

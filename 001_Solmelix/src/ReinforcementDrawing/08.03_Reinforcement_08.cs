@@ -13,7 +13,7 @@ using Solmelix.Base;
 using Solmelix.STA;
 using Solmelix.STA.Reinforcement;
 using Solmelix.STA.Scaling;
-using Solmelix.STA.Types;
+using static Solmelix.STA.Types;
 
 namespace ReinforcementDrawing
 {
@@ -216,8 +216,8 @@ namespace ReinforcementDrawing
         /// </summary>
         private void ComputeCoverDimensions(out int D, out double Yk, out double Yg, out double Xn, out double Xa, out double Ln, out double La, out double Ya, out double Yn)
         {
-            // The top distance is 10 when Bewehrungskorrosion equals Istnicht.Ja and 20 otherwise.
-            var Yz = Section.Bewehrungskorrosion == Istnicht.Ja ? 10 : 20;
+            // The top distance is 10 when Bewehrungskorrosion equals Bewehrungskorrosion.XC1 and 20 otherwise.
+            var Yz = Section.Bewehrungskorrosion == Bewehrungskorrosion.XC1 ? 10 : 20;
             D = 8;
             Yk = Yz + D / 2.0;
             Yg = Section.Systemhoehe - Calculation.BetondeckungFertigteil - D / 2.0;
@@ -355,7 +355,7 @@ namespace ReinforcementDrawing
             double dV = 0;
             foreach (var rb in CreateHookBarElements(d, e))
             {
-                if ((int)rb.ElemType == (int)ElementType.Leg)
+                if ((int)rb.ElemType == (int)ElemType.Reinforcement)
                 {
                     minElementY = Math.Min(rb[0].Y, minElementY);
                     // Only the diameter of the last leg seen is kept and used for the

@@ -29,7 +29,7 @@ namespace ReinforcementDrawing
             int durchmesser = GetCalculation().DurchmesserSteckbuegel;
             double durchmesser_hinten;
             double durchmesser_vorne;
-            if (GetSection().Systemtyp == AnchorType.Beton)
+            if (GetSection().Systemtyp == Solmelix.STA.Types.Systemtyp.Piplatte)
             {
                 // For Beton both pitches add 20 to the bar diameter. Otherwise the rear pitch is
                 // the bare diameter, so stirrups pack more tightly.
@@ -85,7 +85,7 @@ namespace ReinforcementDrawing
             // Index 0 is the first bar and the last index is the deepest bar. Intermediate bars
             // are inserted between these two.
             listePosition.Add(Abstand + Stueck / 2d + 4);
-            if (GetSection().Systemtyp == AnchorType.Beton)
+            if (GetSection().Systemtyp == Solmelix.STA.Types.Systemtyp.Piplatte)
                 listePosition.Add(GetCalculation().EinbindetiefeGewaehlt - 15 - 4 - 10 - 80 - 100);
             else
                 listePosition.Add(GetCalculation().EinbindetiefeGewaehlt - 15 - 4 - 10 - 80 - 8);
@@ -109,7 +109,7 @@ namespace ReinforcementDrawing
             }
             // For non-Beton sections, an extra bar is appended after the evenly spaced ones,
             // outside the spacing calculation.
-            if (GetSection().Systemtyp != AnchorType.Beton)
+            if (GetSection().Systemtyp != Solmelix.STA.Types.Systemtyp.Piplatte)
                 listePosition.Add(GetCalculation().EinbindetiefeGewaehlt - 15 - 4 - 10 + 8);
 
             foreach (var pos in listePosition)

@@ -15,7 +15,6 @@ using System;
 using System.Windows.Forms;
 using Solmelix.STA;
 using Solmelix.STA.Reinforcement;
-using ZiWuSoft.Tools;
 
 namespace ReinforcementDrawing
 {
@@ -177,8 +176,8 @@ namespace ReinforcementDrawing
             // Three text lines are stacked 32.5 apart at x 1087.5: the diameter, followed by two
             // texts fetched by id.
             yield return new Labels.TextLabel(6, new Point(1055.0 + 32.5, GetSection().Systemhoehe + 25.0), "∅ " + designValue.SchlaufeDurchmesser, System.Drawing.StringAlignment.Near);
-            yield return new Labels.TextLabel(6, new Point(1055.0 + 32.5, GetSection().Systemhoehe + 25.0 + 32.5), GetTexts().GetText(18667L), System.Drawing.StringAlignment.Near);
-            yield return new Labels.TextLabel(6, new Point(1055.0 + 32.5, GetSection().Systemhoehe + 25.0 + 65.0), GetTexts().GetText(18666L), System.Drawing.StringAlignment.Near);
+            yield return new Labels.TextLabel(6, new Point(1055.0 + 32.5, GetSection().Systemhoehe + 25.0 + 32.5), GetTranslator().GetText(18667L), System.Drawing.StringAlignment.Near);
+            yield return new Labels.TextLabel(6, new Point(1055.0 + 32.5, GetSection().Systemhoehe + 25.0 + 65.0), GetTranslator().GetText(18666L), System.Drawing.StringAlignment.Near);
         }
     }
 }

@@ -34,7 +34,7 @@ namespace ReinforcementDrawing
             // -l.
             double hEEy = dyVorne;
             double hEEx = dyVorne - l1;
-            if (GetSection().Systemtyp == Systemtyp.XT)
+            if (GetSection().Systemtyp == Solmelix.STA.Types.Systemtyp.Piplatte)
                 hEEx = -l;
             double hEEo = -l + b;
             double hEEu = -l;
@@ -52,7 +52,7 @@ namespace ReinforcementDrawing
                 // A pair is drawn here for XT or when the lap flag is set. The lower bar is
                 // shifted right by one bar diameter so that its line sits beside the upper bar's
                 // line.
-                if (GetSection().Systemtyp == Systemtyp.XT || GetCalculation().UebergreifungBuegel3Und4ImFertigteilMoeglich)
+                if (GetSection().Systemtyp == Solmelix.STA.Types.Systemtyp.Piplatte || GetCalculation().UebergreifungBuegel3Und4ImFertigteilMoeglich)
                 {
                     yield return new Element(1, Type.Polyline, ElemType.Reinforcement, designValue.BuegelDurchmesser)
                     {
@@ -91,7 +91,7 @@ namespace ReinforcementDrawing
 
                 // Unlike the first loop, XT takes the else branch here, so these four positions
                 // get one continuous bar from hEEy to hEEu.
-                if (GetSection().Systemtyp != Systemtyp.XT && GetCalculation().UebergreifungBuegel3Und4ImFertigteilMoeglich)
+                if (GetSection().Systemtyp != Solmelix.STA.Types.Systemtyp.Piplatte && GetCalculation().UebergreifungBuegel3Und4ImFertigteilMoeglich)
                 {
                     yield return new Element(1, Type.Polyline, ElemType.Reinforcement, designValue.BuegelDurchmesser)
                     {
@@ -114,7 +114,7 @@ namespace ReinforcementDrawing
                 hA_unten.Add(480 + (i + 1) * 100);
             }
 
-            if (GetSection().Systemtyp != Systemtyp.XT)
+            if (GetSection().Systemtyp != Solmelix.STA.Types.Systemtyp.Piplatte)
             {
                 int durchmesser;
                 // Overwrites l, dyVorne, l1 and b with the heights for bars 3 and 4 and supplies
@@ -182,10 +182,10 @@ namespace ReinforcementDrawing
             // states a bar count of 12 when the system is not XT and 8 for XT.
             yield return new NumberLabel(2, null, new Point(386, offSetY + 90 - 2.75 * 10));
             yield return new TextLabel(2, new Point(418.5, offSetY + 90 - 2.75 * 10),
-                (GetSection().Systemtyp != Systemtyp.XT ? 12 : 8) + Strings.d + designValue.BuegelDurchmesser, StringAlignment.Near);
+                (GetSection().Systemtyp != Solmelix.STA.Types.Systemtyp.Piplatte ? 12 : 8) + Strings.d + designValue.BuegelDurchmesser, StringAlignment.Near);
             // A continuous bar 1 gets only a number placed left of position 2 on the same row. A
             // pair gives position 1 its own row below, with its own diameter text.
-            if (GetSection().Systemtyp != Systemtyp.XT && !GetCalculation().UebergreifungBuegel3Und4ImFertigteilMoeglich)
+            if (GetSection().Systemtyp != Solmelix.STA.Types.Systemtyp.Piplatte && !GetCalculation().UebergreifungBuegel3Und4ImFertigteilMoeglich)
             {
                 yield return new NumberLabel(1, null, new Point(328.5, offSetY + 90 - 2.75 * 10));
             }
@@ -195,7 +195,7 @@ namespace ReinforcementDrawing
                 yield return new TextLabel(1, new Point(418.5, offSetY + 90 + 2.75 * 10), Strings.d + designValue.BuegelDurchmesser, StringAlignment.Near);
             }
 
-            if (GetSection().Systemtyp != Systemtyp.XT)
+            if (GetSection().Systemtyp != Solmelix.STA.Types.Systemtyp.Piplatte)
             {
                 // Positions 3 and 4 are labelled only for systems other than XT, and their
                 // diameter text also uses BuegelDurchmesser. Without the lap flag, number 3 is

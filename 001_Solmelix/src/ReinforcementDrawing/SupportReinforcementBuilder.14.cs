@@ -22,6 +22,22 @@ namespace ReinforcementDrawing
     {
         private sealed partial class CoordinateBuffer : IEnumerable, IEnumerable<Element>, IEnumerator<Element>, IEnumerator, System.IDisposable
         {
+            private int state;
+            private Element current;
+            private int threadId;
+            public SupportReinforcementBuilder Owner;
+            private double anchorX, anchorY, leftTopX, leftBottomX, barDiameter, rightBottomX, cutY;
+
+            public CoordinateBuffer(int initialState)
+            {
+                state = initialState;
+                threadId = Thread.CurrentThread.ManagedThreadId;
+            }
+
+            void System.IDisposable.Dispose()
+            {
+            }
+
             /// <summary>
             /// Yields six elements in fixed order: outer bar 12, inner bar 13, number label 12,
             /// text label 12, number label 13, text label 13. Later cases reuse fields written by
@@ -726,59 +742,6 @@ namespace ReinforcementDrawing
             IEnumerator IEnumerable.GetEnumerator()
             {
                 return ((IEnumerable<Element>)this).GetEnumerator();
-            }
-        }
-
-        private sealed partial class BottomLayerElements : IEnumerable, IEnumerable<Element>, IEnumerator<Element>, IEnumerator, System.IDisposable
-        {
-            private int state;
-            private Element current;
-            private int threadId;
-            public SupportReinforcementBuilder Owner;
-            private Solmelix.STA.DesignValue designValue;
-            public Solmelix.STA.DesignValue DesignInput;
-            private double EffectiveDepthTop;
-            private double EffectiveDepthBottom;
-            private double TopStartX;
-            private double TopEndX;
-            private double BottomStartX;
-            private double BottomEndX;
-            private double[] BarLevels;
-            private double Level1;
-            private double Level2;
-            private double LabelX;
-            private double[] PendingLevels;
-            private int LevelIndex;
-            private IEnumerator<Element> ActiveRulers;
-
-            public BottomLayerElements(int initialState)
-            {
-                state = initialState;
-                threadId = Thread.CurrentThread.ManagedThreadId;
-            }
-
-            /// <summary>
-            /// Each pair of states stands for one nested ruler sequence in progress, and Dispose
-            /// calls the matching release method for the one that is open. Other states need no
-            /// cleanup.
-            /// </summary>
-            void System.IDisposable.Dispose()
-            {
-                switch (state)
-                {
-                    case -3:
-                    case 6:
-                        ReleaseFirstRuler();
-                        break;
-                    case -4:
-                    case 7:
-                        ReleaseSecondRuler();
-                        break;
-                    case -5:
-                    case 8:
-                        ReleaseThirdRuler();
-                        break;
-                }
             }
         }
     }

@@ -393,7 +393,7 @@ namespace ReinforcementDrawing
 				{
 					state = -1;
 					// Bernoulli sections give an empty sequence.
-					if (owner.GetSection().Systemtyp == SystemType.Bernoulli)
+					if (owner.GetSection().Systemtyp == Solmelix.STA.Types.Systemtyp.Piplatte)
 					{
 						return false;
 					}
@@ -562,11 +562,11 @@ namespace ReinforcementDrawing
 					return true;
 				case 17:
 					state = -1;
-					// The text starts with an entry from owner.PIect7xvk().GetText(19313L). It
+					// The text starts with an entry from owner.GetTranslator().GetText(19313L). It
 					// adds the GetLength(0.001) of four segments, including the closing 1–4
 					// segment, plus 0.026 times BuegelDurchmesser. A diameter of 10 adds 0.26
 					// before rounding to a whole number.
-					currentElement = new TextLabel(3, primaryPolyline[4].Clone().MoveY(75.0).MoveX(90.0), owner.PIect7xvk().GetText(19313L) + "Ø" + designValue.BuegelDurchmesser + "=" + ((primaryPolyline[3] - primaryPolyline[2]).GetLength(0.001) + (primaryPolyline[4] - primaryPolyline[3]).GetLength(0.001) + (primaryPolyline[2] - primaryPolyline[1]).GetLength(0.001) + (primaryPolyline[4] - primaryPolyline[1]).GetLength(0.001) + 0.026000000000000002 * designValue.BuegelDurchmesser).ToString("n0") + "mm/m", System.Drawing.StringAlignment.Near);
+					currentElement = new TextLabel(3, primaryPolyline[4].Clone().MoveY(75.0).MoveX(90.0), owner.GetTranslator().GetText(19313L) + "Ø" + designValue.BuegelDurchmesser + "=" + ((primaryPolyline[3] - primaryPolyline[2]).GetLength(0.001) + (primaryPolyline[4] - primaryPolyline[3]).GetLength(0.001) + (primaryPolyline[2] - primaryPolyline[1]).GetLength(0.001) + (primaryPolyline[4] - primaryPolyline[1]).GetLength(0.001) + 0.026000000000000002 * designValue.BuegelDurchmesser).ToString("n0") + "mm/m", System.Drawing.StringAlignment.Near);
 					state = 18;
 					return true;
 				case 18:
@@ -634,58 +634,6 @@ namespace ReinforcementDrawing
 			IEnumerator IEnumerable.GetEnumerator()
 			{
 				return ((IEnumerable<Element>)this).GetEnumerator();
-			}
-		}
-
-		private sealed partial class PlaceholderElementEnumerator : IEnumerable, IEnumerable<Element>, IEnumerator<Element>, IEnumerator, IDisposable
-		{
-			/// <summary>
-			/// Plays the role of state in the other enumerators: the step reached, with -2 marking
-			/// a reusable enumerable.
-			/// </summary>
-			private int drawingStep;
-
-			private Element currentElement;
-
-			private int initialThreadId;
-
-			public SupportReinforcementBuilder owner;
-
-			private DesignValue designValue;
-
-			/// <summary>
-			/// SourceDesign and SupportBearing are public fields beside the private designValue and
-			/// stahlauflager; the first two may be assigned from outside the class.
-			/// </summary>
-			public DesignValue SourceDesign;
-
-			private Stahlauflager stahlauflager;
-
-			public Stahlauflager SupportBearing;
-
-			private Element firstElement;
-
-			private Element endBar;
-
-			private Element mainShape;
-
-			private int index;
-
-			private Element pendingElement;
-
-			[DebuggerHidden]
-			[MethodImpl(MethodImplOptions.NoInlining)]
-			public PlaceholderElementEnumerator(int d)
-			{
-				// Records the creating thread, as in the other enumerators.
-				drawingStep = d;
-				initialThreadId = Thread.CurrentThread.ManagedThreadId;
-			}
-
-			[DebuggerHidden]
-			[MethodImpl(MethodImplOptions.NoInlining)]
-			void IDisposable.Dispose()
-			{
 			}
 		}
 	}

@@ -109,7 +109,7 @@ namespace ReinforcementDrawing
             // MONO depth.
             yElement = (EndPoint - StartPoint).GetLength() + 100 + 65 - einbindetiefe;
 
-            if (GetSection().Systemtyp != STAProvider.Systemtyp.MONO)
+            if (GetSection().Systemtyp != Solmelix.STA.Types.Systemtyp.Piplatte)
                 einbindetiefe -= 8;
             // Evaluates the same leg lines as the first loop, starting at height einbindetiefe
             // instead of baseY. The second loop therefore keeps the slopes, its x positions follow
@@ -188,7 +188,7 @@ namespace ReinforcementDrawing
                 stirrupPositions.Add(480 + (i + 1) * 100);
             }
             // MONO draws indices 4–11, eight bars; every other system draws only indices 4 and 6.
-            int[] selectedIndices = GetSection().Systemtyp == STAProvider.Systemtyp.MONO ?
+            int[] selectedIndices = GetSection().Systemtyp == Solmelix.STA.Types.Systemtyp.Piplatte ?
                              new int[] { 4, 5, 6, 7, 8, 9, 10, 11 }
                             :
                              new int[] { 4, 6 };
@@ -228,7 +228,7 @@ namespace ReinforcementDrawing
             double depthY = GetCalculation().EinbindetiefeGewaehlt - 15 - 4 - 10 - 80 - 8;
             // depthY is the chosen depth less 117; non-MONO systems lose another 8. For example,
             // 400 gives 283 for MONO and 275 otherwise.
-            if (GetSection().Systemtyp != STAProvider.Systemtyp.MONO)
+            if (GetSection().Systemtyp != Solmelix.STA.Types.Systemtyp.Piplatte)
                 depthY -= 8;
 
             // The lower view always uses indices 4 and 6, whatever the system type.

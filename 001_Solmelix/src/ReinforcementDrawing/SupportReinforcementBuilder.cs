@@ -10,7 +10,7 @@
  */
 using System.Collections.Generic;
 using Solmelix.STA;
-using Solmelix.STA.Types;
+using static Solmelix.STA.Types;
 using Labels;
 using Reinforcement = Solmelix.STA.Reinforcement;
 
@@ -66,9 +66,9 @@ namespace ReinforcementDrawing
 
                 // The two labels sit 150 and 112.5 beyond the topping top line, on either side of
                 // the leader's horizontal run at 130.
-                yield return new TextLabel(0, new Reinforcement.Point(400, -GetSection().DickePlatteAuflager - 150), GetTextProvider().GetText(19308), System.Drawing.StringAlignment.Near);
+                yield return new TextLabel(0, new Reinforcement.Point(400, -GetSection().DickePlatteAuflager - 150), GetTranslator().GetText(19308), System.Drawing.StringAlignment.Near);
 
-                yield return new TextLabel(0, new Reinforcement.Point(400, -GetSection().DickePlatteAuflager - 112.5), GetTextProvider().GetText(19307), System.Drawing.StringAlignment.Near);
+                yield return new TextLabel(0, new Reinforcement.Point(400, -GetSection().DickePlatteAuflager - 112.5), GetTranslator().GetText(19307), System.Drawing.StringAlignment.Near);
 
                 // The leader runs from the bar at x = 250 diagonally to (400, -DickePlatteAuflager
                 // - 130), then horizontally to x = 800, under the text that starts at x = 400.

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
@@ -26,6 +27,18 @@ namespace Solmelix
     private readonly UserControlPerson _customer = new UserControlPerson { Dock = DockStyle.Fill };
     private Modules _modules;
     private string _fileName;
+
+    /// <summary>
+    /// The settings handed to every module through ApplicationConfigChanged.
+    /// </summary>
+    private readonly Dictionary<string, object> _config = new Dictionary<string, object>
+    {
+      { "UsingSoftwareRendering", true },
+      { "PrintScreenshotInForeground", false },
+      { "DataExchange", "" },
+      { "EditDelay", 0 },
+      { "PrintWithOverload", "Disable" },
+    };
 
     public FormMain(ITranslation translation)
     {
@@ -81,6 +94,43 @@ namespace Solmelix
       project.PropertyChanged += ProjectPropertyChanged;
       _customer.Translation = Translation;
       _customer.Person = project.Customer;
+      var overload = new BarCheckItem { Caption = "Überlast drucken" };
+      overload.CheckedChanged += (s, e) => SetPrintWithOverload(overload.Checked);
+      AddGroup("Einstellungen", overload);
+      ApplyConfig();
+      foreach (var modul in modules.Where(m => m.GetType().GetMethod(nameof(Modul.Import)).DeclaringType != typeof(Modul)))
+        AddGroup("Import", Command("Import " + modul.GetProjectType(), () => ImportSubProject(modul)));
+    }
+
+    private void ApplyConfig()
+    {
+      foreach (var modul in _modules) modul.ApplicationConfigChanged(_config);
+    }
+
+    /// <summary>
+    /// With this on, the modules take overloaded results as printable.
+    /// </summary>
+    public void SetPrintWithOverload(bool enable)
+    {
+      _config["PrintWithOverload"] = enable ? "Enable" : "Disable";
+      ApplyConfig();
+    }
+
+    private void ImportSubProject(Modul modul)
+    {
+      using (var dialog = new OpenFileDialog())
+        if (dialog.ShowDialog(this) == DialogResult.OK) ImportSubProject(modul, dialog.FileName);
+    }
+
+    /// <summary>
+    /// Reads a file of another program into a new sub-project of the module's type and selects it.
+    /// </summary>
+    public SubProject ImportSubProject(Modul modul, string fileName)
+    {
+      SubProject imported = null;
+      modul.Import(fileName, () => imported = new SubProject(Project, modul.GetProjectType()));
+      if (imported != null) Project.SelectedSubProject = imported;
+      return imported;
     }
 
     /// <summary>

@@ -55,11 +55,33 @@ namespace Solmelix.DB682.Anchors
         public double Hmin { get; internal set; }
         public double Smin { get; internal set; }
         public double Cmin { get; internal set; }
-        public double Montage_Rd { get; internal set; }
+        public string Montage_Rd { get; internal set; }
+        public string Montage_D { get; internal set; }
+        public string Montage_i { get; internal set; }
+        public string Montage_Lth { get; internal set; }
+        public string Montage_ds { get; internal set; }
+        public string Montage_L { get; internal set; }
+        public string Montage_h { get; internal set; }
+        public double MaxInstallDrehmoment { get; internal set; }
+        public double MinEinschraubtiefe { get; internal set; }
+        public double MaxEinschraubtiefe { get; internal set; }
+        public double Durchgangsloch { get; internal set; }
 
         public string GetMaterialCaption()
         {
             return Material.ToString();
+        }
+
+        /// <summary>Name of the anchor for the ribbon's anchor list; the article text already names the material.</summary>
+        /// <summary>Name of the anchor in the reports: its article text.</summary>
+        public string GetCaption(ITranslation translation)
+        {
+            return ArtComplete;
+        }
+
+        public string GetCaptionWithMaterial(ITranslation translation)
+        {
+            return ArtComplete;
         }
 
         public override string ToString()
@@ -188,7 +210,17 @@ namespace Solmelix.DB682.Anchors
                 Hmin = d("Hmin"),
                 Smin = d("Smin"),
                 Cmin = d("Cmin"),
-                Montage_Rd = d("Montage_Rd")
+                Montage_Rd = v["Montage_Rd"],
+                Montage_D = v["Montage_D"],
+                Montage_i = v["Montage_i"],
+                Montage_Lth = v["Montage_Lth"],
+                Montage_ds = v["Montage_ds"],
+                Montage_L = v["Montage_L"],
+                Montage_h = v["Montage_h"],
+                MaxInstallDrehmoment = d("MaxInstallDrehmoment"),
+                MinEinschraubtiefe = d("MinEinschraubtiefe"),
+                MaxEinschraubtiefe = d("MaxEinschraubtiefe"),
+                Durchgangsloch = d("Durchgangsloch")
             };
             anchorMaterial.Anchors.Add(anchor);
             if (anchorMaterial.Selected == null) anchorMaterial.Selected = anchor;

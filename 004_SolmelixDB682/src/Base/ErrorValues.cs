@@ -7,7 +7,11 @@ namespace Solmelix.DB682.Base
     {
         NotDef,
         Input,
-        Calculation
+        Calculation,
+        FüErrorAnkerplattengroesse,
+        FüErrorRandabstand,
+        FüErrorAchsabstand,
+        FüErrorBauteildicke
     }
 
     /// <summary>One message of the status line.</summary>

@@ -5,6 +5,7 @@
  * anchor's minimum thickness. Each violation is one ErrorValue of the input status line.
  */
 using System;
+using System.Linq;
 using Solmelix.Base;
 using Solmelix.DB682.Anchors;
 using Solmelix.DB682.Geometrie;
@@ -29,6 +30,9 @@ namespace Solmelix.DB682.Base
 
         public bool HasErrors() => Errors.Count > 0;
 
+        /// <summary>The first error of the given check, or null when that check passed.</summary>
+        public ErrorValue GetFirstError(ErrorStatusline typeStatusline) => Errors.FirstOrDefault(e => e.TypeStatusline == typeStatusline);
+
         /// <summary>Puts one not-OK item per error on the left of the status line.</summary>
         public void FillStatus(Status status)
         {
@@ -37,7 +41,7 @@ namespace Solmelix.DB682.Base
                 status.Add(StatusItem.CreateLeftStatus(error.Text, Solmelix.Base.Properties.Resources.StatusNotOk));
         }
 
-        private void Add(string text) => Errors.Add(new ErrorValue(ErrorStatusline.Input, text));
+        private void Add(ErrorStatusline typeStatusline, string text) => Errors.Add(new ErrorValue(typeStatusline, text));
 
         private void Check()
         {
@@ -51,7 +55,7 @@ namespace Solmelix.DB682.Base
                 {
                     if (p.X < rand || p.Y < rand || p.X > d.Anchorplate.Width - rand || p.Y > d.Anchorplate.Height - rand)
                     {
-                        Add("Ankerplatte zu klein für die Dübelanordnung");
+                        Add(ErrorStatusline.FüErrorAnkerplattengroesse, "Ankerplatte zu klein für die Dübelanordnung");
                         break;
                     }
                 }
@@ -61,7 +65,7 @@ namespace Solmelix.DB682.Base
             {
                 if (!d.EdgeDistances[i].Infinity && d.EdgeDistances[i].Value < _anchor.Cmin)
                 {
-                    Add("Randabstand kleiner als der Mindestrandabstand " + _anchor.Cmin + " mm");
+                    Add(ErrorStatusline.FüErrorRandabstand, "Randabstand kleiner als der Mindestrandabstand " + _anchor.Cmin + " mm");
                     break;
                 }
             }
@@ -71,10 +75,10 @@ namespace Solmelix.DB682.Base
                 for (int k = i + 1; k < positions.Length; k++)
                     sMin = Math.Min(sMin, Math.Sqrt(Math.Pow(positions[i].X - positions[k].X, 2) + Math.Pow(positions[i].Y - positions[k].Y, 2)));
             if (sMin < _anchor.Smin)
-                Add("Achsabstand kleiner als der Mindestachsabstand " + _anchor.Smin + " mm");
+                Add(ErrorStatusline.FüErrorAchsabstand, "Achsabstand kleiner als der Mindestachsabstand " + _anchor.Smin + " mm");
 
             if (d.ConcreteThickness < _anchor.Hmin)
-                Add("Bauteildicke kleiner als die Mindestbauteildicke " + _anchor.Hmin + " mm");
+                Add(ErrorStatusline.FüErrorBauteildicke, "Bauteildicke kleiner als die Mindestbauteildicke " + _anchor.Hmin + " mm");
         }
     }
 }

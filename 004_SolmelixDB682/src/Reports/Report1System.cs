@@ -100,9 +100,8 @@ namespace Solmelix.DB682.Reports
                 xrTableCellRanddistanz.Text = translation.GetText(8556);
             }
             // Translated edge texts use r1..r4 for edge labels; this rewrites them to c1..c4 so
-            // they match the drawing. The third pattern only matches when "r3" is followed by a
-            // newline escape, so a plain "r3" elsewhere stays unchanged.
-            xrTableCellRanddistanz.Text = xrTableCellRanddistanz.Text.Replace("r1", "c1").Replace("r2", "c2").Replace("r3\new", "c3\new").Replace("r4", "c4");
+            // they match the drawing.
+            xrTableCellRanddistanz.Text = xrTableCellRanddistanz.Text.Replace("r1", "c1").Replace("r2", "c2").Replace("r3", "c3").Replace("r4", "c4");
             xrTableCellMontagezustand.Text = $"{translation.GetText(8643)}:";
             if (calculation.DesignData.Zwischenschicht)
             {

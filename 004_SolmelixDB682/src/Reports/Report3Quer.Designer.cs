@@ -285,18 +285,5 @@ namespace Solmelix.DB682.Reports
             row.Weight = RowWeight;
             return row;
         }
-
-        private XRLabel titleLabel;
-        private XRTable summaryTable;
-        private XRTable detailTable;
-        private XRTable trendTable;
-        private XRTable ratioTable;
-        private XRTableRow tableRow;
-        private DetailReportBand detailGroupBand;
-        private DetailBand detailBand;
-        private DetailReportBand trendGroupBand;
-        private DetailBand trendBand;
-        private DetailReportBand ratioGroupBand;
-        private DetailBand ratioBand;
     }
 }

@@ -116,13 +116,16 @@ namespace Solmelix.DB682.Reports
             rtfCaption.Clear();
             var maxIndex = CalcMaxIndex(ergebnis, datas);
             int index = 0;
+            int position = 0;
             foreach (var data in datas)
             {
                 if (!data.Demand(ergebnis).NearZero())
                 {
                     tableRow.Cells[index+1].Padding = CellPadding;
                     tableRow.Cells[index+1].Text = formatValue(getValue(data));
-                    if (index == maxIndex)
+                    // maxIndex counts every combination, so it is compared with the position in
+                    // datas, not with the cell index.
+                    if (position == maxIndex)
                     {
                         tableRow.Cells[index + 1].Font = ll;
                     }
@@ -130,6 +133,7 @@ namespace Solmelix.DB682.Reports
                     // combinations leave no empty cell.
                     index++;
                 }
+                position++;
             }
             // Cell 4 always takes the description.
             tableRow.Cells[4].Padding = CellPadding;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Filter = Solmelix.DB682.Base.Filter;
 using Solmelix.DB682.Base;
 using Solmelix.DB682.Geometrie;
 using Solmelix.Base.RichEdit;
@@ -24,7 +23,7 @@ namespace Solmelix.DB682.Reports
       XRRichText xrRichText = rteEtag;
       Row.Cells[0].Controls.Add(xrRichText);
       xrRichText.Size = new Size(360, Row.Height);
-      xrRichText.Padding = ReportBase.CellPadding;
+      xrRichText.Padding = CellPadding;
       xrRichText.RtfText = Document.RtfText;
       // The RTF is read into the control before Clear, so the label keeps its text while Document
       // is emptied for the next row's label.
@@ -37,7 +36,7 @@ namespace Solmelix.DB682.Reports
         // values.
         for (int index = 0; index < Row.Cells.Count - 1; ++index)
         {
-          Row.Cells[index + 1].Padding = ReportBase.CellPadding;
+          Row.Cells[index + 1].Padding = CellPadding;
           Row.Cells[index + 1].TextAlignment = TextAlignment.MiddleLeft;
           // The array from getValue must hold at least Cells.Count - 1 entries, otherwise indexing
           // throws.
@@ -58,14 +57,14 @@ namespace Solmelix.DB682.Reports
       XRRichText xrRichText = rteEtag;
       Row.Cells[0].Controls.Add(xrRichText);
       xrRichText.Size = new Size(360, Row.Height);
-      xrRichText.Padding = ReportBase.CellPadding;
+      xrRichText.Padding = CellPadding;
       xrRichText.RtfText = Document.RtfText;
       Document.Clear();
       foreach (DataEtag data in datas)
       {
         for (int index = 0; index < Row.Cells.Count - 1; ++index)
         {
-          Row.Cells[index + 1].Padding = ReportBase.CellPadding;
+          Row.Cells[index + 1].Padding = CellPadding;
           Row.Cells[index + 1].TextAlignment = TextAlignment.MiddleLeft;
           Row.Cells[index + 1].Text = getValue(data).ToString(Cv.F0Forced);
         }
@@ -77,7 +76,7 @@ namespace Solmelix.DB682.Reports
     {
       for (int index = 0; index < row.Cells.Count - 1; ++index)
       {
-        row.Cells[index + 1].Padding = ReportBase.CellPadding;
+        row.Cells[index + 1].Padding = CellPadding;
         row.Cells[index + 1].TextAlignment = TextAlignment.MiddleLeft;
         // Columns are numbered from 1, matching the value cells after the label cell.
         row.Cells[index + 1].Text = (index + 1).ToString();

@@ -5,7 +5,6 @@ using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Solmelix.Base;
-using Solmelix.DB682.Base.Projects;
 
 namespace Solmelix.DB682.Reports {
 	/// <summary>

@@ -44,9 +44,9 @@ namespace Solmelix.DB682.Geometrie
             EccentricityAnchors = new PointD(subProject.GetDouble("EccentricityAnchors:X", 0), subProject.GetDouble("EccentricityAnchors:Y", 0));
             // Ohne gespeicherten Lastangriff greift die Last in Plattenmitte an.
             LoadingPoint = new PointD(subProject.GetDouble("LoadingPoint:X", m_Anchorplate.Width / 2), subProject.GetDouble("LoadingPoint:Y", m_Anchorplate.Height / 2));
-            SlottedHoleSize = new PointD[10];
+            SlottedHoleSize = new System.Drawing.Point[10];
             for (int i = 0; i < SlottedHoleSize.Length; i++)
-                SlottedHoleSize[i] = new PointD(subProject.GetDouble("SlottedHole" + i + ":X", 0), subProject.GetDouble("SlottedHole" + i + ":Y", 0));
+                SlottedHoleSize[i] = new System.Drawing.Point(subProject.GetInt32("SlottedHole" + i + ":X", 0), subProject.GetInt32("SlottedHole" + i + ":Y", 0));
             EdgeDistances = new EdgeDistances(new PersistEdgeDistances(subProject));
             Loads = new Loads(subProject);
         }
@@ -81,7 +81,7 @@ namespace Solmelix.DB682.Geometrie
         public double AnchorplateThickness { get; set; }
         public PointD EccentricityAnchors { get; set; }
         public PointD LoadingPoint { get; set; }
-        public PointD[] SlottedHoleSize { get; set; }
+        public System.Drawing.Point[] SlottedHoleSize { get; set; }
         public EdgeDistances EdgeDistances { get; set; }
         public Loads Loads { get; set; }
 

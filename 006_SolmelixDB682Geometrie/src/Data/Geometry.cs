@@ -31,11 +31,11 @@ namespace Solmelix.DB682.Geometrie
     [Serializable]
     public struct Point3D
     {
-        public double X { get; set; }
-        public double Y { get; set; }
-        public double Z { get; set; }
+        public int X { get; set; }
+        public int Y { get; set; }
+        public int Z { get; set; }
 
-        public Point3D(double x, double y, double z)
+        public Point3D(int x, int y, int z)
         {
             X = x;
             Y = y;

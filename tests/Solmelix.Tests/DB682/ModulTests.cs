@@ -24,12 +24,6 @@ namespace Tests.DB682
             }
         }
 
-        private static Dictionary<string, object> Config(string printWithOverload) => new Dictionary<string, object>
-        {
-            { "UsingSoftwareRendering", true }, { "PrintScreenshotInForeground", false }, { "DataExchange", "" },
-            { "EditDelay", 300 }, { "PrintWithOverload", printWithOverload }
-        };
-
         /// <summary>A new sub-project designs with the default input: three utilisations, all OK.</summary>
         [Fact]
         public void NewSubProjectGivesADesign()
@@ -82,11 +76,11 @@ namespace Tests.DB682
                 d.ConcreteClass = ConcreteClass.C25_30;
                 Assert.Equal(ResultState.Nok, modul.ResultState);
 
-                modul.ApplicationConfigChanged(Config("Enable"));
+                window.SetPrintWithOverload(true);
                 d.ConcreteClass = ConcreteClass.C20_25;
                 Assert.Equal(ResultState.Ok, modul.ResultState);
 
-                modul.ApplicationConfigChanged(Config("Disable"));
+                window.SetPrintWithOverload(false);
                 d.ConcreteClass = ConcreteClass.C25_30;
                 Assert.Equal(ResultState.Nok, modul.ResultState);
             });
@@ -129,8 +123,8 @@ namespace Tests.DB682
                 "[Price.Zwischenschicht]", "=0"));
             Run((window, sub, modul) =>
             {
-                var imported = new SubProject(window.Project, ProjectType.DB682);
-                modul.Import(file, () => imported);
+                var imported = window.ImportSubProject(modul, file);
+                Assert.Same(imported, window.Project.SelectedSubProject);
                 Assert.Equal("P7", imported.Position);
                 Assert.Equal("plate12", imported.Description);
                 Assert.Equal("rot\nblau\n", imported.Comment);

@@ -180,5 +180,23 @@ namespace Tests.ProjectTree
         window.Close();
       }
     }
+
+    [Fact]
+    public void ShippedExampleOpensWithASubProjectOfEachModule()
+    {
+      using (var window = Program.CreateMainWindow())
+      {
+        window.Show();
+        Assert.True(window.OpenProject(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Examples", "Beispiel.pfe")));
+
+        Assert.Equal("Musterbau GmbH", window.Project.Customer.Company);
+        foreach (var modul in window.Modules)
+        {
+          window.Project.SelectedSubProject = window.Project.First(s => s.ProjectType == modul.GetProjectType());
+          Assert.Same(modul, window.Modules.Selected);
+        }
+        window.Close();
+      }
+    }
   }
 }

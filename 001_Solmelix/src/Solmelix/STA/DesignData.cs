@@ -82,6 +82,14 @@ namespace Solmelix.STA
 
         public virtual Types.Lagerung Lagerung { get { return _lagerung; } set { _lagerung = value; } }
 
+        /// <summary>
+        /// The support types by the names the reports use: Auflager is the direct support.
+        /// </summary>
+        public static class Lagerungen
+        {
+            public const Types.Lagerung Auflager = Types.Lagerung.Direkt;
+        }
+
         public virtual bool RedVorhaltemass { get { return _redVorhaltemass; } set { _redVorhaltemass = value; } }
         public virtual double Ausbaulast { get { return _ausbaulast; } set { _ausbaulast = value; } }
         public virtual double Verkehrslast { get { return _verkehrslast; } set { _verkehrslast = value; } }

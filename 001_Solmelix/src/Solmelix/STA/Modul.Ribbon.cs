@@ -16,7 +16,7 @@ namespace Solmelix.STA
         /// Created on first access with the module's design table, translation and hints.
         /// </summary>
         public RibbonFormTempMain RibbonForm =>
-            ribbonForm ?? (ribbonForm = new RibbonFormTempMain { HintTools = HintTools, DesignValues = DesignValues, Translation = Translation });
+            ribbonForm ?? (ribbonForm = new RibbonFormTempMain { HintTools = HintTools, DesignValues = DesignValues, Translation = Translation, EditDelay = 500 });
 
         partial void SetRibbonSubProject(SubProject subProject)
         {

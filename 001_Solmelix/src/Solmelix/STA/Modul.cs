@@ -34,6 +34,7 @@ namespace Solmelix.STA
 
         /// <summary>
         /// Created on first access; DesignValues and Translation are set before any sub-project.
+        /// Entered values are passed on 500 ms after typing stops, as in the VS module.
         /// </summary>
         public XtraUserControlSTA UserControlSTA
         {
@@ -41,7 +42,7 @@ namespace Solmelix.STA
             {
                 if (userControlSTA == null)
                 {
-                    userControlSTA = new XtraUserControlSTA { DesignValues = DesignValues, HintTools = HintTools };
+                    userControlSTA = new XtraUserControlSTA { DesignValues = DesignValues, HintTools = HintTools, EditDelay = 500 };
                     userControlSTA.Translation = Translation;
                 }
                 return userControlSTA;
@@ -128,7 +129,7 @@ namespace Solmelix.STA
                 {
                     ResultState = ResultState.NotAvailable;
                     var text = string.Join(Environment.NewLine, checks.Errors.ConvertAll(error => error.Text));
-                    Status.Add(StatusItem.CreateRightStatus(checks.Errors[0].Text, Base.Properties.Resources.StatusNotOk, Translation.GetText(18762L), text));
+                    Status.Add(StatusItem.CreateRightStatus(checks.Errors[0].Text, Base.Properties.Resources.StatusNotOk, "Eingabe", text));
                     return;
                 }
                 var calculation = new Calculation(designData, DesignValues);
@@ -143,7 +144,7 @@ namespace Solmelix.STA
                     Base.Properties.Resources.StatusOk));
                 Status.Add(StatusItem.CreateRightStatus(new StahlauflagerList()[designValue.VRdMontage].Typ,
                     ResultState == ResultState.Ok ? Base.Properties.Resources.StatusOk : Base.Properties.Resources.StatusNotOk,
-                    Translation.GetText(18762L), new StahlauflagerList()[designValue.VRdMontage].Bestellnummer));
+                    "Auflager", new StahlauflagerList()[designValue.VRdMontage].Bestellnummer));
             }
             finally
             {

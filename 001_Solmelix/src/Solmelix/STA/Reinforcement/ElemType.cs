@@ -10,6 +10,7 @@ namespace Solmelix.STA.Reinforcement
         CastInPlace,
         Labeling,
         Warning,
-        Stahlauflager
+        Stahlauflager,
+        LabelingBorder
     }
 }

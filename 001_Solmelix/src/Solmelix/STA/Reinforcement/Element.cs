@@ -68,6 +68,18 @@ namespace Solmelix.STA.Reinforcement
 			}
 		}
 
+		public int Diameter
+		{
+			get
+            {
+                return diameter;
+            }
+			set
+            {
+                diameter = value;
+            }
+		}
+
 		public ElemType ElemType
 		{
 			get
@@ -86,6 +98,11 @@ namespace Solmelix.STA.Reinforcement
 			Type = type;
 			ElemType = elemType;
 			D = d;
+		}
+
+		public Element(int id, Type type, ElemType elemType)
+			: this(id, type, elemType, 0)
+		{
 		}
 
 		public Element CalculateCenterAndTangent()

@@ -11,6 +11,7 @@ namespace Solmelix.STA.Reinforcement
         PolylineWithStartEnd,
         SlashDotPolyline,
         LongDotPolyline,
-        DotPolyline
+        DotPolyline,
+        Split
     }
 }
