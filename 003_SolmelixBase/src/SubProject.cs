@@ -13,6 +13,11 @@ namespace Solmelix.Base
   /// </summary>
   public class SubProject : INotifyPropertyChanged, ISupportUpdate, IRaisePropertyChanged
   {
+    /// <summary>
+    /// The key of the STA system type.
+    /// </summary>
+    public const string PropertyStystemtyp = "Systemtyp";
+
     private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
     private readonly List<string> _changedProps = new List<string>();
     private int _isUpdating;

@@ -45,7 +45,7 @@ namespace Solmelix.DB682
         {
             xtraTabControlDB682 = new XtraTabControl { Dock = DockStyle.Fill };
             PageStart = new XtraTabPage { Text = "DB682" };
-            PageResult = new XtraTabPage { Text = "#" };
+            PageResult = new XtraTabPage { Text = "Ergebnis" };
             xtraTabControlDB682.TabPages.Add(PageStart);
             xtraTabControlDB682.TabPages.Add(PageResult);
             Controls.Add(xtraTabControlDB682);
@@ -176,7 +176,7 @@ namespace Solmelix.DB682
 
         private void AddInput(string name, Func<DesignData, double> read, Action<PersistDesignData, double> write)
         {
-            var label = new LabelControl { Text = name, AutoSize = true };
+            var label = new LabelControl { Text = name, Width = 140, Height = 16 };
             var edit = new TextEdit { Name = name, Width = 140 };
             edit.EditValueChanged += (s, e) => InputChanged(name);
             panelInput.Controls.Add(label);

@@ -182,7 +182,7 @@ namespace DevExpress.XtraBars.Ribbon
         public bool ShowToolbarCustomizeItem { get; set; }
         public bool ShowPageHeadersMode { get; set; }
         public ApplicationMenu ApplicationButtonDropDownControl { get; set; }
-        public object ExpandCollapseItem { get; } = new BarButtonItem();
+        public BarButtonItem ExpandCollapseItem { get; } = new BarButtonItem();
 
         public RibbonPage SelectedPage
         {
@@ -210,7 +210,7 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (var group in page.Groups.Where(g => g.Visible))
                 {
                     var box = new GroupBox { Text = group.Text ?? "", AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Height = 80 };
-                    var items = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, FlowDirection = FlowDirection.LeftToRight, WrapContents = false };
+                    var items = new FlowLayoutPanel { Location = new Point(3, 16), AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, FlowDirection = FlowDirection.LeftToRight, WrapContents = false };
                     foreach (var link in group.ItemLinks) items.Controls.Add(link.Item.MakeView());
                     box.Controls.Add(items);
                     flow.Controls.Add(box);

@@ -353,48 +353,6 @@ namespace DevExpress.XtraBars.Ribbon
     }
 }
 
-namespace DevExpress.XtraBars
-{
-    /// <summary>
-    /// A check button goes down when clicked; with a GroupIndex the other buttons of its group go
-    /// up, so one button of a group is down at a time.
-    /// </summary>
-    public partial class BarButtonItem
-    {
-        private static readonly System.Collections.Generic.List<WeakReference> Alle = new System.Collections.Generic.List<WeakReference>();
-
-        public BarButtonItem()
-        {
-            lock (Alle) Alle.Add(new WeakReference(this));
-        }
-
-        protected override void OnClick(BarItemLink link)
-        {
-            if (ButtonStyle == BarButtonStyle.Check || ButtonStyle == BarButtonStyle.CheckDropDown)
-            {
-                if (GroupIndex == 0)
-                {
-                    Down = !Down;
-                }
-                else
-                {
-                    lock (Alle)
-                    {
-                        Alle.RemoveAll(w => !w.IsAlive);
-                        foreach (var w in Alle)
-                        {
-                            var andere = w.Target as BarButtonItem;
-                            if (andere != null && andere != this && andere.GroupIndex == GroupIndex) andere.Down = false;
-                        }
-                    }
-                    Down = true;
-                }
-            }
-            base.OnClick(link);
-        }
-    }
-}
-
 namespace DevExpress.XtraReports.UI
 {
     public enum PageBreak { None, BeforeBand, AfterBand, BeforeBandExceptFirstEntry, AfterBandExceptLastEntry }

@@ -19,3 +19,9 @@ public static partial class Strings
     public static string d { get { return "#d"; } }
     public static string DurchmesserHangeeisen { get { return "#DurchmesserHangeeisen"; } }
 }
+
+/// <summary>Stand-in for the named member of the hidden string holder that the STA openings report reads.</summary>
+public static partial class Strings
+{
+    public static string ProjektMarker { get { return "#ProjektMarker"; } }
+}

@@ -16,9 +16,9 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Solmelix.Base;
 using DevExpress.XtraReports.UI;
-//using devDept.Eyeshot;
-//using devDept.Graphics;
-//using devDept.Geometry;
+using devDept.Eyeshot;
+using devDept.Graphics;
+using devDept.Geometry;
 using Solmelix.STA;
 using Reinforcement = Solmelix.STA.Reinforcement;
 

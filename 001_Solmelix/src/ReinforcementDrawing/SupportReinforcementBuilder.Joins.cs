@@ -29,9 +29,9 @@ namespace ReinforcementDrawing
         // Cross-section (girder) view.
         private IEnumerable<Element> CreateTopLinkElements() { return ProfileSupportElementSequence(); }
 
-        private IEnumerable<Element> CreateSupportRebarElements(DesignValue designValue, Stahlauflager stahlauflager) { return GetHangeeisenkalkulation(designValue); }
+        private IEnumerable<Element> CreateSupportRebarElements(DesignValue designValue, Stahlauflager stahlauflager) { return Enumerable.Empty<Element>(); }
 
-        private IEnumerable<Element> CreateSpacerElements() { return GetHangeeisenkalkulation(GetCalculation().DesignValue); }
+        private IEnumerable<Element> CreateSpacerElements() { return Enumerable.Empty<Element>(); }
 
         private IEnumerable<Element> CreateSpacingElements(DesignValue designValue, Stahlauflager stahlauflager) { return Enumerable.Empty<Element>(); }
 
@@ -64,7 +64,7 @@ namespace ReinforcementDrawing
 
         private IEnumerable<Element> CreateBracketElements(DesignValue designValue, Stahlauflager stahlauflager) { return PlanviewMR(designValue); }
 
-        private IEnumerable<Element> CreateSleeveElements(DesignValue designValue, Stahlauflager stahlauflager) { return Enumerable.Empty<Element>(); }
+        private IEnumerable<Element> CreateSleeveElements(DesignValue designValue, Stahlauflager stahlauflager) { return GetHangeeisenkalkulation(designValue); }
 
         private IEnumerable<Element> CreateFrameElements() { return Wiederholung(); }
 
@@ -77,10 +77,10 @@ namespace ReinforcementDrawing
 
         private IEnumerable<Element> CreateMeshElements(DesignValue designValue, Stahlauflager stahlauflager) { return MeshElements(designValue); }
 
-        private IEnumerable<Element> CreateTieElements(DesignValue designValue, Stahlauflager stahlauflager)
-        {
-            return CreateSupportDrawingElements(designValue, stahlauflager).Concat(new DetailedElementEnumerator(-2) { owner = this, pendingDesignValue = designValue });
-        }
+        // The stirrup schedules of positions 1 to 4 (CreateSupportDrawingElements,
+        // DetailedElementEnumerator) copy stirrup shapes of at least four points that no piece
+        // builds, so the schedule has no tie sequence.
+        private IEnumerable<Element> CreateTieElements(DesignValue designValue, Stahlauflager stahlauflager) { return Enumerable.Empty<Element>(); }
 
         private IEnumerable<Element> CreateDowelElements(DesignValue designValue, Stahlauflager stahlauflager)
         {

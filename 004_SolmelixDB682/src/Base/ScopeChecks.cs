@@ -2,7 +2,7 @@
  * Checks whether the geometry of one DB682 design lies within the scope of the selected anchor:
  * the anchors must sit on the plate with at least one hole diameter to its border, edge distances
  * and spacings must reach the anchor's minimum values, and the member must be at least the
- * anchor's minimum thickness. Each violation is one ErrorValue of the input status line.
+ * anchor's minimum thickness. Each violation is one ErrorValue, typed by the check that found it.
  */
 using System;
 using System.Linq;

@@ -21,6 +21,8 @@ namespace Solmelix.DB682.Geometrie.Komponenten
         private MyRegion areaBase;
         private MyRegion areaOeffnung;
         private MyRegion flaeche;
+        private BitmapTexture btexOben;
+        private BitmapTexture btexSchnitt;
 
         protected Prisma(float top, float bottom, string texOben, string texUnten, string texSchnitt)
         {
@@ -29,6 +31,18 @@ namespace Solmelix.DB682.Geometrie.Komponenten
             this.texOben = texOben;
             this.texUnten = texUnten;
             this.texSchnitt = texSchnitt;
+        }
+
+        internal override Device device
+        {
+            get { return base.device; }
+            set
+            {
+                // Textures belong to a device, so a new device loads them again.
+                base.device = value;
+                btexOben = null;
+                btexSchnitt = null;
+            }
         }
 
         /// <summary>Outline of the body.</summary>
@@ -160,9 +174,11 @@ namespace Solmelix.DB682.Geometrie.Komponenten
         {
             if (areaBase == null) return;
             PrepareDraw();
-            device.SetTexture(0, new BitmapTexture(device, texOben).Tex);
+            if (btexOben == null) { btexOben = new BitmapTexture(device, texOben); }
+            if (btexSchnitt == null) { btexSchnitt = new BitmapTexture(device, texSchnitt); }
+            device.SetTexture(0, btexOben.Tex);
             device.DrawPrimitives(PrimitiveType.TriangleList, 0, CountTriangles * 6 / 3);
-            device.SetTexture(0, new BitmapTexture(device, texSchnitt).Tex);
+            device.SetTexture(0, btexSchnitt.Tex);
             device.DrawPrimitives(PrimitiveType.TriangleList, CountTriangles * 6, CountEdges * 2);
         }
     }

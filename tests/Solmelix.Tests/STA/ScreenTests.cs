@@ -108,5 +108,21 @@ namespace Tests.STA
         window.Close();
       }
     }
+
+    /// <summary>
+    /// A project with an STA sub-project prints as a whole: its title page comes with the STA
+    /// report frame (the STA pages join with ReportSTA).
+    /// </summary>
+    [Fact]
+    public void ProjectWithAnStaSubProjectPrints()
+    {
+      using (var window = Program.CreateMainWindow())
+      {
+        new SubProject(window.Project, ProjectType.STA) { Position = "S1" };
+        var lines = window.PrintProject().PrintedLines.ToList();
+        Assert.Contains(lines, l => l.Contains("S1"));
+        Assert.Null(window.Project.SelectedSubProject);
+      }
+    }
   }
 }

@@ -1,5 +1,7 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using Solmelix;
 using Solmelix.Base;
 using Xunit;
@@ -29,6 +31,39 @@ namespace Tests.VS
         Assert.True(modul.VSProjekt.EingabenOk);
         Assert.Equal(ResultState.Ok, modul.ResultState);
         Assert.True(modul.Status.Count >= 4);
+        window.Close();
+      }
+    }
+  
+
+    private static T Field<T>(object owner, string name) =>
+      (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+    /// <summary>
+    /// The ribbon's system buttons choose the connector the module calculates (BZ 250: three
+    /// elements of 1.18 m, two stones each in the part list), and its wall type buttons store the
+    /// pressed one and release the others.
+    /// </summary>
+    [Fact]
+    public void RibbonChoosesSystemAndWallType()
+    {
+      using (var window = Program.CreateMainWindow())
+      {
+        window.Project.SelectedSubProject = new SubProject(window.Project, ProjectType.VS);
+        Application.DoEvents();
+        var modul = (Solmelix.VS.Modul)window.Modules.Selected;
+        var ribbon = modul.RibbonSystem;
+
+        Field<BarButtonItem>(ribbon, "barButtonItemBz250").PerformClick();
+        Assert.Equal(1, modul.SubProject.GetInt32("GraphicActive", 2));
+        Assert.True(Field<BarButtonItem>(ribbon, "barButtonItemBz250").Down);
+        Assert.Equal(3, modul.VSProjekt.AnzBZ);
+        Assert.Equal(0, modul.VSProjekt.AnzISI);
+        Assert.Equal(6.0, modul.GetPartList().First().First().Count);
+
+        Field<BarButtonItem>(ribbon, "barButtonItemWallType3").PerformClick();
+        Assert.Equal(2, modul.SubProject.GetInt32("OfferActive", 0));
+        Assert.False(Field<BarButtonItem>(ribbon, "barButtonItemWallType1").Down);
         window.Close();
       }
     }

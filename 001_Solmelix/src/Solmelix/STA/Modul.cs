@@ -83,20 +83,23 @@ namespace Solmelix.STA
             }
         }
 
+        /// <summary>
+        /// ReportSTA (Modul.Report.cs); while it is not in the build, the plain report frame with
+        /// the sub-project's header, so printing a whole project still runs.
+        /// </summary>
         public override ReportBase Report
         {
             get
             {
                 ReportBase report = null;
                 CreateReport(ref report);
-                return report;
+                return report ?? new ReportBase { Translation = Translation, SubProject = SubProject, ResultTyp = ResultTyp };
             }
         }
 
         public override void ShowResult()
         {
-            var report = Report;
-            if (report != null) UserControlSTA.ShowReport(report);
+            UserControlSTA.ShowReport(Report);
         }
 
         public override void ExportDxf(string destFile) => ExportCad(destFile);

@@ -13,6 +13,7 @@ using Solmelix.Base;
 using Solmelix.STA.Properties;
 using Solmelix.STA.Reports;
 using System.Drawing;
+using ReportBase = Solmelix.STA.Reports.ReportBase;
 
 namespace Solmelix.STA
 {

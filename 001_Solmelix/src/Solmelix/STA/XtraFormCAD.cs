@@ -116,6 +116,7 @@ namespace Solmelix.STA
                 case Reinforcement.ElemType.CastInPlace:
                     return _layIdTraegerAbScheibeVonhinten;
                 case Reinforcement.ElemType.Labeling:
+                case Reinforcement.ElemType.LabelingBorder:
                     return _layIdSchubbewehrFreischnitt;
                 case Reinforcement.ElemType.Warning:
                     return _layIdTraegerAbEinpunkt;

@@ -66,6 +66,17 @@ namespace Solmelix.VS
 		private BarButtonItem zaldadexPButton = new BarButtonItem();
 
 		/// <summary>
+		/// The wall type buttons form one group: the clicked one is pressed and the others are
+		/// released before the shared handler reads which one is down.
+		/// </summary>
+		private void barButtonItemWallType_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			foreach (var button in new[] { barButtonItemWallType1, barButtonItemWallType2, barButtonItemWallType3, barButtonItemWallType4 })
+				button.Down = button == e.Item;
+			OfferButton_ItemClick(sender, e);
+		}
+
+		/// <summary>
 		/// A click on a mortar button presses it and stores the mortar under StampActive: 0 and 1
 		/// for the plain and the P mortar, 2 and 3 for the same with the ISI system.
 		/// </summary>

@@ -525,7 +525,7 @@ namespace Solmelix.VS
             this.barButtonItemWallType1.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemWallType1.LargeGlyph = Resources.Wandtyp11;
             this.barButtonItemWallType1.Name = Strings.Get(63914);
-            this.barButtonItemWallType1.ItemClick += new ItemClickEventHandler(this.OfferButton_ItemClick);
+            this.barButtonItemWallType1.ItemClick += new ItemClickEventHandler(this.barButtonItemWallType_ItemClick);
             this.barButtonItemWallType2.ButtonStyle = BarButtonStyle.Check;
             this.barButtonItemWallType2.Caption = Strings.Get(63954);
             this.barButtonItemWallType2.Description = Strings.Get(63972);
@@ -537,7 +537,7 @@ namespace Solmelix.VS
             this.barButtonItemWallType2.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemWallType2.LargeGlyph = Resources.Wandtyp21;
             this.barButtonItemWallType2.Name = Strings.Get(64086);
-            this.barButtonItemWallType2.ItemClick += new ItemClickEventHandler(this.OfferButton_ItemClick);
+            this.barButtonItemWallType2.ItemClick += new ItemClickEventHandler(this.barButtonItemWallType_ItemClick);
             this.barButtonItemWallType3.ButtonStyle = BarButtonStyle.Check;
             this.barButtonItemWallType3.Caption = Strings.Get(64126);
             this.barButtonItemWallType3.Description = Strings.Get(64144);
@@ -549,7 +549,7 @@ namespace Solmelix.VS
             this.barButtonItemWallType3.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemWallType3.LargeGlyph = Resources.Wandtyp3;
             this.barButtonItemWallType3.Name = Strings.Get(64268);
-            this.barButtonItemWallType3.ItemClick += new ItemClickEventHandler(this.OfferButton_ItemClick);
+            this.barButtonItemWallType3.ItemClick += new ItemClickEventHandler(this.barButtonItemWallType_ItemClick);
             this.barButtonItemWallType4.ButtonStyle = BarButtonStyle.Check;
             this.barButtonItemWallType4.Caption = Strings.Get(64308);
             this.barButtonItemWallType4.Description = Strings.Get(64324);
@@ -561,7 +561,7 @@ namespace Solmelix.VS
             this.barButtonItemWallType4.ItemAppearance.Normal.Options.UseForeColor = true;
             this.barButtonItemWallType4.LargeGlyph = Resources.Wandtyp4;
             this.barButtonItemWallType4.Name = Strings.Get(64454);
-            this.barButtonItemWallType4.ItemClick += new ItemClickEventHandler(this.OfferButton_ItemClick);
+            this.barButtonItemWallType4.ItemClick += new ItemClickEventHandler(this.barButtonItemWallType_ItemClick);
             this.barEditItem3.Caption = Strings.Get(64494);
             this.barEditItem3.CaptionAlignment = HorzAlignment.Far;
             this.barEditItem3.Edit = this.repositoryItemTextEdit3;

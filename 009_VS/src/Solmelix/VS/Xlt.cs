@@ -6,9 +6,9 @@ namespace Solmelix.VS
 	/// </summary>
 	public static class Xlt
 	{
-		/// <summary>Connector type: 1 BZ, 2 ISI, 3 Plus, 4 Slim, 5 Box, 6 Slim (plan); the report reads it as AnschlussGelenk.</summary>
-		public const string T_Aenderungsart = "AnschlussGelenk";
-		/// <summary>Mortar and design type: 0 to 3 name the mortar, 5 needs no calculation; the report reads it as Typ.</summary>
+		/// <summary>Connector type as the ribbon's system buttons store it: 1 BZ, 2 ISI, 3 Plus, 4 Slim, 5 Box, 6 Slim (plan).</summary>
+		public const string T_Aenderungsart = "GraphicActive";
+		/// <summary>Design type, which the report reads as Typ: 0 to 3 name the mortar, 5 needs no calculation.</summary>
 		public const string T_Loesungstyp = "Typ";
 		public const string T_Stein_Brandschutztechnisch_relevant = Idents.BrandNachweis;
 

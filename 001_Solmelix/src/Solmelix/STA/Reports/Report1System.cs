@@ -174,11 +174,11 @@ namespace Solmelix.STA.Reports
             // Types.AsString turns the enum values into the display text of the right-hand table
             // cells.
             xrTableCell6.Text = Types.AsString(designData.BetonklasseAufbeton);
-            xrTableCell15.Text = Types.AsString(designData.Umgebungsbedingung);
+            xrTableCell15.Text = designData.Bewehrungskorrosion.ToString();
 
             // One document serves both cover texts; its RTF is copied into xrRichText1 before
             // Clear, then it is refilled for xrRichText2.
-            var richEdit = new RichEdit.Document();
+            var richEdit = new Solmelix.Base.RichEdit.Document();
 
             richEdit.AppendText(translation.GetText(16931) + "\u00a0" + designData.Bewehrungskorrosion);
 
@@ -807,7 +807,7 @@ namespace Solmelix.STA.Reports
                 // land slightly above scale − 10.
                 for (float x = 10; x <= scale - 9; x += (scale - 20) / 15f)
                 {
-                    picture.Add(new DrawingShapes.BarMarker(new RectangleF(x, -.05f * scale, 0, .04f * scale)));
+                    picture.Add(new BarMarker(new RectangleF(x, -.05f * scale, 0, .04f * scale)));
                 }
 
                 // Fixed text centred over the full width, one text height above the top of the

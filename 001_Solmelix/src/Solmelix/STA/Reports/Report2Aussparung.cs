@@ -11,8 +11,6 @@ using DevExpress.XtraReports.UI;
 
 using Solmelix.Base;
 using Solmelix.Data;
-using Solmelix.STA.Basics.Data;
-using Solmelix.STA.Data;
 
 namespace Solmelix.STA.Reports {
     public class Report2Aussparung
@@ -39,7 +37,7 @@ namespace Solmelix.STA.Reports {
             // The translated format text receives 2 as argument {0} and 19 as argument {1}, so it
             // must place those placeholders itself; the first line is built the same way as the
             // preset marking text.
-            lblMarkierung.Text = Strings.ProjektMarker + SubProject.Gwp + CrLf + string.Format(translation.GetText(20000), 2, 19);
+            lblMarkierung.Text = Strings.ProjektMarker + SubProject.Position + CrLf + string.Format(translation.GetText(20000), 2, 19);
         }
         #endregion
 
@@ -60,6 +58,12 @@ namespace Solmelix.STA.Reports {
         private XRLabel lblLeistung;
         private XRLabel lblBeschreibung;
         private XRLabel lblMarkierung;
+
+        /// <summary>
+        /// The designer's part: InitializeExtension creates and places every control.
+        /// </summary>
+        private void InitializeComponent() {
+        }
 
         /// <summary>
         /// Required method for Designer support - do not modify
@@ -121,7 +125,7 @@ namespace Solmelix.STA.Reports {
             lblMarkierung.StylePriority.UsePadding = false;
             // Designer preview text only, because InitReport overwrites it.
             lblMarkierung.Text =
-                     Strings.ProjektMarker + SubProject.Gwp + "\r\n" +
+                     Strings.ProjektMarker + SubProject.Position + "\r\n" +
                      "Terrasse 11                                                                            Nachtrag Nr. 2 vom 19.09.2017";
             // 
             // Report2Aussparung

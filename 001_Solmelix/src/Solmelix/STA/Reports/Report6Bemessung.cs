@@ -16,6 +16,7 @@ namespace Solmelix.STA.Reports
     using System.Drawing.Drawing2D;
     using Drawings;
     using System.ComponentModel;
+    using IContainer = System.ComponentModel.IContainer;
     using Base;
     using Base.Extensions;
     using Image = System.Drawing.Image;

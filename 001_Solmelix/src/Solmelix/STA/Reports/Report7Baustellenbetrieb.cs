@@ -8,6 +8,7 @@
  */
 using System;
 using System.Runtime.CompilerServices;
+using Solmelix.Base;
 
 namespace Solmelix.STA.Reports
 {

@@ -9,6 +9,7 @@
  * called after construction and before the report is rendered.
  */
 using static Solmelix.Base.Extensions.Extensions;
+using Solmelix.Base;
 
 namespace Solmelix.STA.Reports {
   /// <summary>
@@ -381,6 +382,8 @@ namespace Solmelix.STA.Reports {
       // the placeholder that receives LaengeQuerbewehrung.
       this.labelTransverseRemark.Text = string.Format(translation.GetText(16975) + ResourceStrings.StringTable.GetString(58722), calculation.LaengeQuerbewehrung);
     }
+
+    private static float AsSingle(double value) => (float)value;
 
     /// <summary>
     /// Drawing coordinates place the topping at negative y, from minus its thickness up to zero,

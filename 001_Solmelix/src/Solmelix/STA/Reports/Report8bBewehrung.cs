@@ -12,6 +12,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using IContainer = System.ComponentModel.IContainer;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;

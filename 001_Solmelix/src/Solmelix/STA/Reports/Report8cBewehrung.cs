@@ -151,7 +151,7 @@ namespace Solmelix.STA.Reports
             // Each flag is read only for its own system type. For example, a Montage system with
             // UebergreifungBuegel1Und2ImFertigteilMoeglich false takes the second branch even if
             // the 3Und4 flag is true. Every path assigns richTextDetail.
-            if ((desginData.Systemtyp == Systemtyp.Montage) &&
+            if ((desginData.Systemtyp == Types.Systemtyp.Piplatte) &&
                 calculation.UebergreifungBuegel1Und2ImFertigteilMoeglich)
             {
                 // Kapitelabsatz "Detail X-X - Reduziertes Übergreifungsmaß bei Montagesystem möglich"
@@ -179,7 +179,7 @@ namespace Solmelix.STA.Reports
                 document1.AppendText(CrLf + CrLf + translation.GetText(17229) + 52.ToString() + translation.GetText(17228) + 53.ToString() + translation.GetText(19431));
                 richTextDetail.RtfText = document1.RtfText;
             }
-            else if (desginData.Systemtyp == Systemtyp.Montage)
+            else if (desginData.Systemtyp == Types.Systemtyp.Piplatte)
             {
                 // Kapitelabsatz "Detail X-X - Übergreifungsmaß bei Montagesystem"
                 document1.Clear();

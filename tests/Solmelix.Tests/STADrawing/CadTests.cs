@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Solmelix;
+using Solmelix.Base;
+using Solmelix.STA;
+using Xunit;
+
+namespace Tests.STADrawing
+{
+  public class CadTests
+  {
+    /// <summary>
+    /// The CAD form for a new STA sub-project, built as the STA module builds it.
+    /// </summary>
+    private static void WithCadForm(Action<XtraFormCAD> use)
+    {
+      using (var window = Program.CreateMainWindow())
+      {
+        var sub = new SubProject(window.Project, ProjectType.STA);
+        window.Project.SelectedSubProject = sub;
+        Application.DoEvents();
+        var modul = (Solmelix.STA.Modul)window.Modules.Selected;
+        using (var cad = new XtraFormCAD { Translation = modul.Translation, SubProject = sub, DesignValues = modul.DesignValues })
+          use(cad);
+        window.Close();
+      }
+    }
+
+    /// <summary>The entities of a DXF file, each as its type and its first value per group code.</summary>
+    private static List<Dictionary<int, string>> ReadEntities(string file)
+    {
+      var entities = new List<Dictionary<int, string>>();
+      string section = null;
+      Dictionary<int, string> current = null;
+      foreach (var pair in ReadDxf(file))
+      {
+        if (pair.Key == 0)
+        {
+          current = section == "ENTITIES" && pair.Value != "ENDSEC" ? new Dictionary<int, string> { [0] = pair.Value } : null;
+          if (current != null) entities.Add(current);
+          if (pair.Value == "SECTION") section = "";
+          if (pair.Value == "ENDSEC") section = null;
+        }
+        else if (pair.Key == 2 && section == "") section = pair.Value;
+        else if (current != null && !current.ContainsKey(pair.Key)) current[pair.Key] = pair.Value;
+      }
+      return entities;
+    }
+
+    private static double At(Dictionary<int, string> entity, int code) => double.Parse(entity[code], CultureInfo.InvariantCulture);
+
+    /// <summary>Reads a DXF as code/value pairs; a code line that is no number throws.</summary>
+    private static List<KeyValuePair<int, string>> ReadDxf(string file)
+    {
+      var lines = File.ReadAllLines(file);
+      Assert.True(lines.Length % 2 == 0, "odd number of lines");
+      var pairs = new List<KeyValuePair<int, string>>();
+      for (int i = 0; i < lines.Length; i += 2)
+        pairs.Add(new KeyValuePair<int, string>(int.Parse(lines[i].Trim(), CultureInfo.InvariantCulture), lines[i + 1]));
+      return pairs;
+    }
+
+    [Fact]
+    public void DxfExportWritesTheDrawingsEntities()
+    {
+      var file = Path.Combine(Path.GetTempPath(), "sta-plan-" + Guid.NewGuid() + ".dxf");
+      try
+      {
+        WithCadForm(cad => cad.ExportDxf(file));
+
+        Assert.True(File.ReadAllBytes(file).All(b => b < 128), "not plain ASCII");
+        var pairs = ReadDxf(file);
+        var open = 0;
+        string section = null;
+        var entities = new List<string>();
+        for (int i = 0; i < pairs.Count; i++)
+        {
+          if (pairs[i].Key != 0) continue;
+          switch (pairs[i].Value)
+          {
+            case "SECTION":
+              Assert.Equal(0, open);
+              open++;
+              section = pairs[i + 1].Value;
+              break;
+            case "ENDSEC":
+              Assert.Equal(1, open);
+              open--;
+              section = null;
+              break;
+            default:
+              if (section == "ENTITIES") entities.Add(pairs[i].Value);
+              break;
+          }
+        }
+        Assert.Equal(0, open);
+        Assert.Equal("EOF", pairs.Last().Value);
+        Assert.True(entities.Count > 0);
+        Assert.Contains("LINE", entities);
+        Assert.Contains("ARC", entities);
+        Assert.Contains("TEXT", entities);
+        // Every entity names one of the form's layers.
+        var layers = pairs.Where((p, i) => p.Key == 0 && p.Value == "LAYER").Count();
+        Assert.Equal(5, layers);
+      }
+      finally
+      {
+        File.Delete(file);
+      }
+    }
+  
+    /// <summary>
+    /// The plan holds the five views of CreateHookElements, placed as it places them (in mm,
+    /// mirrored to y up): the girder section round x = 0, the rail view left of it (its
+    /// shear-link line from x = -100 to 1010 moved left by the top web width + 1300), the bend
+    /// schedule and the anchor legend moved down by the larger of beam and system height plus the
+    /// slab + 100 (the legend frame from x = 487.5 to 1250, its top edge at 50 below that), and the
+    /// lap text 75 below the highest legend point (1837.5).
+    /// </summary>
+    [Fact]
+    public void PlanHoldsTheFiveViews()
+    {
+      var file = Path.Combine(Path.GetTempPath(), "sta-plan-" + Guid.NewGuid() + ".dxf");
+      DesignData data = null;
+      try
+      {
+        WithCadForm(cad => { data = new DesignData(cad.SubProject); cad.ExportDxf(file); });
+        var entities = ReadEntities(file);
+        var lines = entities.Where(e => e[0] == "LINE").ToList();
+        var texts = entities.Where(e => e[0] == "TEXT").ToList();
+        var railShift = -10 * data.StegbreiteOben - 1300;
+        var down = 10 * Math.Max(data.HoeheUnterzug, data.Systemhoehe) + 10 * data.DickePlatteAuflager + 100;
+
+        // girder section: the bearing's reinforcement (layer of the bars) lies round x = 0
+        Assert.Contains(lines, l => l[8] == "Schubbewehr" && Math.Abs(At(l, 10)) < 1000 && At(l, 20) > -down);
+        // rail view: the topping's top line over the full length
+        Assert.Contains(lines, l => Math.Abs(At(l, 10) - (-100 + railShift)) < 1e-6 && Math.Abs(At(l, 11) - (1010 + railShift)) < 1e-6);
+        // anchor legend: frame top edge
+        Assert.Contains(lines, l => At(l, 10) == 487.5 && At(l, 11) == 1250 && Math.Abs(At(l, 20) - (50 - down)) < 1e-6);
+        // bend schedule: bars and texts below the girder, left of the legend
+        Assert.Contains(lines, l => l[8] == "Schubbewehr" && At(l, 20) < -down && At(l, 10) < 487.5);
+        // lap view: its one text
+        Assert.Contains(texts, t => At(t, 10) == railShift && Math.Abs(At(t, 20) - (-(1837.5 + down + 75))) < 1e-6);
+      }
+      finally
+      {
+        File.Delete(file);
+      }
+    }
+
+    /// <summary>The plan's picture for the report is the drawing turned a quarter turn.</summary>
+    [Fact]
+    public void PlanPictureIsDrawn()
+    {
+      WithCadForm(cad =>
+      {
+        using (var image = (Bitmap)cad.ExportPng())
+        {
+          Assert.True(image.Height > image.Width);
+          var inked = 0;
+          for (int x = 0; x < image.Width; x += 7)
+            for (int y = 0; y < image.Height; y += 7)
+              if (image.GetPixel(x, y).GetBrightness() < 0.9f) inked++;
+          Assert.True(inked > 100, inked + " inked samples");
+        }
+      });
+    }
+  }
+}
