@@ -24,4 +24,5 @@ public static partial class Strings
 public static partial class Strings
 {
     public static string ProjektMarker { get { return "#ProjektMarker"; } }
+    public static string Gwp { get { return "#Gwp"; } }
 }

@@ -70,11 +70,5 @@ namespace Solmelix.DB682.Geometrie
     /// <summary>Tells that the structure of the 3D view was changed in the view.</summary>
     public class ChangeStruktur3DArgs : EventArgs
     {
-        public ChangeStruktur3DArgs(Struktur3D.Clickable clickable)
-        {
-            Clickable = clickable;
-        }
-
-        public Struktur3D.Clickable Clickable { get; private set; }
     }
 }

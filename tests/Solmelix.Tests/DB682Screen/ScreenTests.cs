@@ -322,8 +322,8 @@ namespace Tests.DB682Screen
             Run((window, sub, modul) =>
             {
                 var world = modul.UserControlDB682.World3D;
-                Assert.Equal(new[] { Struktur3D.Clickable.lastNg, Struktur3D.Clickable.lastQxg },
-                             world.Objects.OfType<PfeilBase>().Select(p => p.Clickable));
+                Assert.Equal(new[] { Struktur3D.Clickable.lastNg.ToString(), Struktur3D.Clickable.lastQxg.ToString() },
+                             world.Objects.OfType<PfeilBase>().Select(p => p.Clickable.ToString()));
                 new PersistDesignData(sub).Loads.Mgx = -1.5;
                 Assert.Equal(3, world.Objects.OfType<PfeilBase>().Count());
                 Assert.Equal(3, world.Objects.OfType<LastZahl>().Count());

@@ -170,5 +170,45 @@ namespace Tests.STADrawing
         }
       });
     }
+  
+    /// <summary>
+    /// The plan button of the STA ribbon opens the CAD form with the drawing of the current
+    /// design: its five layers and the entities of the views.
+    /// </summary>
+    [Fact]
+    public void PlanButtonOpensTheCadFormWithTheDrawing()
+    {
+      using (var window = Program.CreateMainWindow())
+      {
+        window.Show();
+        var sub = new SubProject(window.Project, ProjectType.STA);
+        window.Project.SelectedSubProject = sub;
+        Application.DoEvents();
+        var modul = (Solmelix.STA.Modul)window.Modules.Selected;
+        var plan = (DevExpress.XtraBars.BarButtonItem)modul.RibbonForm.GetType()
+          .GetField("planButton", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(modul.RibbonForm);
+
+        int layers = -1, entities = -1;
+        var timer = new Timer { Interval = 200 };
+        timer.Tick += (s, e) =>
+        {
+          var cad = Application.OpenForms.OfType<XtraFormCAD>().FirstOrDefault();
+          if (cad == null || !cad.Visible) return;
+          timer.Stop();
+          var viewport = (devDept.Eyeshot.ViewportLayout)typeof(XtraFormCAD)
+            .GetField("viewport", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(cad);
+          layers = viewport.Layers.Count;
+          entities = viewport.Entities.Count;
+          cad.Close();
+        };
+        timer.Start();
+        plan.PerformClick();
+        timer.Dispose();
+
+        Assert.Equal(5, layers);
+        Assert.True(entities > 100, entities + " entities");
+        window.Close();
+      }
+    }
   }
 }

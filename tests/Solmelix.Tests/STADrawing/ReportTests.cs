@@ -25,13 +25,50 @@ namespace Tests.STADrawing
       }
     }
 
+    private static List<string> Preview(FormMain window) => ((XtraReport)window.PrintSelected()).PrintedLines.ToList();
+
+    /// <summary>"[picture WxH]" lines of drawn pictures (the blank placeholders are 1x1).</summary>
+    private static List<int[]> Pictures(IEnumerable<string> lines) =>
+      lines.Select(l => l.Trim()).Where(l => l.StartsWith("[picture ") && l != "[picture 1x1]")
+           .Select(l => l.Substring(9).TrimEnd(']').Split('x').Select(int.Parse).ToArray()).ToList();
+
+    /// <summary>
+    /// Both groups of the default flags print: the system pictures, the plan (upright) and the
+    /// values computed for the sub-project; the slab thickness (cm in the input) is printed in mm.
+    /// </summary>
     [Fact]
-    public void PreviewTmp()
+    public void PreviewShowsTheComputedValuesAndPictures()
     {
       Run((window, sub, modul) =>
       {
-        var report = (XtraReport)window.PrintSelected();
-        System.IO.File.WriteAllLines("/tmp/w/report.txt", report.PrintedLines);
+        var lines = Preview(window);
+        var c = new Calculation(new DesignData(sub), modul.DesignValues);
+        var d = new DesignData(sub);
+
+        // system: cross-sections, static system; design: support check; plan
+        var pictures = Pictures(lines);
+        Assert.True(pictures.Count >= 7, pictures.Count + " pictures");
+        Assert.Contains(pictures, p => p[1] > p[0] && p[1] > 1000);
+        Assert.Contains(lines, l => l.Contains(d.Bewehrungskorrosion.ToString()));
+        Assert.Contains(lines, l => l.Contains("= " + c.AuflagerlastMontagezustand.ToString("N2") + " / " + c.DesignValue.VRdMontage.ToString("N2") + " = " + c.AusnutzungMontagezustand.ToString("N2")));
+        Assert.Contains(lines, l => l.EndsWith("| " + (d.DickePlatteAuflager * 10).ToString("N1") + " mm"));
+        Assert.Contains(lines, l => l.Contains("H = " + d.Systemhoehe * 10 + " mm"));
+      });
+    }
+
+    /// <summary>With only the preliminary part selected, the design part and the plan are left out.</summary>
+    [Fact]
+    public void PreviewPrintsOnlyTheSelectedParts()
+    {
+      Run((window, sub, modul) =>
+      {
+        modul.ResultTyp = ResultTyp.Vorbemerkungen;
+        var lines = Preview(window);
+        var c = new Calculation(new DesignData(sub), modul.DesignValues);
+
+        Assert.Contains(lines, l => l.Contains(new DesignData(sub).Bewehrungskorrosion.ToString()));
+        Assert.DoesNotContain(lines, l => l.Contains(c.AusnutzungMontagezustand.ToString("N2")));
+        Assert.DoesNotContain(Pictures(lines), p => p[1] > p[0] && p[1] > 1000);
       });
     }
   }

@@ -13,6 +13,7 @@ using Solmelix.Base;
 using Solmelix.STA.Properties;
 using Solmelix.STA.Reports;
 using System.Drawing;
+using System.Linq;
 using ReportBase = Solmelix.STA.Reports.ReportBase;
 
 namespace Solmelix.STA
@@ -99,6 +100,9 @@ namespace Solmelix.STA
         public void InitReport(Image cadDrawing)
         {
             this.HeadApprovalLine = base.Translation.GetText(17075) + this.STA_aktualisiert;
+            // The sub-reports print their own page parts with the same texts.
+            foreach (XRSubreport subreport in this.Detail.Controls.OfType<XRSubreport>())
+                ((Solmelix.Base.ReportBase)subreport.ReportSource).Translation = this.Translation;
             // A non-zero AND result means the flag is present, whatever other bits are set.
             if ((ResultTyp & ResultTyp.Vorbemerkungen) > 0)
             {

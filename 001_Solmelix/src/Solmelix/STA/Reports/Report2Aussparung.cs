@@ -37,7 +37,7 @@ namespace Solmelix.STA.Reports {
             // The translated format text receives 2 as argument {0} and 19 as argument {1}, so it
             // must place those placeholders itself; the first line is built the same way as the
             // preset marking text.
-            lblMarkierung.Text = Strings.ProjektMarker + SubProject.Position + CrLf + string.Format(translation.GetText(20000), 2, 19);
+            lblMarkierung.Text = Strings.ProjektMarker + Strings.Gwp + CrLf + string.Format(translation.GetText(20000), 2, 19);
         }
         #endregion
 
@@ -125,7 +125,7 @@ namespace Solmelix.STA.Reports {
             lblMarkierung.StylePriority.UsePadding = false;
             // Designer preview text only, because InitReport overwrites it.
             lblMarkierung.Text =
-                     Strings.ProjektMarker + SubProject.Position + "\r\n" +
+                     Strings.ProjektMarker + Strings.Gwp + "\r\n" +
                      "Terrasse 11                                                                            Nachtrag Nr. 2 vom 19.09.2017";
             // 
             // Report2Aussparung

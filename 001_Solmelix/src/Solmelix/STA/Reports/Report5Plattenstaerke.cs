@@ -45,9 +45,9 @@ namespace Solmelix.STA.Reports
             richtext.AppendText(translation.GetText(16972)).Subscript = true;
             // N1 keeps one decimal and N0 none, e.g. 60 becomes "60.0" and 200 becomes "200", in
             // the current culture's number format.
-            richtext.AppendText(" = " + Data.DickeAufbeton.ToString("N1") + " mm   " + " d = " + Data.DickeSpiegel.ToString("N0") + " mm");
+            richtext.AppendText(" = " + (Data.DickeAufbeton * 10).ToString("N1") + " mm   " + " d = " + (Data.DickeSpiegel * 10).ToString("N0") + " mm");
             xrRichText1.RtfText = richtext.RtfText;
-            xrLabel1.Text = Data.DickePlatteAuflager.ToString("N1") + " mm";
+            xrLabel1.Text = (Data.DickePlatteAuflager * 10).ToString("N1") + " mm";
         }
 
         /// <summary> 

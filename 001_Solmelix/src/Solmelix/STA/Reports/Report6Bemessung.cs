@@ -262,7 +262,7 @@ namespace Solmelix.STA.Reports
             rt.AppendText(translation.GetText(16980L)).Subscript = true;
             richTextHoehe.RtfText = rt.RtfText;
 
-            cellSystemhoehe.Text = String.Format("H = {0} mm", designData.Systemhoehe);
+            cellSystemhoehe.Text = String.Format("H = {0} mm", designData.Systemhoehe * 10);
             cellAuflagerMass.Text = "A = 72 mm";
             cellStegUntenText.Text = translation.GetText(16998L);
 
@@ -272,18 +272,18 @@ namespace Solmelix.STA.Reports
             // translated.
             rt.AppendText("S,un").Subscript = true;
             richTextStegUnten.RtfText = rt.RtfText;
-            cellStegbreiteUnten.Text = String.Format("be = {0} mm", calculation.StegbreiteUntenFiktiv );
-            // Any Modul other than 1 takes the larger minimum. For example, Modul 2 prints 24 mm
-            // here and 28 mm for the top width.
-            cellStegbreiteUntenMin.Text = "≥ min.     " + ( calculation.Modul == 1 ? 19 : 24) + " mm";
+            cellStegbreiteUnten.Text = String.Format("be = {0} mm", calculation.StegbreiteUntenFiktiv * 10);
+            // Any Modul other than 1 takes the larger minimum. For example, Modul 2 prints 240 mm
+            // here and 280 mm for the top width.
+            cellStegbreiteUntenMin.Text = "≥ min.     " + ( calculation.Modul == 1 ? 19 : 24) * 10 + " mm";
             cellStegObenText.Text = translation.GetText(16999L);
 
             rt.Clear();
             rt.AppendText("b");
             rt.AppendText("S,ob").Subscript = true;
             richTextStegOben.RtfText = rt.RtfText;
-            cellStegbreiteOben.Text = String.Format("be = {0} mm", calculation.StegbreiteObenFiktiv );
-            cellStegbreiteObenMin.Text = "≥ min.     " + (calculation.Modul == 1 ? 23 : 28) + " mm";
+            cellStegbreiteOben.Text = String.Format("be = {0} mm", calculation.StegbreiteObenFiktiv * 10);
+            cellStegbreiteObenMin.Text = "≥ min.     " + (calculation.Modul == 1 ? 23 : 28) * 10 + " mm";
             // Modul fills {0} in both translated sentences, for keys 17000 and 17001.
             labelDurchsetzen.Text = "Das Durchsetzen der einzelnen Stegzonen nach Modul wird " +
                               String.Format(translation.GetText(17000L), calculation.Modul) +
@@ -357,8 +357,8 @@ namespace Solmelix.STA.Reports
                              CrLf +
                              stahlauflager.Typ +
                              CrLf + translation.GetText(17019L) + "            " + designValue.Grundmodul +
-                             CrLf + translation.GetText(17020L) + "            " + designValue.Steghoehe + " mm" +
-                             CrLf + translation.GetText(17021L) + "            " + designValue.Plattenstaerke + " mm" +
+                             CrLf + translation.GetText(17020L) + "            " + designValue.Steghoehe * 10 + " mm" +
+                             CrLf + translation.GetText(17021L) + "            " + designValue.Plattenstaerke * 10 + " mm" +
                              CrLf + translation.GetText(17022L) + "             " + designValue.Betonklasse.AsString();
 
             // Uses the same heading key, 16988, as the assembly check.
