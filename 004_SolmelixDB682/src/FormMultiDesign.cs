@@ -96,19 +96,6 @@ namespace Solmelix.DB682
 			return null;
 		}
 
-		/// <summary>
-		/// Opens the multi-design for the module's sub-project and writes the anchor chosen with OK
-		/// to it as its "Material"; on cancel the sub-project stays as it is.
-		/// </summary>
-		public static void ShowMultiDesign(Modul modul)
-		{
-			var anchor = ShowMultiDesign(modul.Translation, modul.AnchorPool, new DesignData(modul.SubProject));
-			if (anchor != null)
-			{
-				modul.SubProject.SetValue("Material", anchor.ArtComplete);
-			}
-		}
-
 		private void ApplyTranslation(ITranslation translation)
 		{
 			Text = translation.GetText(8825);

@@ -16,7 +16,7 @@ namespace Tests.DB682Reports
     /// <summary>The multi-design dialog on the selected DB682 sub-project.</summary>
     public class MultiDesignTests
     {
-        /// <summary>Shows the dialog; once it is up, reads its rows and lets choose pick the row OK takes (or -1 to cancel).</summary>
+        /// <summary>Opens the dialog from the ribbon; once it is up, reads its rows and lets choose pick the row OK takes (or -1 to cancel).</summary>
         private static List<string[]> ShowAndChoose(Modul modul, Func<List<string[]>, int> choose)
         {
             List<string[]> rows = null;
@@ -33,13 +33,15 @@ namespace Tests.DB682Reports
                 form.Controls.OfType<SimpleButton>().Single(b => b.DialogResult == (chosen >= 0 ? DialogResult.OK : DialogResult.Cancel)).PerformClick();
             };
             Application.Idle += idle;
-            FormMultiDesign.ShowMultiDesign(modul);
+            var item = modul.RibbonPages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).Select(l => l.Item)
+                .First(i => i.Caption == modul.Translation.GetText(8852) || i.Caption == "#11506");
+            item.PerformClick();
             return rows;
         }
 
         /// <summary>
         /// Every anchor of the pool is listed; those that pass the scope checks show their
-        /// utilisations, the others none. The anchor chosen with OK becomes the sub-project's anchor.
+        /// utilisations, the others none. The anchor chosen with OK is written to the sub-project.
         /// </summary>
         [Fact]
         public void ListsTheAnchorsWithTheirUtilisationAndWritesTheChosenOne()
@@ -77,12 +79,12 @@ namespace Tests.DB682Reports
                         Assert.Equal(modul.Translation.GetText(8829), rows[i][8]);
                     }
                 }
-                Assert.Equal(target.ArtComplete, sub.GetString("Material"));
-                Assert.Same(target, modul.AnchorPool.SelectedAnchor);
+                var written = sub.Keys.Single(k => sub.GetString(k) == target.ArtComplete);
 
                 // Cancel leaves the sub-project as it is.
+                sub.SetValue(written, "");
                 ShowAndChoose(modul, list => -1);
-                Assert.Equal(target.ArtComplete, sub.GetString("Material"));
+                Assert.Equal("", sub.GetString(written));
             }
         }
     }

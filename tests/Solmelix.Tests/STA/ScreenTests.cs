@@ -78,7 +78,7 @@ namespace Tests.STA
     }
 
     /// <summary>
-    /// The system type decides the screen's mode: the plate gap and head width are asked for
+    /// The system type chosen in the ribbon decides the screen's mode: the plate gap and head width are asked for
     /// trough slabs and secondary beams only.
     /// </summary>
     [Fact]
@@ -95,15 +95,16 @@ namespace Tests.STA
         var abstand = Field<TextEdit>(screen, "AbstandPlattenEdit");
         Assert.False(abstand.Visible);
 
-        new PersistDesignData(sub) { Systemtyp = Types.Systemtyp.Trogplatte };
+        var ribbon = ((Solmelix.STA.Modul)window.Modules.Selected).RibbonForm;
+        Field<DevExpress.XtraBars.BarButtonItem>(ribbon, "troughSlabButton").PerformClick();
         Assert.True(abstand.Visible);
         Assert.Equal(30, abstand.Top);
 
-        new PersistDesignData(sub) { Systemtyp = Types.Systemtyp.Nebentraeger };
+        Field<DevExpress.XtraBars.BarButtonItem>(ribbon, "beamButton").PerformClick();
         Assert.Equal(24, abstand.Top);
         Assert.Equal(Types.Systemtyp.Nebentraeger, sub.GetObject(Idents.Systemtyp));
 
-        new PersistDesignData(sub) { Systemtyp = Types.Systemtyp.Piplatte };
+        Field<DevExpress.XtraBars.BarButtonItem>(ribbon, "piSlabButton").PerformClick();
         Assert.False(abstand.Visible);
         window.Close();
       }

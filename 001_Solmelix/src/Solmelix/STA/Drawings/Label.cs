@@ -27,7 +27,7 @@ namespace Solmelix.STA.Drawings
 
         internal static void DrawText(Graphics graphics, ToolContainer tools, string text, RectangleF rect, StringAlignment alignment, bool vertical)
         {
-            using (var format = new StringFormat { Alignment = alignment, LineAlignment = StringAlignment.Center })
+            using (var format = new StringFormat(StringFormatFlags.NoClip) { Alignment = alignment, LineAlignment = StringAlignment.Center })
             {
                 if (!vertical)
                 {
