@@ -7,54 +7,18 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
 using Solmelix;
 using Solmelix.Base;
+using Solmelix.Project.TreeList;
 using Solmelix.Project.Xml;
+using DevExpress.XtraTreeList.Nodes;
 using Xunit;
 
 namespace Tests.ProjectTree
 {
   public class ProjectTreeTests
   {
-    /// <summary>A module of the one type that has none in the program (Sandwich), with a report of
-    /// its sub-project's position and a part list of one part.</summary>
-    private class CountingModul : Modul
-    {
-      private readonly ProjectType _type;
-      private readonly XtraUserControl _control = new XtraUserControl();
-      public CountingModul(ProjectType type) : base(null) { _type = type; }
-      public override ProjectType GetProjectType() => _type;
-      protected override void TranslationTranslationChanged(object sender, EventArgs e) { }
-      public override XtraUserControl UserControl => _control;
-      public override ReportBase Report
-      {
-        get
-        {
-          var report = new ReportBase { Translation = new Translation(null), SubProject = SubProject };
-          report.Detail.Controls.Add(new XRLabel { Text = "Ergebnis " + SubProject.Position });
-          return report;
-        }
-      }
-      public override void SelectStartLayout() { }
-      public override void ShowResult() { }
-      public override BasePartList GetPartList() => new Parts(SubProject.CountParts);
-
-      private class Parts : BasePartList
-      {
-        private readonly int _count;
-        public Parts(int count) { _count = count; }
-        public override IEnumerator<IParts> GetEnumerator() { yield return new Group { new Part("Anker M12", _count, "4711", "Stahl") }; }
-        private class Group : List<IPart>, IParts
-        {
-          public string DescriptionCaption => "Typ";
-          public string CountCaption => "Stk";
-          public string ProductCaption => "Produkt";
-        }
-      }
-    }
-
     private static FormMain Window()
     {
       var window = Program.CreateMainWindow();
-      window.Modules.Add(new CountingModul(ProjectType.Sandwich));
       window.Show();
       return window;
     }
@@ -70,29 +34,34 @@ namespace Tests.ProjectTree
       using (var window = Window())
       {
         var tree = Tree(window);
-        var group = tree.Nodes.Single(n => Equals(n[2], Solmelix.Project.TreeList.NodeType.Sandwich));
+        TreeListNode Group(NodeType type) => tree.Nodes.Single(n => Equals(n[2], type));
 
-        tree.FocusedNode = group;
+        tree.FocusedNode = Group(NodeType.DB682);
         Button(window, "simpleButtonEdit").PerformClick();
-        tree.FocusedNode = group;
+        tree.FocusedNode = Group(NodeType.STA);
+        Button(window, "simpleButtonEdit").PerformClick();
+        tree.FocusedNode = Group(NodeType.DB682);
         Button(window, "simpleButtonEdit").PerformClick();
         var first = window.Project[0];
-        var second = window.Project[1];
+        var sta = window.Project[1];
+        var second = window.Project[2];
         Assert.Same(second, window.Project.SelectedSubProject);
-        Assert.Equal(2, group.Nodes.Count);
+        Assert.Equal(ProjectType.DB682, window.Modules.Selected.GetProjectType());
+        Assert.Equal(2, Group(NodeType.DB682).Nodes.Count);
+        Assert.Single(Group(NodeType.STA).Nodes);
 
         Button(window, "simpleButtonMoveUp").PerformClick();
-        Assert.Equal(new[] { second, first }, window.Project.ToArray());
+        Assert.Equal(new[] { second, sta, first }, window.Project.ToArray());
 
         Button(window, "simpleButtonCopy").PerformClick();
-        Assert.Equal(3, window.Project.Count);
-        Assert.Equal(3, group.Nodes.Count);
+        Assert.Equal(4, window.Project.Count);
+        Assert.Equal(3, Group(NodeType.DB682).Nodes.Count);
 
-        tree.FocusedNode = group.Nodes[0];
+        tree.FocusedNode = Group(NodeType.DB682).Nodes[0];
         Button(window, "simpleButtonRemove").PerformClick();
-        Assert.Equal(2, window.Project.Count);
+        Assert.Equal(3, window.Project.Count);
         Assert.DoesNotContain(second, window.Project);
-        Assert.Equal(2, group.Nodes.Count);
+        Assert.Equal(2, Group(NodeType.DB682).Nodes.Count);
         window.Close();
       }
     }
@@ -166,16 +135,23 @@ namespace Tests.ProjectTree
     {
       using (var window = Window())
       {
-        new SubProject(window.Project, ProjectType.Sandwich) { Position = "W1", CountParts = 2 };
-        new SubProject(window.Project, ProjectType.Sandwich) { Position = "D1", CountParts = 3 };
+        var a1 = new SubProject(window.Project, ProjectType.DB682) { Position = "A1", CountParts = 2 };
+        new SubProject(window.Project, ProjectType.STA) { Position = "D1" };
+        new SubProject(window.Project, ProjectType.DB682) { Position = "A2", CountParts = 3 };
+        window.Project.SelectedSubProject = a1;
+        var anchors = window.Modules.Selected.GetPartList().GetJoinedParts.Single();
+        var perPlate = anchors.Count / 2;
+        window.Project.SelectedSubProject = null;
 
-        var lines = window.PrintProject().PrintedLines.ToList();
+        var report = window.PrintProject();
+        var titles = report.Pages.Select(p => p.Title).ToList();
 
-        Assert.Contains("Ergebnis W1", lines);
-        Assert.Contains("Ergebnis D1", lines);
-        Assert.True(lines.IndexOf("Ergebnis W1") < lines.IndexOf("Ergebnis D1"));
-        Assert.Contains(lines, l => l.Contains("W1 | ") || l.EndsWith("W1"));
-        Assert.Contains(lines, l => l.Contains("Anker M12") && l.Contains("5") && l.Contains("Stahl"));
+        Assert.Equal(new[] { "ReportTitleSuite", "ReportTitleSubProject" }, titles.Take(2));
+        Assert.Equal(3, titles.Count(t => t == "ReportTitleSubProject"));
+        Assert.Contains("ReportSTA", titles);
+        Assert.Equal(2, titles.Count(t => t == "ReportDb682"));
+        Assert.Equal("ReportPartList", titles.Last());
+        Assert.Contains(report.Pages.Last().Lines, l => l.StartsWith((5 * perPlate) + " | " + anchors.Product));
         Assert.Null(window.Project.SelectedSubProject);
         window.Close();
       }
