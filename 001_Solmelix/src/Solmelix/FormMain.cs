@@ -22,7 +22,7 @@ namespace Solmelix
   {
     private readonly RibbonControl _ribbon = new RibbonControl();
     private readonly RibbonPage _pageProject = new RibbonPage("Projekt");
-    private readonly SplitContainer _split = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 280 };
+    private readonly SplitContainer _split = new SplitContainer { Dock = DockStyle.Fill };
     private readonly StatusStrip _statusBar = new StatusStrip();
     private readonly UserControlPerson _customer = new UserControlPerson { Dock = DockStyle.Fill };
     private Modules _modules;
