@@ -28,8 +28,8 @@ namespace Solmelix
       var mainWindow = new FormMain(translation);
       var hintTools = new HintTools(mainWindow);
       var modules = new Modules();
-      modules.Add(new Solmelix.VS.Modul(translation));
       modules.Add(new Solmelix.DB682.Modul(translation));
+      modules.Add(new Solmelix.VS.Modul(translation));
       modules.Add(new Solmelix.STA.Modul(translation));
       foreach (var modul in modules)
         modul.HintTools = hintTools;
