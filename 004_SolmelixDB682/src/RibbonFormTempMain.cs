@@ -601,25 +601,25 @@ namespace Solmelix.DB682
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void EdgeLeftClick(object d, ItemClickEventArgs e)
         {
-            SubProject.SetValue(S(6862), barButtonItemEdgeLeft.Down);
+            SubProject.SetValue(S(6426), barButtonItemEdgeLeft.Down);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void EdgeRightClick(object d, ItemClickEventArgs e)
         {
-            SubProject.SetValue(S(6900), barButtonItemEdgeRight.Down);
+            SubProject.SetValue(S(6464), barButtonItemEdgeRight.Down);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void EdgeBottomClick(object d, ItemClickEventArgs e)
         {
-            SubProject.SetValue(S(6940), barButtonItemEdgeBottom.Down);
+            SubProject.SetValue(S(6540), barButtonItemEdgeBottom.Down);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void EdgeTopClick(object d, ItemClickEventArgs e)
         {
-            SubProject.SetValue(S(6982), barButtonItemEdgeTop.Down);
+            SubProject.SetValue(S(6504), barButtonItemEdgeTop.Down);
         }
 
         /// <summary>
@@ -629,13 +629,13 @@ namespace Solmelix.DB682
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadDesignClick(object d, ItemClickEventArgs e)
         {
-            SubProject.SetValue(S(7018), true);
+            SubProject.SetValue(S(6582), true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadCharacteristicClick(object d, ItemClickEventArgs e)
         {
-            SubProject.SetValue(S(7042), false);
+            SubProject.SetValue(S(6582), false);
         }
 
         /// <summary>
@@ -659,27 +659,27 @@ namespace Solmelix.DB682
             switch ((int)e.Item.Tag)
             {
                 case 0:
-                    SubProject.SetValue(S(7066), Types.Anchorplate.Einzelduebel);
+                    SubProject.SetValue(S(6392), Types.Anchorplate.Einzelduebel);
                     return;
                 case 1:
-                    SubProject.SetValue(S(7100), Types.Anchorplate.Zweifachduebel);
+                    SubProject.SetValue(S(6392), Types.Anchorplate.Zweifachduebel);
                     return;
                 case 2:
-                    SubProject.SetValue(S(7134), Types.Anchorplate.Dreifachduebel);
+                    SubProject.SetValue(S(6392), Types.Anchorplate.Dreifachduebel);
                     return;
                 case 3:
-                    SubProject.SetValue(S(7168), Types.Anchorplate.Vierfachduebel);
+                    SubProject.SetValue(S(6392), Types.Anchorplate.Vierfachduebel);
                     return;
                 case 4:
-                    SubProject.SetValue(S(7202), Types.Anchorplate.Sechsfachduebel);
+                    SubProject.SetValue(S(6392), Types.Anchorplate.Sechsfachduebel);
                     return;
                 // Tag 6 belongs to the sixth gallery item and tag 8 to the seventh, so Tag values
                 // are not item positions.
                 case 6:
-                    SubProject.SetValue(S(7236), Types.Anchorplate.Achtfachduebel);
+                    SubProject.SetValue(S(6392), Types.Anchorplate.Achtfachduebel);
                     return;
                 case 8:
-                    SubProject.SetValue(S(7270), Types.Anchorplate.MehrfachduebelUser);
+                    SubProject.SetValue(S(6392), Types.Anchorplate.MehrfachduebelUser);
                     return;
                 // Any other Tag throws. A new gallery item therefore needs a matching case here
                 // and in UpdateGeometry.
@@ -711,7 +711,7 @@ namespace Solmelix.DB682
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void LayerThicknessChanged(object d, EventArgs e)
         {
-            SubProject.SetValue(S(7304), DevExpressTools.GetEditValueObject(d));
+            SubProject.SetValue(S(6640), DevExpressTools.GetEditValueObject(d));
         }
 
         /// <summary>

@@ -37,6 +37,9 @@ namespace Solmelix.DB682.Base.Loads
         private readonly Dictionary<string, double> m_Values = new Dictionary<string, double>();
         private bool m_IsDesignLoads;
 
+        /// <summary>Der Schlüssel der Lastart, wie ihn das Menüband (RibbonFormTempMain) schreibt und liest.</summary>
+        private static readonly string KeyIsDesignLoads = Messages.ResourceStrings.GetString(6582);
+
         private static readonly Dictionary<string, double> Defaults = new Dictionary<string, double>
         {
             { "Ng", 5 }, { "Qgx", 2 }, { "Qgy", 0 }, { "Mgx", 0 }, { "Mgy", 0 }, { "Mgz", 0 },
@@ -48,7 +51,7 @@ namespace Solmelix.DB682.Base.Loads
             m_SubProject = subProject;
             foreach (var pair in Defaults)
                 m_Values[pair.Key] = subProject != null ? subProject.GetDouble("Load" + pair.Key, pair.Value) : pair.Value;
-            m_IsDesignLoads = subProject != null && subProject.GetBoolean("LoadIsDesignLoads", false);
+            m_IsDesignLoads = subProject == null || subProject.GetBoolean(KeyIsDesignLoads, true);
         }
 
         private double Get(string name) => m_Values[name];
@@ -66,7 +69,7 @@ namespace Solmelix.DB682.Base.Loads
             set
             {
                 m_IsDesignLoads = value;
-                if (m_SubProject != null) m_SubProject.SetValue("LoadIsDesignLoads", value);
+                if (m_SubProject != null) m_SubProject.SetValue(KeyIsDesignLoads, value);
             }
         }
 

@@ -72,7 +72,7 @@ namespace Tests.DB682
             Run((window, sub, modul) =>
             {
                 var d = new PersistDesignData(sub);
-                d.Loads.Ng = 30;
+                d.Loads.Ng = 45;
                 d.ConcreteClass = ConcreteClass.C25_30;
                 Assert.Equal(ResultState.Nok, modul.ResultState);
 

@@ -82,7 +82,7 @@ namespace Tests.DB682Screen
                 Assert.Equal(ResultState.Ok, modul.ResultState);
 
                 // Heavy load with the weakest concrete: the result follows to Nok.
-                new PersistDesignData(sub).Loads.Ng = 30;
+                new PersistDesignData(sub).Loads.Ng = 45;
                 Editor(modul, 8824).EditValue = ConcreteClass.C12_15;
                 Assert.Equal(ResultState.Nok, modul.ResultState);
             });
@@ -137,7 +137,8 @@ namespace Tests.DB682Screen
             });
         }
 
-        /// <summary>The free-edge buttons store their pressed state; the load buttons store design (true) or characteristic (false).</summary>
+        /// <summary>The free-edge buttons store their pressed state and keep it when the ribbon is refreshed; the load
+        /// buttons store design (true) or characteristic (false), which the design then uses.</summary>
         [Fact]
         public void FreeEdgesAndLoadKindAreStored()
         {
@@ -149,9 +150,14 @@ namespace Tests.DB682Screen
                     var edge = Button(modul, id);
                     edge.Down = true;
                     Assert.Equal(new object[] { true }, Writes(sub, () => edge.PerformClick()));
+                    Assert.True(edge.Down);
                 }
+                Assert.True(new DesignData(sub).Loads.IsDesignLoads);
                 Assert.Equal(new object[] { false }, Writes(sub, () => Button(modul, 17589).PerformClick()));
+                Assert.False(new DesignData(sub).Loads.IsDesignLoads);
+                Assert.True(Button(modul, 17589).Down);
                 Assert.Equal(new object[] { true }, Writes(sub, () => Button(modul, 17587).PerformClick()));
+                Assert.True(new DesignData(sub).Loads.IsDesignLoads);
             });
         }
 
@@ -193,7 +199,7 @@ namespace Tests.DB682Screen
             });
         }
 
-        /// <summary>The plate layouts of the gallery each store their plate type.</summary>
+        /// <summary>The plate layouts of the gallery each store their plate type, and the gallery checks it.</summary>
         [Fact]
         public void PlateLayoutsAreStored()
         {
@@ -205,6 +211,8 @@ namespace Tests.DB682Screen
                 {
                     gallery.PerformItemClick(item);
                     stored.Add(sub.GetObject(sub.Keys.Last()));
+                    // The refreshed ribbon checks the stored layout.
+                    Assert.Equal(new[] { item }, gallery.Gallery.Groups[0].Items.Where(i => i.Checked));
                 }
                 Assert.Equal(new object[]
                 {
