@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -652,8 +653,8 @@ namespace DevExpress.XtraBars
     public partial class BarButtonItem
     {
         /// <summary>
-        /// A button whose DropDownControl is a PopupMenu opens the menu's items as a WinForms
-        /// context menu; a click on an item clicks that item.
+        /// A button whose DropDownControl is a PopupMenu (or a GalleryDropDown) opens the menu's
+        /// (the gallery's) items as a WinForms context menu; a click on an item clicks that item.
         /// </summary>
         protected override Control CreateControl()
         {
@@ -661,16 +662,28 @@ namespace DevExpress.XtraBars
             button.Click += (s, e) =>
             {
                 var menu = DropDownControl as PopupMenu;
-                if (menu == null || menu.ItemLinks.Count == 0)
+                var gallery = DropDownControl as DevExpress.XtraBars.Ribbon.GalleryDropDown;
+                if ((menu == null || menu.ItemLinks.Count == 0) && gallery == null)
                 {
                     OnClick(null);
                     return;
                 }
                 var strip = new ContextMenuStrip();
-                foreach (var link in menu.ItemLinks)
+                if (menu != null)
                 {
-                    var item = link.Item;
-                    strip.Items.Add(item.Caption, item.Glyph, (s2, e2) => item.PerformClick());
+                    foreach (var link in menu.ItemLinks)
+                    {
+                        var item = link.Item;
+                        strip.Items.Add(item.Caption, item.Glyph, (s2, e2) => item.PerformClick());
+                    }
+                }
+                else
+                {
+                    foreach (var item in gallery.Gallery.Groups.SelectMany(g => g.Items))
+                    {
+                        var entry = (ToolStripMenuItem)strip.Items.Add(item.Caption, item.Image, (s2, e2) => gallery.PerformItemClick(item));
+                        entry.Checked = item.Checked;
+                    }
                 }
                 strip.Show(button, 0, button.Height);
             };
