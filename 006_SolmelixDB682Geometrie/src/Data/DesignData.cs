@@ -29,7 +29,9 @@ namespace Solmelix.DB682.Geometrie
 
         public DesignData(SubProject subProject)
         {
-            Type = GetEnum(subProject, "Type", Types.Anchorplate.Sechsfachduebel);
+            // Das Menüband (RibbonFormTempMain) legt die Plattenform unter seinem eigenen Schlüssel ab,
+            // der Import unter "Type".
+            Type = GetEnum(subProject, Messages.ResourceStrings.GetString(6392), GetEnum(subProject, "Type", Types.Anchorplate.Sechsfachduebel));
             m_Anchorplate = new SizeD(subProject.GetDouble("Anchorplate:Width", DefaultPlateWidth), subProject.GetDouble("Anchorplate:Height", DefaultPlateHeight));
             m_ConcreteState = GetEnum(subProject, "ConcreteState", ConcreteState.Cracked);
             m_Spacings = AnchorCount == 1 ? Spacings.Empty() : new Spacings(subProject);

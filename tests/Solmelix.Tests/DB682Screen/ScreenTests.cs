@@ -199,7 +199,7 @@ namespace Tests.DB682Screen
             });
         }
 
-        /// <summary>The plate layouts of the gallery each store their plate type, and the gallery checks it.</summary>
+        /// <summary>The plate layouts of the gallery each set the design's plate type, and the gallery checks it.</summary>
         [Fact]
         public void PlateLayoutsAreStored()
         {
@@ -210,7 +210,7 @@ namespace Tests.DB682Screen
                 foreach (var item in gallery.Gallery.Groups[0].Items.ToList())
                 {
                     gallery.PerformItemClick(item);
-                    stored.Add(sub.GetObject(sub.Keys.Last()));
+                    stored.Add(new DesignData(sub).Type);
                     // The refreshed ribbon checks the stored layout.
                     Assert.Equal(new[] { item }, gallery.Gallery.Groups[0].Items.Where(i => i.Checked));
                 }
