@@ -23,7 +23,7 @@ namespace Solmelix.DB682.Base.Loads
 
     /// <summary>
     /// Ständige (g) und veränderliche (p) Lasten der Ankerplatte; N Zug positiv, Mz ist das
-    /// Torsionsmoment. Jede Änderung wird unter "Load..." im SubProject abgelegt.
+    /// Torsionsmoment. Jeder Lastwert wird unter "Load..." im SubProject abgelegt.
     /// </summary>
     [Serializable]
     public class Loads
