@@ -653,6 +653,16 @@ namespace DevExpress.XtraBars
     public partial class BarButtonItem
     {
         /// <summary>
+        /// A check button changes its state before its click is raised: alone it toggles, in a
+        /// group (GroupIndex) it goes down.
+        /// </summary>
+        protected override void OnClick(BarItemLink link)
+        {
+            if (ButtonStyle == BarButtonStyle.Check) Down = GroupIndex == 0 ? !Down : true;
+            base.OnClick(link);
+        }
+
+        /// <summary>
         /// A button whose DropDownControl is a PopupMenu (or a GalleryDropDown) opens the menu's
         /// (the gallery's) items as a WinForms context menu; a click on an item clicks that item.
         /// </summary>
@@ -674,7 +684,8 @@ namespace DevExpress.XtraBars
                     foreach (var link in menu.ItemLinks)
                     {
                         var item = link.Item;
-                        strip.Items.Add(item.Caption, item.Glyph, (s2, e2) => item.PerformClick());
+                        var entry = (ToolStripMenuItem)strip.Items.Add(item.Caption, item.Glyph, (s2, e2) => item.PerformClick());
+                        entry.Checked = (item as BarButtonItem)?.Down == true;
                     }
                 }
                 else

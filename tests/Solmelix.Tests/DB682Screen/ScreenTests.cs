@@ -146,9 +146,9 @@ namespace Tests.DB682Screen
             {
                 foreach (var id in new long[] { 17308, 17309, 17310, 17311 })
                 {
-                    // A check button is down when its click arrives.
+                    // A click presses the button; the refresh that follows keeps it pressed.
                     var edge = Button(modul, id);
-                    edge.Down = true;
+                    Assert.False(edge.Down);
                     Assert.Equal(new object[] { true }, Writes(sub, () => edge.PerformClick()));
                     Assert.True(edge.Down);
                 }
