@@ -13,16 +13,7 @@ namespace Tests.DB682
     /// <summary>The DB682 module as the program creates it in the main window.</summary>
     public class ModulTests
     {
-        private static void Run(System.Action<FormMain, SubProject, Solmelix.DB682.Modul> test)
-        {
-            using (var window = Program.CreateMainWindow())
-            {
-                var sub = new SubProject(window.Project, ProjectType.DB682);
-                window.Project.SelectedSubProject = sub;
-                Application.DoEvents();
-                test(window, sub, (Solmelix.DB682.Modul)window.Modules.Selected);
-            }
-        }
+        private static void Run(System.Action<FormMain, SubProject, Solmelix.DB682.Modul> test) => MainWindowSession.Run(ProjectType.DB682, test);
 
         /// <summary>A new sub-project designs with the default input: three utilisations, all OK.</summary>
         [Fact]

@@ -15,16 +15,7 @@ namespace Tests.DB682Reports
     /// <summary>The DB682 report as the main window previews the selected sub-project.</summary>
     public class ReportTests
     {
-        private static void Run(Action<FormMain, SubProject, Modul> test)
-        {
-            using (var window = Program.CreateMainWindow())
-            {
-                var sub = new SubProject(window.Project, ProjectType.DB682);
-                window.Project.SelectedSubProject = sub;
-                Application.DoEvents();
-                test(window, sub, (Modul)window.Modules.Selected);
-            }
-        }
+        private static void Run(Action<FormMain, SubProject, Modul> test) => MainWindowSession.Run(ProjectType.DB682, test);
 
         private static List<string> Preview(FormMain window)
         {

@@ -14,16 +14,7 @@ namespace Tests.DB682Screen
     /// <summary>The DB682 screen and ribbon as the main window shows them for a selected DB682 sub-project.</summary>
     public class ScreenTests
     {
-        private static void Run(System.Action<FormMain, SubProject, Solmelix.DB682.Modul> test)
-        {
-            using (var window = Program.CreateMainWindow())
-            {
-                var sub = new SubProject(window.Project, ProjectType.DB682);
-                window.Project.SelectedSubProject = sub;
-                Application.DoEvents();
-                test(window, sub, (Solmelix.DB682.Modul)window.Modules.Selected);
-            }
-        }
+        private static void Run(System.Action<FormMain, SubProject, Solmelix.DB682.Modul> test) => MainWindowSession.Run(ProjectType.DB682, test);
 
         /// <summary>The items of the module's ribbon page, drop-down menus included, in their order.</summary>
         private static List<BarItem> Items(Solmelix.DB682.Modul modul)
