@@ -246,10 +246,12 @@ namespace DevExpress.XtraBars.Ribbon
 
 namespace DevExpress.XtraBars
 {
-    /// <summary>An editor in the ribbon; its value is EditValue, shown in a text box.</summary>
+    /// <summary>An editor in the ribbon; its value is EditValue, shown in a drop-down list when the
+    /// repository is a combo box, in a check box when it is a check edit, else in a text box.</summary>
     public partial class BarEditItem : BarItem
     {
         private object _editValue;
+        private bool _showing;
 
         public event EventHandler EditValueChanged;
 
@@ -270,24 +272,69 @@ namespace DevExpress.XtraBars
             }
         }
 
+        /// <summary>The texts and values of a combo box repository's items.</summary>
+        private List<KeyValuePair<string, object>> Choices()
+        {
+            var image = Edit as DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox;
+            if (image != null) return image.Items.Select(i => new KeyValuePair<string, object>(i.Description, i.Value)).ToList();
+            return ((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)Edit).Items.Select(i => new KeyValuePair<string, object>(Convert.ToString(i), i)).ToList();
+        }
+
         protected override Control CreateControl()
         {
             var panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false };
             var label = new Label { AutoSize = true, Name = "caption" };
-            var box = new TextBox { Width = Width, Name = "value" };
-            box.Leave += (s, e) => EditValue = box.Text;
-            box.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) EditValue = box.Text; };
             panel.Controls.Add(label);
-            panel.Controls.Add(box);
+            if (Edit is DevExpress.XtraEditors.Repository.RepositoryItemComboBox)
+            {
+                // The list is filled again when it opens; a choice sets the chosen item's value.
+                var combo = new ComboBox { Width = Width, Name = "value", DropDownStyle = ComboBoxStyle.DropDownList };
+                combo.DropDown += (s, e) => RefreshView(panel);
+                combo.SelectedIndexChanged += (s, e) => { if (!_showing && combo.SelectedIndex >= 0) EditValue = Choices()[combo.SelectedIndex].Value; };
+                panel.Controls.Add(combo);
+            }
+            else if (Edit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)
+            {
+                // An item that cannot open its editor raises ItemClick instead.
+                var check = new CheckBox { AutoSize = true, Name = "value" };
+                check.Click += (s, e) => { if (CanOpenEdit) EditValue = check.Checked; else OnClick(null); };
+                panel.Controls.Add(check);
+            }
+            else
+            {
+                // Only a text the user changed is written back.
+                var box = new TextBox { Width = Width, Name = "value" };
+                box.Leave += (s, e) => { if (box.Text != DisplayText()) EditValue = box.Text; };
+                box.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && box.Text != DisplayText()) EditValue = box.Text; };
+                panel.Controls.Add(box);
+            }
             return panel;
         }
+
+        private string DisplayText() { return Edit?.DisplayFormat.GetDisplayText(EditValue) ?? Convert.ToString(EditValue); }
 
         protected override void RefreshView(Control view)
         {
             view.Enabled = Enabled;
             view.Visible = Visibility == BarItemVisibility.Always || Visibility == BarItemVisibility.OnlyInRuntime;
             view.Controls["caption"].Text = Caption;
-            view.Controls["value"].Text = Edit?.DisplayFormat.GetDisplayText(EditValue) ?? Convert.ToString(EditValue);
+            var value = view.Controls["value"];
+            var combo = value as ComboBox;
+            var check = value as CheckBox;
+            _showing = true;
+            try
+            {
+                if (combo != null)
+                {
+                    var choices = Choices();
+                    combo.Items.Clear();
+                    combo.Items.AddRange(choices.Select(c => (object)c.Key).ToArray());
+                    combo.SelectedIndex = choices.FindIndex(c => Equals(c.Value, EditValue));
+                }
+                else if (check != null) check.Checked = Equals(EditValue, true);
+                else value.Text = DisplayText();
+            }
+            finally { _showing = false; }
         }
     }
 }

@@ -111,6 +111,28 @@ namespace Tests.STA
     }
 
     /// <summary>
+    /// The ribbon's concrete box lists the classes by their names; a class chosen in it goes into
+    /// the sub-project and the final resistance follows (147 kN for C25/30, 132 kN for C20/25). The
+    /// registration box is a check box whose click stores a bool.
+    /// </summary>
+    [Fact]
+    public void RibbonBoxesTakeTheChoice()
+    {
+      MainWindowSession.Run<Solmelix.STA.Modul>(ProjectType.STA, (window, sub, modul) =>
+      {
+        var concrete = window.Controls.Find("value", true).OfType<ComboBox>().Single(c => c.Items.Contains("C20/25"));
+        Assert.Equal("C25/30", concrete.Text);
+        concrete.SelectedIndex = 0;
+        Assert.Equal(Types.Betonklasse.C2025, new DesignData(sub).BetonklasseAufbeton);
+        Assert.Equal("132 kN", Label(Field<Control>(modul.UserControlSTA, "statusControl"), "lbEinPkt0"));
+
+        var registration = window.Controls.Find("value", true).OfType<CheckBox>().Single();
+        typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(registration, new object[] { System.EventArgs.Empty });
+        Assert.Equal(false, sub.GetObject(Types.PropertyEmailSend));
+      });
+    }
+
+    /// <summary>
     /// A project with an STA sub-project prints as a whole: its title page comes with the STA
     /// report frame (the STA pages join with ReportSTA).
     /// </summary>
