@@ -1,6 +1,6 @@
 // Stand-in for devDept.Eyeshot (the CAD system is not rebuilt): ViewportLayout only holds the
 // layers and entities the CAD form adds; RenderToBitmap draws them flat with GDI+ (y up, fitted
-// to the bitmap). The view, camera, toolbar and settings types only take their values; every
+// to the bitmap) and the viewport paints that drawing. The view, camera, toolbar and settings types only take their values; every
 // other member is a no-op.
 using System;
 using System.Collections.Generic;
@@ -122,6 +122,8 @@ namespace devDept.Eyeshot
         /// <summary>The licence call of the CAD system; the stand-in needs none.</summary>
         public void Unlock(string key) { }
 
+        public ViewportLayout() { ResizeRedraw = true; }
+
         public void BeginInit() { }
         public void EndInit() { }
         public void SetView(viewType view) { }
@@ -165,6 +167,13 @@ namespace devDept.Eyeshot
                 }
             }
             return bitmap;
+        }
+
+        /// <summary>The viewport shows what RenderToBitmap draws at its own size.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            using (var bitmap = RenderToBitmap(1, 1, false, false)) e.Graphics.DrawImage(bitmap, 0, 0);
         }
     }
 

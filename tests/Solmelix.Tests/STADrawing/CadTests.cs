@@ -173,7 +173,7 @@ namespace Tests.STADrawing
   
     /// <summary>
     /// The plan button of the STA ribbon opens the CAD form with the drawing of the current
-    /// design: its five layers and the entities of the views.
+    /// design: its five layers and the entities of the views, painted in the viewport.
     /// </summary>
     [Fact]
     public void PlanButtonOpensTheCadFormWithTheDrawing()
@@ -188,7 +188,7 @@ namespace Tests.STADrawing
         var plan = (DevExpress.XtraBars.BarButtonItem)modul.RibbonForm.GetType()
           .GetField("planButton", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(modul.RibbonForm);
 
-        int layers = -1, entities = -1;
+        int layers = -1, entities = -1, inked = 0;
         var timer = new Timer { Interval = 200 };
         timer.Tick += (s, e) =>
         {
@@ -199,6 +199,13 @@ namespace Tests.STADrawing
             .GetField("viewport", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(cad);
           layers = viewport.Layers.Count;
           entities = viewport.Entities.Count;
+          using (var shown = new Bitmap(viewport.Width, viewport.Height))
+          {
+            viewport.DrawToBitmap(shown, new Rectangle(Point.Empty, viewport.Size));
+            for (int x = 0; x < shown.Width; x += 5)
+              for (int y = 0; y < shown.Height; y += 5)
+                if (shown.GetPixel(x, y) != shown.GetPixel(0, 0)) inked++;
+          }
           cad.Close();
         };
         timer.Start();
@@ -207,6 +214,7 @@ namespace Tests.STADrawing
 
         Assert.Equal(5, layers);
         Assert.True(entities > 100, entities + " entities");
+        Assert.True(inked > 100, inked + " inked samples");
         window.Close();
       }
     }
