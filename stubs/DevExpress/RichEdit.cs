@@ -1,8 +1,10 @@
 // Stand-in for DevExpress.XtraRichEdit's document server (DevExpress is not served): it hands the
-// document on to a WinForms RichTextBox, which writes the RTF.
+// document on to a WinForms RichTextBox, which writes the RTF (characters above 255 as \uN?).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraRichEdit.API.Native;
 
@@ -79,7 +81,17 @@ namespace DevExpress.XtraRichEdit.API.Native
             {
                 Box.SelectAll();
                 Box.SelectionAlignment = Alignment == ParagraphAlignment.Center ? HorizontalAlignment.Center : Alignment == ParagraphAlignment.Right ? HorizontalAlignment.Right : HorizontalAlignment.Left;
-                return Box.Rtf;
+                // The box writes each character above 127 as \' and its code in hex, so one above
+                // 255 ("≤" as \'2264) would read back as other characters; such a one is written
+                // as \uN? instead, taking the characters in the order of the text.
+                var wide = new Queue<char>(Box.Text.Where(c => c > 127));
+                return Regex.Replace(Box.Rtf, @"\\\\|\\'[0-9A-F]+", m =>
+                {
+                    if (m.Value == @"\\" || wide.Count == 0) return m.Value;
+                    var c = wide.Dequeue();
+                    var code = ((int)c).ToString("X2");
+                    return (c > 255 ? @"\u" + (short)c + "?" : @"\'" + code) + m.Value.Substring(2 + code.Length);
+                });
             }
             set { Box.Rtf = value; }
         }
