@@ -29,9 +29,49 @@ namespace ReinforcementDrawing
         // Cross-section (girder) view.
         private IEnumerable<Element> CreateTopLinkElements() { return ProfileSupportElementSequence(); }
 
-        private IEnumerable<Element> CreateSupportRebarElements(DesignValue designValue, Stahlauflager stahlauflager) { return Enumerable.Empty<Element>(); }
+        // Positions 1 and 2 on the stirrup axes of ComputeStirrupPositions: top at -Yk, bottom at
+        // Yg, the sides from X2n / X2a at the top to Y2n / Y2a at the bottom; L1 and L2 are the legs
+        // of 1 and 2. As in the rail view (GetHangeeisenkalkulation), a Pi slab or a lap in the
+        // precast part gives the pair, otherwise 1 is one closed stirrup.
+        private IEnumerable<Element> CreateSupportRebarElements(DesignValue designValue, Stahlauflager stahlauflager)
+        {
+            ComputeStirrupPositions(designValue, out var yk, out var yg, out var x2n, out var x2a, out var y2n, out var y2a, out var l1, out var l2);
+            return StirrupShapes(1, designValue.BuegelDurchmesser, -yk, yg, x2n, x2a, y2n, y2a, l1, l2,
+                Section.Systemtyp == Types.Systemtyp.Piplatte || Calculation.UebergreifungBuegel3Und4ImFertigteilMoeglich);
+        }
 
-        private IEnumerable<Element> CreateSpacerElements() { return Enumerable.Empty<Element>(); }
+        // Positions 3 and 4, which the rail view draws for all but the Pi slab, on the axes of
+        // ComputeCoverDimensions: top at Yk, bottom at Yg, the left side from Xn to Xa, the right
+        // one from Ya to Yn; La and Ln are the legs of 3 and 4.
+        private IEnumerable<Element> CreateSpacerElements()
+        {
+            if (Section.Systemtyp == Types.Systemtyp.Piplatte)
+                return Enumerable.Empty<Element>();
+            ComputeCoverDimensions(out var d, out var yk, out var yg, out var xn, out var xa, out var ln, out var la, out var ya, out var yn);
+            return StirrupShapes(3, d, yk, yg, xn, ya, xa, yn, la, ln, Calculation.UebergreifungBuegel3Und4ImFertigteilMoeglich);
+        }
+
+        // The shapes the schedules (CreateSupportDrawingElements, DetailedElementEnumerator) read.
+        // A pair: id open at the top, its legs lowerLeg up from the bottom, and id + 1 open at the
+        // bottom, its legs upperLeg down from the top. Otherwise id alone, closed: hook, top left,
+        // bottom left, bottom right, top right, top left, hook, the 135° hooks 10 d long.
+        private static IEnumerable<Element> StirrupShapes(int id, int d, double top, double bottom, double topLeft, double topRight,
+            double bottomLeft, double bottomRight, double lowerLeg, double upperLeg, bool pair)
+        {
+            Point Left(double y) => new Point(bottomLeft + (topLeft - bottomLeft) * (bottom - y) / (bottom - top), y);
+            Point Right(double y) => new Point(bottomRight + (topRight - bottomRight) * (bottom - y) / (bottom - top), y);
+            if (pair)
+            {
+                yield return new Element(id, Type.Polyline, ElemType.Reinforcement, d) { Left(bottom - lowerLeg), Left(bottom), Right(bottom), Right(bottom - lowerLeg) };
+                yield return new Element(id + 1, Type.Polyline, ElemType.Reinforcement, d) { Left(top + upperLeg), Left(top), Right(top), Right(top + upperLeg) };
+                yield break;
+            }
+            var hook = 10 * d / System.Math.Sqrt(2);
+            yield return new Element(id, Type.Polyline, ElemType.Reinforcement, d)
+            {
+                Left(top).MoveX(hook).MoveY(hook), Left(top), Left(bottom), Right(bottom), Right(top), Left(top), Left(top).MoveX(hook).MoveY(hook)
+            };
+        }
 
         private IEnumerable<Element> CreateSpacingElements(DesignValue designValue, Stahlauflager stahlauflager) { return Enumerable.Empty<Element>(); }
 
@@ -77,10 +117,12 @@ namespace ReinforcementDrawing
 
         private IEnumerable<Element> CreateMeshElements(DesignValue designValue, Stahlauflager stahlauflager) { return MeshElements(designValue); }
 
-        // The stirrup schedules of positions 1 to 4 (CreateSupportDrawingElements,
-        // DetailedElementEnumerator) copy stirrup shapes of at least four points that no piece
-        // builds, so the schedule has no tie sequence.
-        private IEnumerable<Element> CreateTieElements(DesignValue designValue, Stahlauflager stahlauflager) { return Enumerable.Empty<Element>(); }
+        // The stirrup schedules of positions 1 to 4, from the shapes of CreateSupportRebarElements
+        // and CreateSpacerElements.
+        private IEnumerable<Element> CreateTieElements(DesignValue designValue, Stahlauflager stahlauflager)
+        {
+            return CreateSupportDrawingElements(designValue, stahlauflager).Concat(new DetailedElementEnumerator(-2) { owner = this, pendingDesignValue = designValue });
+        }
 
         private IEnumerable<Element> CreateDowelElements(DesignValue designValue, Stahlauflager stahlauflager)
         {

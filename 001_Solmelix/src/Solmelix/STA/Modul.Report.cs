@@ -1,7 +1,8 @@
 /*
  * The STA report and the DXF export: ReportSTA with the reinforcement drawing that XtraFormCAD
- * renders, and XtraFormCAD's DXF writer. Kept out of the build until ReportSTA and XtraFormCAD
- * compile; until then the module has no report and no export.
+ * renders, and XtraFormCAD's DXF writer. As the ribbon's plan button does, the plan is built only
+ * for an input the scope checks accept (they also refuse one without a design value): otherwise the
+ * report goes without its drawing and nothing is exported.
  */
 using Solmelix.Base;
 
@@ -15,16 +16,22 @@ namespace Solmelix.STA
             {
                 Translation = Translation, SubProject = SubProject, ResultTyp = ResultTyp, DesignValues = DesignValues
             };
-            using (var cad = NewCadForm())
-                reportSTA.InitReport(cad.ExportPng());
+            if (HasPlan())
+                using (var cad = NewCadForm())
+                    reportSTA.InitReport(cad.ExportPng());
+            else
+                reportSTA.InitReport(null);
             report = reportSTA;
         }
 
         partial void ExportCad(string destFile)
         {
+            if (!HasPlan()) return;
             using (var cad = NewCadForm())
                 cad.ExportDxf(destFile);
         }
+
+        private bool HasPlan() => !new ScopeChecks(new DesignData(SubProject), DesignValues, Translation).HasErrors();
 
         private XtraFormCAD NewCadForm() =>
             new XtraFormCAD { Translation = Translation, SubProject = SubProject, DesignValues = DesignValues };

@@ -84,8 +84,8 @@ namespace Solmelix.STA
         }
 
         /// <summary>
-        /// ReportSTA (Modul.Report.cs); while it is not in the build, the plain report frame with
-        /// the sub-project's header, so printing a whole project still runs.
+        /// ReportSTA with its plan, prepared in Modul.Report.cs; the plain report frame with the
+        /// sub-project's header only if that file were left out of the build.
         /// </summary>
         public override ReportBase Report
         {

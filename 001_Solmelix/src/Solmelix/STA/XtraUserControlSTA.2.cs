@@ -150,13 +150,19 @@ namespace Solmelix.STA
 
         /// <summary>
         /// Writes an entered value; a value the sub-project already gives (as when the edits are
-        /// filled from it) is not written again.
+        /// filled from it) is not written again. An emptied field writes nothing, so the
+        /// sub-project's value stays in use: the field is marked as ApplyResultData marks a value
+        /// out of range, until the next change fills it again.
         /// </summary>
         private void WriteBack(object sender, Func<DesignData, double> get, Action<PersistDesignData, double> set)
         {
             if (SubProject == null) return;
             var value = ValueOf(sender);
-            if (value == null) return;
+            if (value == null)
+            {
+                errorProvider.SetError((TextEdit)sender, "Kein Wert eingegeben; es gilt weiter " + get(new DesignData(SubProject)) + " cm");
+                return;
+            }
             var designData = new PersistDesignData(SubProject);
             if (get(designData) == value.Value) return;
             set(designData, value.Value);
