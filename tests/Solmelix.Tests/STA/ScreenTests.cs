@@ -78,6 +78,25 @@ namespace Tests.STA
     }
 
     /// <summary>
+    /// An emptied field writes nothing: the span in use stays 800 cm, and the field is marked as a
+    /// value out of range is.
+    /// </summary>
+    [Fact]
+    public void EmptiedFieldIsMarked()
+    {
+      MainWindowSession.Run<Solmelix.STA.Modul>(ProjectType.STA, (window, sub, modul) =>
+      {
+        var span = Field<TextEdit>(modul.UserControlSTA, "SpannweiteEdit");
+        var errors = Field<DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider>(modul.UserControlSTA, "errorProvider");
+        span.EditValue = "800";
+        Assert.Equal("", errors.GetError(span));
+        span.EditValue = "";
+        Assert.Equal(800, new DesignData(sub).Spannweite);
+        Assert.Contains("800", errors.GetError(span));
+      });
+    }
+
+    /// <summary>
     /// The system type chosen in the ribbon decides the screen's mode: the plate gap and head width are asked for
     /// trough slabs and secondary beams only.
     /// </summary>

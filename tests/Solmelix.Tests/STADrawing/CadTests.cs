@@ -153,6 +153,59 @@ namespace Tests.STADrawing
       }
     }
 
+    /// <summary>The texts of the plan the STA module exports for a sub-project set up by <paramref name="setUp"/>; none without a file.</summary>
+    private static List<string> ExportedTexts(Action<FormMain, SubProject, Solmelix.STA.Modul> setUp)
+    {
+      var file = Path.Combine(Path.GetTempPath(), "sta-plan-" + Guid.NewGuid() + ".dxf");
+      try
+      {
+        MainWindowSession.Run<Solmelix.STA.Modul>(ProjectType.STA, (window, sub, modul) => { setUp(window, sub, modul); modul.ExportDxf(file); });
+        return File.Exists(file) ? ReadEntities(file).Where(e => e[0] == "TEXT").Select(e => e[1]).ToList() : new List<string>();
+      }
+      finally
+      {
+        File.Delete(file);
+      }
+    }
+
+    /// <summary>
+    /// A sub-project the scope checks refuse (bottom web 15 cm: no design value) has no plan: its
+    /// report is prepared without one and the DXF export writes nothing.
+    /// </summary>
+    [Fact]
+    public void RefusedInputHasNoPlan()
+    {
+      var texts = ExportedTexts((window, sub, modul) =>
+      {
+        new PersistDesignData(sub).StegbreiteUnten = 15;
+        modul.ResultTyp = ResultTyp.Vorbemerkungen;
+        Assert.NotEmpty(((DevExpress.XtraReports.UI.XtraReport)window.PrintSelected()).PrintedLines);
+      });
+      Assert.Empty(texts);
+    }
+
+    /// <summary>
+    /// The plan schedules the stirrups it draws in the girder section, with their lengths: for the
+    /// Pi slab (span 800) position 1 and the lap stirrup 2, for the trough slab (span 1200) 1 and 2
+    /// and also 3 and 4.
+    /// </summary>
+    [Fact]
+    public void PlanSchedulesTheStirrupsOfItsInput()
+    {
+      List<string> Schedule(Types.Systemtyp type, double span) => ExportedTexts((window, sub, modul) =>
+      {
+        sub.SetValue(SubProject.PropertyStystemtyp, type);
+        new PersistDesignData(sub).Spannweite = span;
+      }).Where(t => t.Contains("gel, D = ") || t.StartsWith("\\U+00D8")).ToList();
+
+      var pi = Schedule(Types.Systemtyp.Piplatte, 800);
+      var trough = Schedule(Types.Systemtyp.Trogplatte, 1200);
+      // 2 before 1, each with its diameter and length; 3 and 4 with their diameter
+      Assert.Equal(new[] { "Steckb\\U+00FCgel", "Randb\\U+00FCgel" }, pi.Select(t => t.Split(',', '=')[0]));
+      Assert.Equal(new[] { "Randb\\U+00FCgel", "Randb\\U+00FCgel", "\\U+00D810", "\\U+00D810" }, trough.Select(t => t.Split(',', '=')[0]));
+      Assert.NotEqual(pi[1], trough[1]);
+    }
+
     /// <summary>The plan's picture for the report is the drawing turned a quarter turn.</summary>
     [Fact]
     public void PlanPictureIsDrawn()
