@@ -1,8 +1,10 @@
 /*
  * Joins the builder's call chains to the bodies that build each piece: the chains
  * (CreateHookElements, CreateBearingElements, CreateRailElements, BendElements and the schedule
- * sequences) call the pieces under other names than the bodies carry. The accessors hand on the
- * builder's own Section, Calculation and Translation.
+ * sequences) call the pieces under other names than the bodies carry. The stirrup shapes of
+ * positions 1 to 4, which no body builds, are made here from ComputeStirrupPositions and
+ * ComputeCoverDimensions. The accessors hand on the builder's own Section, Calculation and
+ * Translation.
  */
 using System.Collections.Generic;
 using System.Linq;
