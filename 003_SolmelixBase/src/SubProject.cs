@@ -9,7 +9,8 @@ namespace Solmelix.Base
   /// One calculation of a project: its type, the data shown in the project tree and the module's
   /// input values by key. Keys given as numbers are the same as their decimal text, so 1510 and
   /// "1510" name one value. Each change raises PropertyChanged with the key or property name;
-  /// inside BeginUpdate/EndUpdate the changes are reported once at the end.
+  /// inside BeginUpdate/EndUpdate the changes are reported once at the end. The project reports
+  /// each change again under the same name.
   /// </summary>
   public class SubProject : INotifyPropertyChanged, ISupportUpdate, IRaisePropertyChanged
   {
@@ -154,6 +155,8 @@ namespace Solmelix.Base
       var propertyName = _changedProps.Count == 1 ? _changedProps[0] : string.Empty;
       _changedProps.Clear();
       PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+      // The project hears its sub-projects' changes, so its tree shows them at once.
+      Project?.RaisePropertyChanged(propertyName);
     }
   }
 }

@@ -188,6 +188,8 @@ namespace Solmelix.Project
           throw new ArgumentOutOfRangeException();
       }
 
+      // A new sub-project shows its module screen, as one chosen in the tree does.
+      project_.SelectMode = SelectMode.MainOutput;
       project_.SelectedSubProject = sub_project;
     }
 
@@ -220,6 +222,7 @@ namespace Solmelix.Project
 
       var current = (SubProject) node[colIndexData];
       var clon_sub_project = current.CreateClone(Translation);
+      project_.SelectMode = SelectMode.MainOutput;
       project_.SelectedSubProject = clon_sub_project;
     }
 
@@ -256,8 +259,8 @@ namespace Solmelix.Project
             .Find(project_.SelectedSubProject.ProjectType.ToNodeType())
             .Find(project_.SelectedSubProject);
 
-        // Only the data values of the two sibling nodes are swapped, not the nodes, so the tree
-        // need not be rebuilt.
+        // Only the data values of the two sibling nodes are swapped, not the nodes; the replayed
+        // selection below then writes their labels and rows anew.
         var text = parent[colIndexData];
         var node = parent.PrevNode;
         var other_text = node[colIndexData];
@@ -266,8 +269,8 @@ namespace Solmelix.Project
         parent[colIndexData] = other_text;
         node[colIndexData] = text;
 
-        // Focus follows the moved item. The focus handler then reselects that same sub-project.
-        treeList1.FocusedNode = node;
+        // Focus follows the moved item, as the Project setter replays a selection change.
+        OnProjectPropertyChanged(null, new PropertyChangedEventArgs("SelectedSubProject"));
       }
     }
 
@@ -291,8 +294,8 @@ namespace Solmelix.Project
         parent[colIndexData] = other_text;
         node[colIndexData] = text;
 
-        // Focus follows the moved item, as in OnClickMoveUp.
-        treeList1.FocusedNode = node;
+        // Labels and focus follow the moved item, as in OnClickMoveUp.
+        OnProjectPropertyChanged(null, new PropertyChangedEventArgs("SelectedSubProject"));
       }
     }
 

@@ -55,7 +55,10 @@ namespace Solmelix
       Load += (s, e) => _split.SplitterDistance = 300;
       AddGroup("Datei", Command("Neu", NewProject), Command("Öffnen", OpenProject), Command("Speichern", () => SaveProject(false)), Command("Speichern unter", () => SaveProject(true)));
       AddGroup("Projekt", Command("Kundendaten", ShowCustomer));
-      AddGroup("Drucken", Command("Vorschau Auswahl", () => PrintSelected()?.ShowPreview()), Command("Vorschau Projekt", () => PrintProject().ShowPreview()));
+      var inspection = new BarCheckItem { Caption = "Inspection" };
+      inspection.CheckedChanged += (s, e) => SetInspection(inspection.Checked);
+      AddGroup("Drucken", Command("Vorschau Auswahl", () => PrintSelected()?.ShowPreview()), Command("Vorschau Projekt", () => PrintProject().ShowPreview()), inspection);
+      AddGroup("Auswahl", Command("Ergebnis", () => _modules.Selected?.ShowResult()), Command("Projektdaten", () => _modules.Selected?.ShowProjectData()), Command("DXF exportieren", ExportDxf));
     }
 
     private static BarButtonItem Command(string caption, Action action)
@@ -116,6 +119,25 @@ namespace Solmelix
       ApplyConfig();
     }
 
+    /// <summary>
+    /// With this on, the modules' reports take their inspection part.
+    /// </summary>
+    public void SetInspection(bool enable)
+    {
+      foreach (var modul in _modules) modul.ResultTyp = enable ? modul.ResultTyp | ResultTyp.Inspection : modul.ResultTyp & ~ResultTyp.Inspection;
+    }
+
+    /// <summary>
+    /// Writes the selected sub-project's drawing to a DXF file the user names.
+    /// </summary>
+    private void ExportDxf()
+    {
+      var modul = _modules.Selected;
+      if (modul == null) return;
+      using (var dialog = new SaveFileDialog { Filter = "DXF (*.dxf)|*.dxf", DefaultExt = "dxf" })
+        if (dialog.ShowDialog(this) == DialogResult.OK) modul.ExportDxf(dialog.FileName);
+    }
+
     private void ImportSubProject(Modul modul)
     {
       using (var dialog = new OpenFileDialog())
@@ -123,13 +145,28 @@ namespace Solmelix
     }
 
     /// <summary>
-    /// Reads a file of another program into a new sub-project of the module's type and selects it.
+    /// Reads a file of another program into a new sub-project of the module's type and selects it;
+    /// a file it cannot read is refused with a message and leaves no sub-project.
     /// </summary>
     public SubProject ImportSubProject(Modul modul, string fileName)
     {
       SubProject imported = null;
-      modul.Import(fileName, () => imported = new SubProject(Project, modul.GetProjectType()));
-      if (imported != null) Project.SelectedSubProject = imported;
+      try
+      {
+        modul.Import(fileName, () => imported = new SubProject(Project, modul.GetProjectType()));
+      }
+      catch (Exception ex) when (ex is System.IO.IOException || ex is FormatException || ex is ArgumentException)
+      {
+        if (imported != null) Project.Remove(imported);
+        MessageBox.Show(this, fileName + Environment.NewLine + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return null;
+      }
+      if (imported != null)
+      {
+        // The imported sub-project shows its module screen, as one chosen in the tree does.
+        Project.SelectMode = SelectMode.MainOutput;
+        Project.SelectedSubProject = imported;
+      }
       return imported;
     }
 
@@ -166,7 +203,7 @@ namespace Solmelix
     }
 
     /// <summary>
-    /// Opens a project file; a file that is no project is refused with a message.
+    /// Opens a project file; a file that is no project or is damaged is refused with a message.
     /// </summary>
     public bool OpenProject(string fileName)
     {
@@ -174,8 +211,10 @@ namespace Solmelix
       {
         ProjectFile.Load(Project, fileName);
       }
-      catch (Exception ex) when (ex is System.IO.IOException || ex is FormatException || ex is ArgumentException)
+      catch (Exception ex) when (ex is System.IO.IOException || ex is System.IO.InvalidDataException || ex is FormatException || ex is ArgumentException)
       {
+        // A file that is no project leaves the project as it was; a damaged one leaves it empty.
+        if (ex is FormatException || ex is ArgumentException) NewProject();
         MessageBox.Show(this, fileName + Environment.NewLine + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
         return false;
       }
@@ -206,10 +245,16 @@ namespace Solmelix
     private const string FileFilter = "Solmelix (*.pfe)|*.pfe";
 
     /// <summary>
-    /// The selected sub-project's report, made ready to show.
+    /// The selected sub-project's report, made ready to show; none, with a message, while its
+    /// result is not valid.
     /// </summary>
     public ReportBase PrintSelected()
     {
+      if (_modules.Selected != null && _modules.Selected.ResultState != ResultState.Valid)
+      {
+        ShowLeftOut(new[] { Project.SelectedSubProject });
+        return null;
+      }
       var report = _modules.Selected?.Report;
       report?.CreateDocument();
       return report;
@@ -217,12 +262,14 @@ namespace Solmelix
 
     /// <summary>
     /// The whole project: title page, then each sub-project's title and report, then the part
-    /// list of all sub-projects.
+    /// list of all sub-projects. Sub-projects whose result is not valid are left out and named in
+    /// a message.
     /// </summary>
     public ReportTitleSuite PrintProject()
     {
       var selected = Project.SelectedSubProject;
       var parts = new JoinPartList();
+      var leftOut = new List<SubProject>();
       var suite = new ReportTitleSuite { Translation = Translation, Project = Project };
       using (var status = XtraFormStatus.ShowStatusForm("", Text, this))
       {
@@ -232,12 +279,16 @@ namespace Solmelix
         {
           var subProject = subProjects[i];
           status.UpdateCaptionProgress(subProject.Position ?? "", (double)i / subProjects.Count);
+          var modul = _modules[subProject.ProjectType];
+          if (modul != null) Project.SelectedSubProject = subProject;
+          if (modul == null || modul.ResultState != ResultState.Valid)
+          {
+            leftOut.Add(subProject);
+            continue;
+          }
           var title = new ReportTitleSubProject { Translation = Translation, SubProject = subProject };
           title.CreateDocument();
           suite.Pages.AddRange(title.Pages);
-          var modul = _modules[subProject.ProjectType];
-          if (modul == null) continue;
-          Project.SelectedSubProject = subProject;
           var report = modul.Report;
           report.CreateDocument();
           suite.Pages.AddRange(report.Pages);
@@ -249,7 +300,16 @@ namespace Solmelix
         suite.Pages.AddRange(partList.Pages);
       }
       Project.SelectedSubProject = selected;
+      if (leftOut.Count > 0) ShowLeftOut(leftOut);
       return suite;
+    }
+
+    /// <summary>
+    /// Names the sub-projects left out of a print because their result is not valid.
+    /// </summary>
+    private void ShowLeftOut(IEnumerable<SubProject> leftOut)
+    {
+      MessageBox.Show(this, "Nicht gedruckt, kein gültiges Ergebnis:" + Environment.NewLine + string.Join(Environment.NewLine, leftOut.Select(s => s.ProjectType + " " + s.Position)), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
     }
 
     private void ModulesSelectedChanged(object sender, ModuleChangedEventArgs e)

@@ -1,6 +1,7 @@
 /*
  * Builds and refreshes the project tree: a root with created and updated dates, one group node per
- * product type, and under each group a node per sub-project with its part count and description.
+ * type the program has modules for, and under each group a node per sub-project with its part
+ * count and description.
  * Each fill reconciles the existing nodes rather than clearing the tree. It reuses nodes for
  * sub-projects already shown, adds nodes for new ones and removes those no longer in the project.
  * Callers go through FillNodes, which batches the changes and can focus a chosen sub-project.
@@ -19,9 +20,9 @@ namespace Solmelix.Project.TreeList
     public class NodeWriter
     {
         /// <summary>
-        /// The project types that have a group in the tree (ToNodeType maps only these).
+        /// The project types that have a group in the tree: those the program has modules for.
         /// </summary>
-        private static readonly ProjectType[] TreeProjectTypes = { ProjectType.DB682, ProjectType.VS, ProjectType.STA, ProjectType.Sandwich };
+        private static readonly ProjectType[] TreeProjectTypes = { ProjectType.DB682, ProjectType.VS, ProjectType.STA };
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public NodeWriter(Project project, ITranslation translation, DevExpress.XtraTreeList.TreeList treeListProject)

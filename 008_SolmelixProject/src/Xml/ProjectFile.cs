@@ -64,7 +64,8 @@ namespace Solmelix.Project.Xml
 
         /// <summary>
         /// Replaces the project's content by the file's; a file that is no project throws
-        /// InvalidDataException and leaves the project as it was.
+        /// InvalidDataException and leaves the project as it was. A damaged file throws part-way
+        /// (FormatException, ArgumentException) after the project has been cleared.
         /// </summary>
         public static void Load(Project project, string fileName)
         {
@@ -82,40 +83,48 @@ namespace Solmelix.Project.Xml
                 throw new InvalidDataException(fileName);
 
             var head = root.GetSection("Project");
-            project.BeginUpdate();
+            // The selection is cleared before the update, so the modules hear it at once.
             project.SelectedSubProject = null;
-            project.Clear();
-            project.Created = head.GetDateTime("Created");
-            project.Updated = head.GetDateTime("Updated");
-
-            var customer = root.GetSection("Customer");
-            project.Customer.Company = customer.GetString("Company");
-            project.Customer.Contact = customer.GetString("Contact");
-            project.Customer.Street = customer.GetString("Street");
-            project.Customer.City = customer.GetString("City");
-            project.Customer.Phone = customer.GetString("Phone");
-            project.Customer.Fax = customer.GetString("Fax");
-            project.Customer.Project = customer.GetString("Project");
-
-            var count = head.GetInt32("Count");
-            for (var i = 0; i < count; i++)
+            project.BeginUpdate();
+            try
             {
-                var section = root.GetSection("SubProject" + i);
-                var subProject = new SubProject(project, section.GetProjectType("ProjectType"))
+                project.Clear();
+                project.Created = head.GetDateTime("Created");
+                project.Updated = head.GetDateTime("Updated");
+
+                var customer = root.GetSection("Customer");
+                project.Customer.Company = customer.GetString("Company");
+                project.Customer.Contact = customer.GetString("Contact");
+                project.Customer.Street = customer.GetString("Street");
+                project.Customer.City = customer.GetString("City");
+                project.Customer.Phone = customer.GetString("Phone");
+                project.Customer.Fax = customer.GetString("Fax");
+                project.Customer.Project = customer.GetString("Project");
+
+                var count = head.GetInt32("Count");
+                for (var i = 0; i < count; i++)
                 {
-                    Position = section.GetString("Position"),
-                    Description = section.GetString("Description"),
-                    Comment = section.GetString("Comment"),
-                    CountParts = section.GetInt32("CountParts"),
-                };
-                foreach (XmlElement entry in section.ChildNodes)
-                {
-                    if (entry.Attributes.Count == 0) continue;
-                    var typeCode = (TypeCode)Enum.Parse(typeof(TypeCode), entry.GetString("Type"));
-                    subProject.SetValue(entry.Attributes[0].Value, Convert.ChangeType(entry.GetString("Value"), typeCode, Culture));
+                    var section = root.GetSection("SubProject" + i);
+                    var subProject = new SubProject(project, section.GetProjectType("ProjectType"))
+                    {
+                        Position = section.GetString("Position"),
+                        Description = section.GetString("Description"),
+                        Comment = section.GetString("Comment"),
+                        CountParts = section.GetInt32("CountParts"),
+                    };
+                    foreach (XmlElement entry in section.ChildNodes)
+                    {
+                        if (entry.Attributes.Count == 0) continue;
+                        var typeCode = (TypeCode)Enum.Parse(typeof(TypeCode), entry.GetString("Type"));
+                        subProject.SetValue(entry.Attributes[0].Value, Convert.ChangeType(entry.GetString("Value"), typeCode, Culture));
+                    }
                 }
             }
-            project.EndUpdate();
+            finally
+            {
+                // A damaged file throws part-way; the project still leaves its update.
+                project.EndUpdate();
+            }
         }
     }
 }

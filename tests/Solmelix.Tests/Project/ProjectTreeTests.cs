@@ -8,6 +8,7 @@ using DevExpress.XtraTreeList;
 using Solmelix;
 using Solmelix.Base;
 using Solmelix.Project.TreeList;
+using Solmelix.Print;
 using Solmelix.Project.Xml;
 using DevExpress.XtraTreeList.Nodes;
 using Xunit;
@@ -171,6 +172,160 @@ namespace Tests.ProjectTree
           window.Project.SelectedSubProject = window.Project.First(s => s.ProjectType == modul.GetProjectType());
           Assert.Same(modul, window.Modules.Selected);
         }
+        window.Close();
+      }
+    }
+
+    [Fact]
+    public void AFileThatIsNoProjectShowsAMessageAndKeepsTheProject()
+    {
+      var file = Path.GetTempFileName();
+      File.WriteAllText(file, "<other/>");
+      using (var window = Window())
+      {
+        var kept = new SubProject(window.Project, ProjectType.VS);
+        Assert.Single(MessageBoxes.Shown(() => Assert.False(window.OpenProject(file))));
+        Assert.Equal(new[] { kept }, window.Project.ToArray());
+        window.Close();
+      }
+      File.Delete(file);
+    }
+
+    [Fact]
+    public void TheTreeOffersOnlyTypesThatHaveModules()
+    {
+      using (var window = Window())
+      {
+        var groups = Tree(window).Nodes.Select(n => (NodeType)n[2]).Where(t => t != NodeType.Project);
+        Assert.Equal(window.Modules.Select(m => m.GetProjectType().ToNodeType()).OrderBy(t => t), groups.OrderBy(t => t));
+        window.Close();
+      }
+    }
+
+    [Fact]
+    public void ADamagedProjectFileLeavesAnEmptyProjectThatWorksOn()
+    {
+      var file = Path.GetTempFileName();
+      using (var window = Window())
+      {
+        new SubProject(window.Project, ProjectType.VS) { Position = "W1" };
+        window.SaveProject(file);
+        var saved = File.ReadAllText(file);
+        foreach (var damaged in new[] { saved.Replace(">VS<", ">XY<"), saved.Replace("<CountParts>1<", "<CountParts>eins<") })
+        {
+          File.WriteAllText(file, damaged);
+          Assert.Single(MessageBoxes.Shown(() => Assert.False(window.OpenProject(file))));
+          Assert.Empty(window.Project);
+          new SubProject(window.Project, ProjectType.STA);
+          Assert.Single(Tree(window).Find(NodeType.STA).Nodes);
+        }
+        window.Close();
+      }
+      File.Delete(file);
+    }
+
+    [Fact]
+    public void AMalformedIniImportShowsAMessageAndAddsNoSubProject()
+    {
+      var file = Path.GetTempFileName();
+      File.WriteAllText(file, "[Price.Position]\n=P7\n[Price.Thickness]\n=abc\n");
+      using (var window = Window())
+      {
+        Assert.Single(MessageBoxes.Shown(() => Assert.Null(window.ImportSubProject(window.Modules[ProjectType.DB682], file))));
+        Assert.Empty(window.Project);
+        window.Close();
+      }
+      File.Delete(file);
+    }
+
+    [Fact]
+    public void OpeningAProjectClearsTheSelection()
+    {
+      var file = Path.GetTempFileName();
+      using (var window = Window())
+      {
+        window.SaveProject(file);
+        window.Project.SelectedSubProject = new SubProject(window.Project, ProjectType.VS);
+        Assert.NotNull(window.Modules.Selected);
+        Assert.True(window.OpenProject(file));
+        Assert.Null(window.Modules.Selected);
+        window.Close();
+      }
+      File.Delete(file);
+    }
+
+    [Fact]
+    public void MovedSubProjectsShowInTheirNewOrder()
+    {
+      using (var window = Window())
+      {
+        var a = new SubProject(window.Project, ProjectType.DB682) { Position = "A" };
+        var b = new SubProject(window.Project, ProjectType.DB682) { Position = "B" };
+        window.Project.SelectedSubProject = b;
+        Button(window, "simpleButtonMoveUp").PerformClick();
+        var nodes = Tree(window).Find(NodeType.DB682).Nodes;
+        Assert.Equal(new[] { "B", "A" }, nodes.Select(n => (string)n[0]));
+        Assert.Equal(new[] { b, a }, nodes.Select(n => n[2]));
+        Button(window, "simpleButtonMoveDown").PerformClick();
+        Assert.Equal(new[] { "A", "B" }, nodes.Select(n => (string)n[0]));
+        Assert.Same(b, Tree(window).FocusedNode[2]);
+        window.Close();
+      }
+    }
+
+    [Fact]
+    public void PositionAndDescriptionOfTheSelectedSubProjectShowInTheTree()
+    {
+      using (var window = Window())
+      {
+        var sub = new SubProject(window.Project, ProjectType.VS);
+        window.Project.SelectedSubProject = sub;
+        sub.Position = "W7";
+        sub.Description = "Kellerwand";
+        var node = Tree(window).Find(NodeType.VS).Find(sub);
+        Assert.Equal("W7", node[0]);
+        Assert.Equal("Kellerwand", node.Find(NodeType.Position)[1]);
+        window.Close();
+      }
+    }
+
+    [Fact]
+    public void ANewSubProjectAfterCustomerDataShowsItsModule()
+    {
+      using (var window = Window())
+      {
+        var tree = Tree(window);
+        foreach (var type in new[] { NodeType.VS, NodeType.STA })
+        {
+          window.ShowCustomer();
+          tree.FocusedNode = tree.Find(type);
+          Button(window, "simpleButtonEdit").PerformClick();
+          Assert.Equal(SelectMode.MainOutput, window.Project.SelectMode);
+          Assert.Null(window.CustomerControl.Parent);
+        }
+        window.Close();
+      }
+    }
+
+    [Fact]
+    public void PrintLeavesOutSubProjectsWithoutAValidResult()
+    {
+      using (var window = Window())
+      {
+        new SubProject(window.Project, ProjectType.DB682) { Position = "A1" };
+        var a2 = new SubProject(window.Project, ProjectType.DB682) { Position = "A2" };
+        var d = new Solmelix.DB682.Geometrie.PersistDesignData(a2);
+        d.Loads.Ng = 45;
+        d.ConcreteClass = Solmelix.DB682.ConcreteClass.C20_25;
+        ReportTitleSuite report = null;
+        Assert.Contains("A2", MessageBoxes.Shown(() => report = window.PrintProject()).Single());
+        Assert.Single(report.Pages, p => p.Title == "ReportDb682");
+        window.Project.SelectedSubProject = a2;
+        Assert.Single(MessageBoxes.Shown(() => Assert.Null(window.PrintSelected())));
+
+        window.SetPrintWithOverload(true);
+        Assert.Empty(MessageBoxes.Shown(() => report = window.PrintProject()));
+        Assert.Equal(2, report.Pages.Count(p => p.Title == "ReportDb682"));
         window.Close();
       }
     }
