@@ -305,11 +305,12 @@ namespace Solmelix
     }
 
     /// <summary>
-    /// Names the sub-projects left out of a print because their result is not valid.
+    /// Names the sub-projects left out of a print because their result is not valid; one without a
+    /// position by the tree's label for it.
     /// </summary>
     private void ShowLeftOut(IEnumerable<SubProject> leftOut)
     {
-      MessageBox.Show(this, "Nicht gedruckt, kein gültiges Ergebnis:" + Environment.NewLine + string.Join(Environment.NewLine, leftOut.Select(s => s.ProjectType + " " + s.Position)), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+      MessageBox.Show(this, "Nicht gedruckt, kein gültiges Ergebnis:" + Environment.NewLine + string.Join(Environment.NewLine, leftOut.Select(s => s.ProjectType + " " + (string.IsNullOrEmpty(s.Position) ? Translation.GetText(17109L) : s.Position))), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
     }
 
     private void ModulesSelectedChanged(object sender, ModuleChangedEventArgs e)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
@@ -326,6 +327,39 @@ namespace Tests.ProjectTree
         window.SetPrintWithOverload(true);
         Assert.Empty(MessageBoxes.Shown(() => report = window.PrintProject()));
         Assert.Equal(2, report.Pages.Count(p => p.Title == "ReportDb682"));
+        window.Close();
+      }
+    }
+
+    private static BarItem Command(FormMain window, string caption) =>
+      window.Ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).Select(l => l.Item).Single(i => i.Caption == caption);
+
+    [Fact]
+    public void RibbonCommandsShowTheSelectedModulesResultAndProjectData()
+    {
+      using (var window = Window())
+      {
+        window.Project.SelectedSubProject = new SubProject(window.Project, ProjectType.DB682);
+        var screen = ((Solmelix.DB682.Modul)window.Modules.Selected).UserControlDB682;
+        Command(window, "Ergebnis").PerformClick();
+        Assert.Same(screen.PageResult, screen.xtraTabControlDB682.SelectedTabPage);
+        Command(window, "Projektdaten").PerformClick();
+        Assert.Same(screen.PageStart, screen.xtraTabControlDB682.SelectedTabPage);
+        window.Close();
+      }
+    }
+
+    [Fact]
+    public void TheInspectionCheckItemAddsTheInspectionPartToTheReport()
+    {
+      using (var window = Window())
+      {
+        window.Project.SelectedSubProject = new SubProject(window.Project, ProjectType.DB682);
+        var without = window.PrintSelected().PrintedLines.Count();
+        ((BarCheckItem)Command(window, "Inspection")).Checked = true;
+        Assert.True(window.PrintSelected().PrintedLines.Count() > without);
+        ((BarCheckItem)Command(window, "Inspection")).Checked = false;
+        Assert.Equal(without, window.PrintSelected().PrintedLines.Count());
         window.Close();
       }
     }
