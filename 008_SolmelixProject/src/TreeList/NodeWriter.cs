@@ -101,7 +101,7 @@ namespace Solmelix.Project.TreeList
             rootNode.Find(NodeType.Updated)[0] = NodeType.Updated.GetText(Translation);
             rootNode.Find(NodeType.Updated)[1] = Project.Updated.ToShortDateString();
             // A group node is ensured for every tree type, even one with no sub-projects, so
-            // the group lookup in the next loop always finds a node.
+            // the group lookup in the next loop finds a node for every type that has a module.
             foreach (object o in TreeProjectTypes)
             {
                 NodeType nodeType = ((ProjectType) o).ToNodeType();
@@ -113,6 +113,8 @@ namespace Solmelix.Project.TreeList
             foreach (SubProject item in Project)
             {
                 TreeListNode typeNode = TreeListProjekt.Find(item.ProjectType.ToNodeType());
+                // A sub-project of a type without a module (read from a file) has no group to show in.
+                if (typeNode == null) continue;
                 // The node is found by reference, so a sub-project object already shown keeps its
                 // node, while a new object gets a fresh node with Count and Position rows.
                 TreeListNode itemNode = typeNode.Find(item);

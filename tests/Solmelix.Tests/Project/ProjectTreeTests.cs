@@ -197,6 +197,7 @@ namespace Tests.ProjectTree
     {
       using (var window = Window())
       {
+        new SubProject(window.Project, ProjectType.Sandwich);
         var groups = Tree(window).Nodes.Select(n => (NodeType)n[2]).Where(t => t != NodeType.Project);
         Assert.Equal(window.Modules.Select(m => m.GetProjectType().ToNodeType()).OrderBy(t => t), groups.OrderBy(t => t));
         window.Close();
