@@ -269,7 +269,8 @@ namespace Solmelix.Project
         parent[colIndexData] = other_text;
         node[colIndexData] = text;
 
-        // Focus follows the moved item, as the Project setter replays a selection change.
+        // Labels and focus follow the moved item: the selection change is replayed, as the
+        // Project setter does.
         OnProjectPropertyChanged(null, new PropertyChangedEventArgs("SelectedSubProject"));
       }
     }
