@@ -128,12 +128,13 @@ namespace Solmelix
     }
 
     /// <summary>
-    /// Writes the selected sub-project's drawing to a DXF file the user names.
+    /// Writes the selected sub-project's drawing to a DXF file the user names; a module that
+    /// draws none (it does not override ExportDxf) asks for no file.
     /// </summary>
     private void ExportDxf()
     {
       var modul = _modules.Selected;
-      if (modul == null) return;
+      if (modul == null || modul.GetType().GetMethod(nameof(Modul.ExportDxf)).DeclaringType == typeof(Modul)) return;
       using (var dialog = new SaveFileDialog { Filter = "DXF (*.dxf)|*.dxf", DefaultExt = "dxf" })
         if (dialog.ShowDialog(this) == DialogResult.OK) modul.ExportDxf(dialog.FileName);
     }
