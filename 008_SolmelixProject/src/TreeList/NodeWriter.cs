@@ -1,6 +1,7 @@
 /*
  * Builds and refreshes the project tree: a root with created and updated dates, one group node per
- * product type, and under each group a node per sub-project with its part count and description.
+ * type the program has modules for, and under each group a node per sub-project with its part
+ * count and description.
  * Each fill reconciles the existing nodes rather than clearing the tree. It reuses nodes for
  * sub-projects already shown, adds nodes for new ones and removes those no longer in the project.
  * Callers go through FillNodes, which batches the changes and can focus a chosen sub-project.
@@ -19,9 +20,9 @@ namespace Solmelix.Project.TreeList
     public class NodeWriter
     {
         /// <summary>
-        /// The project types that have a group in the tree (ToNodeType maps only these).
+        /// The project types that have a group in the tree: those the program has modules for.
         /// </summary>
-        private static readonly ProjectType[] TreeProjectTypes = { ProjectType.DB682, ProjectType.VS, ProjectType.STA, ProjectType.Sandwich };
+        private static readonly ProjectType[] TreeProjectTypes = { ProjectType.DB682, ProjectType.VS, ProjectType.STA };
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public NodeWriter(Project project, ITranslation translation, DevExpress.XtraTreeList.TreeList treeListProject)
@@ -100,7 +101,7 @@ namespace Solmelix.Project.TreeList
             rootNode.Find(NodeType.Updated)[0] = NodeType.Updated.GetText(Translation);
             rootNode.Find(NodeType.Updated)[1] = Project.Updated.ToShortDateString();
             // A group node is ensured for every tree type, even one with no sub-projects, so
-            // the group lookup in the next loop always finds a node.
+            // the group lookup in the next loop finds a node for every type that has a module.
             foreach (object o in TreeProjectTypes)
             {
                 NodeType nodeType = ((ProjectType) o).ToNodeType();
@@ -112,6 +113,8 @@ namespace Solmelix.Project.TreeList
             foreach (SubProject item in Project)
             {
                 TreeListNode typeNode = TreeListProjekt.Find(item.ProjectType.ToNodeType());
+                // A sub-project of a type without a module (read from a file) has no group to show in.
+                if (typeNode == null) continue;
                 // The node is found by reference, so a sub-project object already shown keeps its
                 // node, while a new object gets a fresh node with Count and Position rows.
                 TreeListNode itemNode = typeNode.Find(item);
