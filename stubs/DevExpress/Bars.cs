@@ -302,10 +302,19 @@ namespace DevExpress.XtraBars
             }
             else
             {
-                // Only a text the user changed is written back.
+                // Only a text the user changed is written back; an empty text or one its RegEx mask
+                // refuses is not taken (the box shows the value again), as the real mask refuses the
+                // keystroke.
                 var box = new TextBox { Width = Width, Name = "value" };
-                box.Leave += (s, e) => { if (box.Text != DisplayText()) EditValue = box.Text; };
-                box.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && box.Text != DisplayText()) EditValue = box.Text; };
+                Action take = () =>
+                {
+                    if (box.Text == DisplayText()) return;
+                    var mask = (Edit as DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)?.Mask;
+                    if (mask != null && mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.RegEx && (box.Text == "" || !System.Text.RegularExpressions.Regex.IsMatch(box.Text, "^(?:" + mask.EditMask + ")$"))) box.Text = DisplayText();
+                    else EditValue = box.Text;
+                };
+                box.Leave += (s, e) => take();
+                box.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) take(); };
                 panel.Controls.Add(box);
             }
             return panel;

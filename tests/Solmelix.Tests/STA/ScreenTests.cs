@@ -132,7 +132,7 @@ namespace Tests.STA
     /// <summary>
     /// The ribbon's concrete box lists the classes by their names; a class chosen in it goes into
     /// the sub-project and the final resistance follows (147 kN for C25/30, 132 kN for C20/25). The
-    /// registration box is a check box whose click stores a bool.
+    /// registration box is a check box whose click stores a bool; a load box takes only a number.
     /// </summary>
     [Fact]
     public void RibbonBoxesTakeTheChoice()
@@ -148,6 +148,16 @@ namespace Tests.STA
         var registration = window.Controls.Find("value", true).OfType<CheckBox>().Single();
         typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(registration, new object[] { System.EventArgs.Empty });
         Assert.Equal(false, sub.GetObject(Types.PropertyEmailSend));
+
+        // A load box refuses a text that is no number, or none, and keeps its value.
+        var live = window.Controls.Find("value", true).OfType<TextBox>().Single(t => t.Text == "5.0");
+        foreach (var text in new[] { "abc", "" })
+        {
+          live.Text = text;
+          typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(live, new object[] { System.EventArgs.Empty });
+        }
+        Assert.Equal("5.0", live.Text);
+        Assert.Equal(5.0, new DesignData(sub).Verkehrslast);
       });
     }
 
