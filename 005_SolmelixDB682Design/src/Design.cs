@@ -609,8 +609,9 @@ namespace Solmelix.DB682.Design
                 bool seitlich = r == 1 || r == 3;
                 for (int i = 0; i < ng; i++)
                 {
+                    // DuebelKennwerte teilt die Querlast im Winkel Alfav auf: vLastX trägt Qy, vLastY trägt −Qx.
                     entlang[i] = seitlich ? y[i] : x[i];
-                    vSenkrecht[i] = seitlich ? vLastX[i] : vLastY[i];
+                    vSenkrecht[i] = seitlich ? -vLastY[i] : vLastX[i];
                     vMtSenkrecht[i] = seitlich ? vMtX[i] : vMtY[i];
                 }
                 DuebelKennwerte.CalculateShearForceAnchorsClosedToEdge(r, ng, rechteck, entlang, vSenkrecht, vMtSenkrecht, anzahlGruppen, anzahlProGruppe, nrProGruppe, ref vRand);
@@ -639,7 +640,7 @@ namespace Solmelix.DB682.Design
                         vg += vRand[nr - 1];
                         moment += vRand[nr - 1] * entlang[nr - 1];
                         summeEntlang += entlang[nr - 1];
-                        vParallel += seitlich ? vLastY[nr - 1] + vMtY[nr - 1] : vLastX[nr - 1] + vMtX[nr - 1];
+                        vParallel += seitlich ? vLastX[nr - 1] + vMtY[nr - 1] : -vLastY[nr - 1] + vMtX[nr - 1];
                     }
                     vg = Math.Abs(vg);
                     if (vg < 1E-09) continue;

@@ -103,7 +103,7 @@ namespace Tests.DB682
         }
 
         /// <summary>
-        /// Shear towards a near edge (Qy &lt; 0 acts towards edge 1): concrete edge failure governs
+        /// Shear towards a near edge (Qx &lt; 0 acts towards edge 1, on the left): concrete edge failure governs
         /// more the nearer the edge, less for uncracked concrete and for a stronger class.
         /// </summary>
         [Fact]
@@ -112,7 +112,7 @@ namespace Tests.DB682
             Func<double, Action<PersistDesignData>, DataEtag> run = (edge, set) =>
                 Design(Input(Types.Anchorplate.SinglePlate, d =>
                 {
-                    d.Loads.Qgy = -4;
+                    d.Loads.Qgx = -4;
                     d.EdgeDistances[0].Infinity = false;
                     d.EdgeDistances[0].Value = edge;
                     set(d);
@@ -132,8 +132,9 @@ namespace Tests.DB682
             Assert.True(Beta(run(150, d => { }), Ergebnis.Beta_V_c) < basis);
             Assert.True(Beta(run(80, d => d.ConcreteState = ConcreteState.Uncracked), Ergebnis.Beta_V_c) < basis);
             Assert.True(Beta(run(80, d => d.ConcreteClass = ConcreteClass.C50_60), Ergebnis.Beta_V_c) < basis);
-            // shear away from the edge leaves it unloaded
-            Assert.Equal(0, Beta(run(80, d => d.Loads.Qgy = 4), Ergebnis.Beta_V_c));
+            // shear away from the edge or along it leaves it unloaded
+            Assert.Equal(0, Beta(run(80, d => d.Loads.Qgx = 4), Ergebnis.Beta_V_c));
+            Assert.Equal(0, Beta(run(80, d => { d.Loads.Qgx = 0; d.Loads.Qgy = -4; }), Ergebnis.Beta_V_c));
         }
 
         /// <summary>
