@@ -51,7 +51,7 @@ namespace Solmelix.DB682
         Reduced = 1,
         Without = Standard,
         konstruktiv = Standard,
-        DIN = Standard,
+        DIN = Reduced,
         StaerkeBew = Reduced
     }
 

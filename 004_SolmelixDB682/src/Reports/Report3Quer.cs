@@ -72,7 +72,7 @@ namespace Solmelix.DB682.Reports
             /// to be made here too, or the design value will not match the printed inputs.
             /// </summary>
             internal double GetDesignResistance(DataEtag d) { return (d.Bemessungsdaten2.Biegung_des_Duebels ? d.Vrks_Biegung : d.Vrks_rechn) / (d.Bemessungsdaten2.Biegung_des_Duebels ? d.Bemessungsdaten.Gamma_m_sb : d.Bemessungsdaten.Gamma_m_sq); }
-            internal double GetBetaOfResult4(DataEtag d) { return d.Beta(Design.Ergebnis.Stahl); }
+            internal double GetBetaOfResult4(DataEtag d) { return d.Beta(Design.Ergebnis.RechnerischeMomente); }
             /// <summary>
             /// Massgebender_Rand_Querlast is 1-based, so 1 selects index 0; a value of 0 would throw
             /// IndexOutOfRangeException here and in every other per-edge getter.

@@ -42,11 +42,12 @@ namespace Tests.DB682Reports
                 var datas = calculation.ResultSet.GetDataEtag().ToList();
                 // system
                 Assert.Contains(lines, l => l.EndsWith(anchor.Family.GetCaption(modul.Translation) + ", " + anchor.ArtComplete));
-                // tension: steel, concrete cone, pull-out; shear: steel; interaction
+                // tension: steel, concrete cone, pull-out; shear: steel (its own utilisation, not the tension one); interaction
                 Assert.Contains(lines, l => l.Contains(Row(datas, d => d.Ze_max.ToString("0.00"))));
                 Assert.Contains(lines, l => l.Contains(Row(datas, d => d.Ze_sum.ToString("0.00"))));
                 Assert.Contains(lines, l => l.Contains(Row(datas, d => d.Beta(Solmelix.DB682.Design.Ergebnis.Zugnachweis).ToString("0.00"))));
                 Assert.Contains(lines, l => l.Contains(Row(datas, d => d.Ve_max.ToString("0.00"))));
+                Assert.Contains(lines, l => l.Contains(Row(datas, d => d.Beta(Solmelix.DB682.Design.Ergebnis.QuerAnker).ToString("0.00"))));
                 Assert.Contains(lines, l => l.Contains(Row(datas, d => d.BetaNV.ToString("N2") + " - " + (d.BetaNV < 1.206 ? "OK" : "Nicht OK") + " [min. " + 1.2.ToString("N2"))));
                 // installation
                 Assert.Contains(lines, l => l.EndsWith(anchor.BestellNr));
