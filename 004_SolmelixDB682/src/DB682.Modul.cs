@@ -40,6 +40,8 @@ namespace Solmelix.DB682
         /// Backing field for AnchorPool, filled on first access and then reused.
         /// </summary>
         private AnchorPool _anchorPool;
+        /// <summary>The keys the ribbon (RibbonFormTempMain) writes the chosen anchor under.</summary>
+        private static readonly string[] AnchorKeys = { Messages.ResourceStrings.GetString(6814), Messages.ResourceStrings.GetString(6830), Messages.ResourceStrings.GetString(6846), Messages.ResourceStrings.GetString(7324) };
         private XtraUserControlDB682 _userControlDb682;
         private RibbonFormTempMain _ribbonFormTempMain;
         /// <summary>
@@ -72,6 +74,13 @@ namespace Solmelix.DB682
             // "Material" value is looked up, so the anchor is re-resolved from the stored article
             // string.
             if (e.PropertyName == "Material") { AnchorPool.SelectedAnchor = AnchorPool.FindAnchorByArtNr(SubProject.GetString("Material", AnchorPool.SelectedAnchor.ArtComplete)); }
+            // The ribbon's family, material and anchor lists and the multi-design store the chosen
+            // anchor's article under their own keys; it becomes "Material", whose change selects it.
+            if (Array.IndexOf(AnchorKeys, e.PropertyName) >= 0)
+            {
+                SubProject.SetValue("Material", SubProject.GetString(e.PropertyName));
+                return;
+            }
 
             // The SubProject setter calls this with an empty name, which passes both prefix
             // filters and runs the full check.

@@ -319,9 +319,11 @@ namespace Solmelix.DB682
                 item.Checked = false;
             }
 
-            // A project without a stored layout counts as Sechsfachduebel, which checks item 4.
-            // The chosen item's image also becomes the drop-down button's large glyph.
-            switch ((Types.Anchorplate)SubProject.GetObject(S(6392), Types.Anchorplate.Sechsfachduebel))
+            // The ribbon shows the layout, edges and intermediate layer the design uses, also those
+            // of an import. A project without a stored layout counts as Sechsfachduebel, which
+            // checks item 4. The chosen item's image also becomes the drop-down button's large glyph.
+            var designData = new DesignData(SubProject);
+            switch (designData.Type)
             {
                 case Types.Anchorplate.Einzelduebel:
                     galleryDropDownAnchorplate.Gallery.Groups[0].Items[0].Checked = true;
@@ -364,12 +366,12 @@ namespace Solmelix.DB682
                     throw new ArgumentOutOfRangeException();
             }
 
-            // Each free-edge toggle shows its stored flag; a missing entry means no free edge on
-            // that side.
-            barButtonItemEdgeLeft.Down = SubProject.GetBoolean(S(6426), false);
-            barButtonItemEdgeRight.Down = SubProject.GetBoolean(S(6464), false);
-            barButtonItemEdgeTop.Down = SubProject.GetBoolean(S(6504), false);
-            barButtonItemEdgeBottom.Down = SubProject.GetBoolean(S(6540), false);
+            // Each free-edge toggle is down when the design has a finite edge on that side (edges in
+            // the order left, top, right, bottom).
+            barButtonItemEdgeLeft.Down = !designData.EdgeDistances[0].Infinity;
+            barButtonItemEdgeRight.Down = !designData.EdgeDistances[2].Infinity;
+            barButtonItemEdgeTop.Down = !designData.EdgeDistances[1].Infinity;
+            barButtonItemEdgeBottom.Down = !designData.EdgeDistances[3].Infinity;
 
             // The load mode flag defaults to true, which means design loads. The two load buttons
             // are set to opposite states so that exactly one appears pressed.
@@ -382,9 +384,9 @@ namespace Solmelix.DB682
             barButtonItemLoad.LargeGlyph = flag ? barButtonItemLoadDesign.LargeGlyph : barButtonItemLoadCharacteristic.LargeGlyph;
             barButtonItemLoad.Caption = flag ? barButtonItemLoadDesign.Caption : barButtonItemLoadCharacteristic.Caption;
 
-            // The thickness label, editor and unit appear only when an intermediate layer is
-            // stored. The editor shows the stored thickness, or 10 when no value is stored.
-            if (SubProject.GetBoolean(S(6606), false))
+            // The thickness label, editor and unit appear only when the design has an intermediate
+            // layer. The editor shows the design's thickness, 10 when no value is stored.
+            if (designData.Zwischenschicht)
             {
                 barButtonItemIntermediateLayer.Caption = Translation.GetText(17324L);
                 barButtonItemIntermediateLayer.LargeGlyph = barButtonItemWithIntermediateLayer.LargeGlyph;
@@ -395,7 +397,7 @@ namespace Solmelix.DB682
                 barStaticItemUnit.Visibility = BarItemVisibility.Always;
                 // Assigning EditValue raises the editor's EditValueChanged, whose
                 // LayerThicknessChanged handler writes the value back to the project.
-                barEditItemLayerThickness.EditValue = SubProject.GetInt32(S(6640), 10);
+                barEditItemLayerThickness.EditValue = designData.Hebelarm;
             }
             else
             {

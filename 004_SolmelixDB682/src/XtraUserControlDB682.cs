@@ -1,10 +1,10 @@
 /*
  * The screen of the DB682 module: the 3D view of the design (concrete, anchor plate, loads) on the
  * start page, beside it the inputs that the ribbon does not hold (loads, plate size, concrete
- * thickness, edge distances), and a result page. Every input writes the sub-project; every change
- * of the sub-project rebuilds the scene and refreshes the inputs. In the view the mouse turns and
- * zooms the camera, or drags a load arrow, which moves the load offset; hovering an object shows
- * its hint.
+ * thickness, edge distances, anchor spacings), and a result page. Every input writes the
+ * sub-project; every change of the sub-project rebuilds the scene and refreshes the inputs. In the
+ * view the mouse turns and zooms the camera, or drags a load arrow, which moves the load offset;
+ * hovering an object shows its hint.
  */
 using System;
 using System.Collections.Generic;
@@ -85,6 +85,10 @@ namespace Solmelix.DB682
             AddInput("c2", d => d.EdgeDistances[1].Value, (d, v) => d.EdgeDistances[1].Value = v);
             AddInput("c3", d => d.EdgeDistances[2].Value, (d, v) => d.EdgeDistances[2].Value = v);
             AddInput("c4", d => d.EdgeDistances[3].Value, (d, v) => d.EdgeDistances[3].Value = v);
+            AddInput("S1X", d => d.Spacings.S1X, (d, v) => d.Spacings = new Spacings(v, d.Spacings.S2X, d.Spacings.S1Y, d.Spacings.S2Y));
+            AddInput("S2X", d => d.Spacings.S2X, (d, v) => d.Spacings = new Spacings(d.Spacings.S1X, v, d.Spacings.S1Y, d.Spacings.S2Y));
+            AddInput("S1Y", d => d.Spacings.S1Y, (d, v) => d.Spacings = new Spacings(d.Spacings.S1X, d.Spacings.S2X, v, d.Spacings.S2Y));
+            AddInput("S2Y", d => d.Spacings.S2Y, (d, v) => d.Spacings = new Spacings(d.Spacings.S1X, d.Spacings.S2X, d.Spacings.S1Y, v));
         }
 
         /// <summary>The 3D world shown in PanelView.</summary>
@@ -96,7 +100,7 @@ namespace Solmelix.DB682
         /// <summary>The structure the scene was last built from.</summary>
         public Struktur3D Struktur3D { get; private set; }
 
-        /// <summary>The input editors by the name of their value (Ng, Qgx, ..., b, h, hc, c1 to c4).</summary>
+        /// <summary>The input editors by the name of their value (Ng, Qgx, ..., b, h, hc, c1 to c4, S1X, S2X, S1Y, S2Y).</summary>
         public IDictionary<string, TextEdit> Inputs
         {
             get { return inputs; }
@@ -191,7 +195,12 @@ namespace Solmelix.DB682
             if (refreshing || SubProject == null) { return; }
             double value;
             if (!double.TryParse(Convert.ToString(inputs[name].EditValue, CultureInfo.CurrentCulture), NumberStyles.Float, CultureInfo.CurrentCulture, out value)) { return; }
+            SubProject.BeginUpdate();
             writers[name](new PersistDesignData(SubProject), value);
+            // Loads are stored under "Load..." names, which the module's check passes by; the
+            // empty name makes the one change reported a full check of the design.
+            SubProject.RaisePropertyChanged(string.Empty);
+            SubProject.EndUpdate();
         }
 
         private void SubProjectPropertyChanged(object sender, PropertyChangedEventArgs e)

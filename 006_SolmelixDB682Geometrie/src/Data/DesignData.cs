@@ -34,14 +34,16 @@ namespace Solmelix.DB682.Geometrie
             Type = GetEnum(subProject, Messages.ResourceStrings.GetString(6392), GetEnum(subProject, "Type", Types.Anchorplate.Sechsfachduebel));
             m_Anchorplate = new SizeD(subProject.GetDouble("Anchorplate:Width", DefaultPlateWidth), subProject.GetDouble("Anchorplate:Height", DefaultPlateHeight));
             m_ConcreteState = GetEnum(subProject, "ConcreteState", ConcreteState.Cracked);
-            m_Spacings = AnchorCount == 1 ? Spacings.Empty() : new Spacings(subProject);
-            m_ConcreteThickness = subProject.GetDouble("ConcreteThickness", 200);
             m_Rotation = GetEnum(subProject, "RotationCenterAnchor", Types.Rotation.Grad_0);
+            m_Spacings = AnchorCount == 1 ? Spacings.Empty() : subProject.GetObject("S1X") == null ? DefaultSpacings() : new Spacings(subProject);
+            m_ConcreteThickness = subProject.GetDouble("ConcreteThickness", 200);
             m_ConcreteClass = GetEnum(subProject, "ConcreteClass", ConcreteClass.C20_25);
             m_Reinforcment = GetEnum(subProject, "Reinforcment", ReinforcmentSpacing.Standard);
             m_ReinforcmentEdge = GetEnum(subProject, "ReinforcmentEdge", ReinforcmentEdge.Zero);
             m_Zwischenschicht = subProject.GetBoolean("Zwischenschicht", false);
-            m_Hebelarm = subProject.GetInt32("Hebelarm", 0);
+            // Das Menüband legt die Dicke der Zwischenschicht unter seinem eigenen Schlüssel ab (Vorgabe
+            // 10 mm wie dort), der Import unter "Hebelarm".
+            m_Hebelarm = subProject.GetInt32(Messages.ResourceStrings.GetString(6640), subProject.GetInt32("Hebelarm", 10));
             AnchorplateThickness = subProject.GetDouble("AnchorplateThickness", 15);
             EccentricityAnchors = new PointD(subProject.GetDouble("EccentricityAnchors:X", 0), subProject.GetDouble("EccentricityAnchors:Y", 0));
             // Ohne gespeicherten Lastangriff greift die Last in Plattenmitte an.
@@ -50,7 +52,29 @@ namespace Solmelix.DB682.Geometrie
             for (int i = 0; i < SlottedHoleSize.Length; i++)
                 SlottedHoleSize[i] = new System.Drawing.Point(subProject.GetInt32("SlottedHole" + i + ":X", 0), subProject.GetInt32("SlottedHole" + i + ":Y", 0));
             EdgeDistances = new EdgeDistances(new PersistEdgeDistances(subProject));
+            // Das Menüband legt je Seite (links, oben, rechts, unten) ab, ob dort ein freier Rand liegt;
+            // dessen Abstand ist c1 bis c4. Ohne diesen Eintrag gilt der gespeicherte Rand (Import).
+            int[] randSchluessel = { 6426, 6504, 6464, 6540 };
+            for (int i = 0; i < randSchluessel.Length; i++)
+                EdgeDistances[i].Infinity = !subProject.GetBoolean(Messages.ResourceStrings.GetString(randSchluessel[i]), !EdgeDistances[i].Infinity);
             Loads = new Loads(subProject);
+        }
+
+        /// <summary>
+        /// Vorgabe der Achsabstände: 100 in X und 110 in Y für jeden Abstand, den die Plattenart nutzt,
+        /// 0 für die übrigen, so dass die Dübelgruppe mittig auf der Platte sitzt.
+        /// </summary>
+        private Spacings DefaultSpacings()
+        {
+            bool gedreht = m_Rotation == Types.Rotation.Grad_90 || m_Rotation == Types.Rotation.Grad_270;
+            switch (AnchorCount)
+            {
+                case 2: return gedreht ? new Spacings(0, 0, 110, 0) : new Spacings(100, 0, 0, 0);
+                case 3: return gedreht ? new Spacings(0, 0, 110, 110) : new Spacings(100, 100, 0, 0);
+                case 4: return new Spacings(100, 0, 110, 0);
+                case 6: return gedreht ? new Spacings(100, 0, 110, 110) : new Spacings(100, 100, 110, 0);
+                default: return new Spacings(100, 100, 110, 110);
+            }
         }
 
         private static T GetEnum<T>(SubProject subProject, string key, T defaultValue) where T : struct

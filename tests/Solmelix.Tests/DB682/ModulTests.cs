@@ -56,23 +56,22 @@ namespace Tests.DB682
             });
         }
 
-        /// <summary>ResultState follows the utilisation: Nok above 1.005, Ok up to 9.8 with PrintWithOverload.</summary>
+        /// <summary>ResultState follows the utilisation of a load typed into the screen: Nok above 1.005, Ok up to 9.8 with PrintWithOverload.</summary>
         [Fact]
         public void ResultStateFollowsTheUtilisation()
         {
             Run((window, sub, modul) =>
             {
-                var d = new PersistDesignData(sub);
-                d.Loads.Ng = 45;
-                d.ConcreteClass = ConcreteClass.C25_30;
+                modul.UserControlDB682.Inputs["Ng"].EditValue = "60";
                 Assert.Equal(ResultState.Nok, modul.ResultState);
 
+                var d = new PersistDesignData(sub);
                 window.SetPrintWithOverload(true);
-                d.ConcreteClass = ConcreteClass.C20_25;
+                d.ConcreteClass = ConcreteClass.C25_30;
                 Assert.Equal(ResultState.Ok, modul.ResultState);
 
                 window.SetPrintWithOverload(false);
-                d.ConcreteClass = ConcreteClass.C25_30;
+                d.ConcreteClass = ConcreteClass.C20_25;
                 Assert.Equal(ResultState.Nok, modul.ResultState);
             });
         }

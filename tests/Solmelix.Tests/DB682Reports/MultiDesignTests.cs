@@ -41,10 +41,10 @@ namespace Tests.DB682Reports
 
         /// <summary>
         /// Every anchor of the pool is listed; those that pass the scope checks show their
-        /// utilisations, the others none. The anchor chosen with OK is written to the sub-project.
+        /// utilisations, the others none. The anchor chosen with OK becomes the selected anchor.
         /// </summary>
         [Fact]
-        public void ListsTheAnchorsWithTheirUtilisationAndWritesTheChosenOne()
+        public void ListsTheAnchorsWithTheirUtilisationAndSelectsTheChosenOne()
         {
             using (var window = Program.CreateMainWindow())
             {
@@ -79,12 +79,14 @@ namespace Tests.DB682Reports
                         Assert.Equal(modul.Translation.GetText(8829), rows[i][8]);
                     }
                 }
-                var written = sub.Keys.Single(k => sub.GetString(k) == target.ArtComplete);
+                Assert.Same(target, modul.AnchorPool.SelectedAnchor);
+                Assert.Equal(target.ArtComplete, sub.GetString("Material"));
 
-                // Cancel leaves the sub-project as it is.
-                sub.SetValue(written, "");
+                // Cancel leaves the anchor as it is.
+                ShowAndChoose(modul, list => 0);
+                Assert.Same(anchors[0], modul.AnchorPool.SelectedAnchor);
                 ShowAndChoose(modul, list => -1);
-                Assert.Equal("", sub.GetString(written));
+                Assert.Same(anchors[0], modul.AnchorPool.SelectedAnchor);
             }
         }
     }

@@ -8,6 +8,7 @@ using Solmelix.Base;
 using Solmelix.DB682;
 using Solmelix.DB682.Geometrie;
 using Xunit;
+using Modul = Solmelix.DB682.Modul;
 
 namespace Tests.DB682Screen
 {
@@ -73,7 +74,7 @@ namespace Tests.DB682Screen
                 Assert.Equal(ResultState.Ok, modul.ResultState);
 
                 // Heavy load with the weakest concrete: the result follows to Nok.
-                new PersistDesignData(sub).Loads.Ng = 45;
+                new PersistDesignData(sub).Loads.Ng = 80;
                 Editor(modul, 8824).EditValue = ConcreteClass.C12_15;
                 Assert.Equal(ResultState.Nok, modul.ResultState);
             });
@@ -111,20 +112,25 @@ namespace Tests.DB682Screen
             return writes;
         }
 
-        /// <summary>The intermediate layer buttons switch the layer on and off; its thickness is stored as typed.</summary>
+        /// <summary>The intermediate layer buttons switch the layer on and off, the menu ticks the choice and shows the
+        /// thickness with the layer; the thickness typed there is the design's lever arm.</summary>
         [Fact]
         public void IntermediateLayerAndItsThickness()
         {
             Run((window, sub, modul) =>
             {
+                var thickness = Items(modul).OfType<BarEditItem>().Single(i => i.EditValue is int);
                 Button(modul, 17322).PerformClick();
                 Assert.True(new DesignData(sub).Zwischenschicht);
+                Assert.True(Button(modul, 17322).Down);
+                Assert.Equal(BarItemVisibility.Always, thickness.Visibility);
+                thickness.EditValue = 25;
+                Assert.Equal(25, new DesignData(sub).Hebelarm);
+
                 Button(modul, 17323).PerformClick();
                 Assert.False(new DesignData(sub).Zwischenschicht);
-
-                var thickness = Items(modul).OfType<BarEditItem>().Single(i => i.EditValue is int);
-                thickness.EditValue = 25;
-                Assert.Equal(25, LastStored(sub));
+                Assert.True(Button(modul, 17323).Down);
+                Assert.Equal(BarItemVisibility.Never, thickness.Visibility);
             });
         }
 
@@ -162,19 +168,18 @@ namespace Tests.DB682Screen
                 inputs["Qgx"].EditValue = "3";
                 Assert.Equal(3, new DesignData(sub).Loads.Qgx);
                 Assert.Equal(ResultState.Ok, modul.ResultState);
-                inputs["Ng"].EditValue = "40";
-                Assert.Equal(40, new DesignData(sub).Loads.Ng);
-                // Load changes alone do not rerun the module's check; the next design change does.
-                Editor(modul, 8824).EditValue = ConcreteClass.C25_30;
+                inputs["Ng"].EditValue = "80";
+                Assert.Equal(80, new DesignData(sub).Loads.Ng);
                 Assert.Equal(ResultState.Nok, modul.ResultState);
                 new PersistDesignData(sub).Loads.Ng = 6;
                 Assert.Equal("6", inputs["Ng"].EditValue);
             });
         }
 
-        /// <summary>Family, material and anchor lists show the selected anchor; choosing another anchor writes the sub-project.</summary>
+        /// <summary>Family, material and anchor lists show the selected anchor; the anchor chosen in any of them becomes
+        /// the module's selected anchor (the one design, status and view use) and the sub-project's material.</summary>
         [Fact]
-        public void AnchorListsShowAndStoreTheAnchor()
+        public void AnchorListsShowAndSelectTheAnchor()
         {
             Run((window, sub, modul) =>
             {
@@ -182,11 +187,74 @@ namespace Tests.DB682Screen
                 Assert.Equal(3, editors.Count);
                 Assert.All(editors, i => Assert.Same(modul.AnchorPool.SelectedAnchor, i.EditValue));
 
-                var other = modul.AnchorPool.SelectMany(f => f).SelectMany(m => m).First(a => a != modul.AnchorPool.SelectedAnchor);
-                foreach (var editor in editors)
+                var others = modul.AnchorPool.Anchors.Where(a => a != modul.AnchorPool.SelectedAnchor).ToList();
+                for (int i = 0; i < editors.Count; i++)
                 {
-                    Assert.NotEmpty(Writes(sub, () => editor.EditValue = other));
+                    editors[i].EditValue = others[i];
+                    Assert.Same(others[i], modul.AnchorPool.SelectedAnchor);
+                    Assert.Equal(others[i].ArtComplete, sub.GetString("Material"));
+                    Assert.All(editors, e => Assert.Same(others[i], e.EditValue));
                 }
+            });
+        }
+
+        /// <summary>A free edge chosen in the ribbon is finite in the design at the distance typed into the screen:
+        /// the default shear (Qx &gt; 0, towards the right edge) then loads it.</summary>
+        [Fact]
+        public void FreeEdgeWithItsDistanceReachesTheDesign()
+        {
+            Run((window, sub, modul) =>
+            {
+                Button(modul, 17309).PerformClick();
+                modul.UserControlDB682.Inputs["c3"].EditValue = "90";
+                var design = new DesignData(sub);
+                Assert.False(design.EdgeDistances[2].Infinity);
+                Assert.Equal(90, design.EdgeDistances[2].Value);
+                var data = Modul.CreateCalculation(design, modul.AnchorPool.SelectedAnchor).ResultSet.GetDataEtag().First();
+                Assert.Equal(3, data.Bemessungsdaten.Massgebender_Rand_Querlast);
+                Assert.True(data.BetaVc > 0);
+
+                Button(modul, 17309).PerformClick();
+                Assert.True(new DesignData(sub).EdgeDistances[2].Infinity);
+            });
+        }
+
+        /// <summary>Every plate layout puts its anchor group in the middle of the plate; spacings typed into the screen reach the design.</summary>
+        [Fact]
+        public void AnchorGroupSitsCentredAndTakesTheTypedSpacings()
+        {
+            Run((window, sub, modul) =>
+            {
+                var gallery = (GalleryDropDown)Button(modul, 17319).DropDownControl;
+                // the first layout, the single anchor, stands without a plate
+                foreach (var item in gallery.Gallery.Groups[0].Items.Skip(1).ToList())
+                {
+                    gallery.PerformItemClick(item);
+                    var d = new DesignData(sub);
+                    Assert.Equal(d.Anchorplate.Width / 2, d.AnchorPositions.Average(p => p.X), 6);
+                    Assert.Equal(d.Anchorplate.Height / 2, d.AnchorPositions.Average(p => p.Y), 6);
+                }
+                var inputs = modul.UserControlDB682.Inputs;
+                inputs["S1X"].EditValue = "120";
+                inputs["S2Y"].EditValue = "90";
+                Assert.Equal(new Spacings(120, 100, 110, 90), new DesignData(sub).Spacings);
+            });
+        }
+
+        /// <summary>The two entries of the reinforcement list reach the design apart: the DIN (dense) one sets ψre,N to 1,
+        /// the standard one leaves 0.5 + hef/200 for the default anchor (hef 80).</summary>
+        [Fact]
+        public void ReinforcementEntriesGiveTheDesignTheirFactor()
+        {
+            Run((window, sub, modul) =>
+            {
+                var editor = Editor(modul, 8805);
+                var psiren = ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)editor.Edit).Items.Select(entry =>
+                {
+                    editor.EditValue = entry.Value;
+                    return Modul.CreateCalculation(new DesignData(sub), modul.AnchorPool.SelectedAnchor).ResultSet.GetDataEtag().First().Bemessungsdaten.Psiren;
+                }).ToList();
+                Assert.Equal(new[] { 0.9, 1.0 }, psiren);
             });
         }
 
