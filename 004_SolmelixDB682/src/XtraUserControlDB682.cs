@@ -36,6 +36,8 @@ namespace Solmelix.DB682
         private readonly Dictionary<string, Action<PersistDesignData, double>> writers = new Dictionary<string, Action<PersistDesignData, double>>();
         private readonly StrukturToWorld strukturToWorld;
         private bool refreshing;
+        /// <summary>The input whose value is being written; the refresh that follows leaves its text as typed.</summary>
+        private string editing;
         private bool sceneChanged;
         private ITranslation translation;
         private SubProject subProject;
@@ -195,12 +197,14 @@ namespace Solmelix.DB682
             if (refreshing || SubProject == null) { return; }
             double value;
             if (!double.TryParse(Convert.ToString(inputs[name].EditValue, CultureInfo.CurrentCulture), NumberStyles.Float, CultureInfo.CurrentCulture, out value)) { return; }
+            editing = name;
             SubProject.BeginUpdate();
             writers[name](new PersistDesignData(SubProject), value);
             // Loads are stored under "Load..." names, which the module's check passes by; the
             // empty name makes the one change reported a full check of the design.
             SubProject.RaisePropertyChanged(string.Empty);
             SubProject.EndUpdate();
+            editing = null;
         }
 
         private void SubProjectPropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -209,7 +213,7 @@ namespace Solmelix.DB682
             refreshing = true;
             try
             {
-                foreach (var pair in readers) { inputs[pair.Key].EditValue = pair.Value(designData).ToString(CultureInfo.CurrentCulture); }
+                foreach (var pair in readers) { if (pair.Key != editing) { inputs[pair.Key].EditValue = pair.Value(designData).ToString(CultureInfo.CurrentCulture); } }
             }
             finally
             {
