@@ -167,6 +167,9 @@ namespace Tests.DB682Screen
                 var inputs = modul.UserControlDB682.Inputs;
                 inputs["Qgx"].EditValue = "3";
                 Assert.Equal(3, new DesignData(sub).Loads.Qgx);
+                // the refresh that follows leaves a value being typed as it is
+                inputs["Qgx"].EditValue = "3.";
+                Assert.Equal("3.", inputs["Qgx"].EditValue);
                 Assert.Equal(ResultState.Ok, modul.ResultState);
                 inputs["Ng"].EditValue = "80";
                 Assert.Equal(80, new DesignData(sub).Loads.Ng);
