@@ -138,10 +138,6 @@ public partial class Zeichnen
                 // 0.59) / 1.18 = 3.47, which gives 3. With spacing 0.22 it is (3.5 + 0.11) / 0.22
                 // = 16.4, which gives 16. Math.Round rounds exact halves to the even number.
                 anzahl = (int)Math.Round((SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(4742), 3.5) - 0.0 + elementAbstand / 2.0) / elementAbstand);
-                // The counts are written back onto the project, so the values persist after
-                // drawing. For this layout both counters get the same number.
-                projekt.AnzBZ = anzahl;
-                projekt.AnzISI = anzahl;
                 for (int i = 1; i <= anzahl; i++)
                 {
                     // Elements are placed from the upper end downward, one spacing apart. For
@@ -315,10 +311,6 @@ public partial class Zeichnen
                     // Same count rule as the single joint, but over the 8.0 height. With spacing
                     // 1.18: (8 + 0.59) / 1.18 = 7.28, which gives 7.
                     anzahl = (int)Math.Round((SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(5620), 8.0) - 0.0 + elementAbstand / 2.0) / elementAbstand);
-                    // The totals are the per-joint count times the number of interior joints. This
-                    // is recomputed with the same result on every pass of the loop.
-                    projekt.AnzBZ = anzahl * (SubProject.GetInt32(Zeichenfolgen.Tabelle.Lesen(5648), 6) - 1);
-                    projekt.AnzISI = anzahl * (SubProject.GetInt32(Zeichenfolgen.Tabelle.Lesen(5664), 6) - 1);
                     // The label shows N - i, so the joints are numbered from the other end.
                     textA = Zeichenfolgen.Tabelle.Lesen(5680) + (SubProject.GetInt32(Zeichenfolgen.Tabelle.Lesen(5700), 6) - i) + Zeichenfolgen.Tabelle.Lesen(5716);
                     untertextA = Translation.GetText(18647L);
@@ -421,10 +413,6 @@ public partial class Zeichnen
                 untertextA = Translation.GetText(18647L);
                 textB = Zeichenfolgen.Tabelle.Lesen(6448) + string.Format(Zeichenfolgen.Tabelle.Lesen(6478), projekt.vEd3_senkrecht) + Zeichenfolgen.Tabelle.Lesen(6494);
                 untertextB = Translation.GetText(18648L);
-                // The counters are reset here and then added per joint, since the joints below can
-                // differ in length.
-                projekt.AnzBZ = 0;
-                projekt.AnzISI = 0;
                 for (int seite = 0; seite <= 1; seite++)
                 {
                     // seite 0 gives richtung -1 and seite 1 gives +1. These are the two outer
@@ -453,8 +441,6 @@ public partial class Zeichnen
                         // The count uses the actual joint length, end minus start, instead of a
                         // fixed setting.
                         anzahl = (int)Math.Round((projekt.Z3Wand[12 + 8 * i] - projekt.Z3Wand[10 + 8 * i] - 0.0 + elementAbstand / 2.0) / elementAbstand);
-                        projekt.AnzBZ += anzahl;
-                        projekt.AnzISI += anzahl;
                         for (int k = 1; k <= anzahl; k++)
                         {
                             zElement = projekt.Z3Wand[12 + 8 * i] - k * elementAbstand;
@@ -553,8 +539,6 @@ public partial class Zeichnen
                 // Same count rule as layout 0, over the 2.5 length. With spacing 1.18: (2.5 +
                 // 0.59) / 1.18 = 2.6, which gives 3.
                 anzahl = (int)Math.Round((SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(7066), 2.5) - 0.0 + elementAbstand / 2.0) / elementAbstand);
-                projekt.AnzBZ = anzahl;
-                projekt.AnzISI = anzahl;
                 for (int i = 1; i <= anzahl; i++)
                 {
                     zElement = SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(7094), 2.5) / 2.0 - i * elementAbstand;

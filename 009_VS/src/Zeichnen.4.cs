@@ -18,45 +18,45 @@ public partial class Zeichnen
         // Halving centres the wall on y = 0; the default 0.140 gives -0.07 here and +0.07 for the
         // matching corner four entries later. Within each group of four, entries 0 and 3 read the
         // W1W values and entries 1 and 2 read the W1S values.
-        aktProjekt.Y1Wand[(0)] = -SubProject.GetDouble((long)Parameter.W1W_B, 0.140) / 2; 
-        aktProjekt.Y1Wand[(1)] = -SubProject.GetDouble((long)Parameter.W1S_B, 0.140) / 2; 
-        aktProjekt.Y1Wand[(2)] = -SubProject.GetDouble((long)Parameter.W1S_H, 0.140) / 2; 
-        aktProjekt.Y1Wand[(3)] = -SubProject.GetDouble((long)Parameter.W1W_H, 0.140) / 2; 
-        aktProjekt.Y1Wand[(4)] = SubProject.GetDouble((long)Parameter.W1W_B, 0.140) / 2;
-        aktProjekt.Y1Wand[(5)] = SubProject.GetDouble((long)Parameter.W1S_B, 0.140) / 2;
-        aktProjekt.Y1Wand[(6)] = SubProject.GetDouble((long)Parameter.W1S_H, 0.140) / 2;
-        aktProjekt.Y1Wand[(7)] = SubProject.GetDouble((long)Parameter.W1W_H, 0.140) / 2;
+        aktProjekt.Y1Wand[(0)] = -SubProject.GetDouble(Parameter.W1W_B, 0.140) / 2; 
+        aktProjekt.Y1Wand[(1)] = -SubProject.GetDouble(Parameter.W1S_B, 0.140) / 2; 
+        aktProjekt.Y1Wand[(2)] = -SubProject.GetDouble(Parameter.W1S_H, 0.140) / 2; 
+        aktProjekt.Y1Wand[(3)] = -SubProject.GetDouble(Parameter.W1W_H, 0.140) / 2; 
+        aktProjekt.Y1Wand[(4)] = SubProject.GetDouble(Parameter.W1W_B, 0.140) / 2;
+        aktProjekt.Y1Wand[(5)] = SubProject.GetDouble(Parameter.W1S_B, 0.140) / 2;
+        aktProjekt.Y1Wand[(6)] = SubProject.GetDouble(Parameter.W1S_H, 0.140) / 2;
+        aktProjekt.Y1Wand[(7)] = SubProject.GetDouble(Parameter.W1W_H, 0.140) / 2;
 
-        aktProjekt.Y1Wand[(8)] = -SubProject.GetDouble((long)Parameter.W1W_B, 0.140) / 2;
-        aktProjekt.Y1Wand[(9)] = -SubProject.GetDouble((long)Parameter.W1S_B, 0.140) / 2;
-        aktProjekt.Y1Wand[(10)] = -SubProject.GetDouble((long)Parameter.W1S_H, 0.140) / 2;
-        aktProjekt.Y1Wand[(11)] = -SubProject.GetDouble((long)Parameter.W1W_H, 0.140) / 2;
-        aktProjekt.Y1Wand[(12)] = SubProject.GetDouble((long)Parameter.W1W_B, 0.140) / 2;
-        aktProjekt.Y1Wand[(13)] = SubProject.GetDouble((long)Parameter.W1S_B, 0.140) / 2;
-        aktProjekt.Y1Wand[(14)] = SubProject.GetDouble((long)Parameter.W1S_H, 0.140) / 2;
-        aktProjekt.Y1Wand[(15)] = SubProject.GetDouble((long)Parameter.W1W_H, 0.140) / 2;
+        aktProjekt.Y1Wand[(8)] = -SubProject.GetDouble(Parameter.W1W_B, 0.140) / 2;
+        aktProjekt.Y1Wand[(9)] = -SubProject.GetDouble(Parameter.W1S_B, 0.140) / 2;
+        aktProjekt.Y1Wand[(10)] = -SubProject.GetDouble(Parameter.W1S_H, 0.140) / 2;
+        aktProjekt.Y1Wand[(11)] = -SubProject.GetDouble(Parameter.W1W_H, 0.140) / 2;
+        aktProjekt.Y1Wand[(12)] = SubProject.GetDouble(Parameter.W1W_B, 0.140) / 2;
+        aktProjekt.Y1Wand[(13)] = SubProject.GetDouble(Parameter.W1S_B, 0.140) / 2;
+        aktProjekt.Y1Wand[(14)] = SubProject.GetDouble(Parameter.W1S_H, 0.140) / 2;
+        aktProjekt.Y1Wand[(15)] = SubProject.GetDouble(Parameter.W1W_H, 0.140) / 2;
 
         // Z follows the pattern -, -, +, + in every group of four. With the default length of
         // 3.500 this gives -1.75, -1.75, 1.75, 1.75.
-        aktProjekt.Z1Wand[(0)] = -SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
-        aktProjekt.Z1Wand[(1)] = -SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
-        aktProjekt.Z1Wand[(2)] = SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
-        aktProjekt.Z1Wand[(3)] = SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(0)] = -SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(1)] = -SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(2)] = SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(3)] = SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
 
-        aktProjekt.Z1Wand[(4)] = -SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
-        aktProjekt.Z1Wand[(5)] = -SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
-        aktProjekt.Z1Wand[(6)] = SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
-        aktProjekt.Z1Wand[(7)] = SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(4)] = -SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(5)] = -SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(6)] = SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(7)] = SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
 
-        aktProjekt.Z1Wand[(8)] = -SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
-        aktProjekt.Z1Wand[(9)] = -SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
-        aktProjekt.Z1Wand[(10)] = SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
-        aktProjekt.Z1Wand[(11)] = SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(8)] = -SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(9)] = -SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(10)] = SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(11)] = SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
 
-        aktProjekt.Z1Wand[(12)] = -SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
-        aktProjekt.Z1Wand[(13)] = -SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
-        aktProjekt.Z1Wand[(14)] = SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
-        aktProjekt.Z1Wand[(15)] = SubProject.GetDouble((long)Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(12)] = -SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(13)] = -SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(14)] = SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
+        aktProjekt.Z1Wand[(15)] = SubProject.GetDouble(Parameter.W1W_L, 3.500) / 2;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -158,7 +158,7 @@ public partial class Zeichnen
         // shared across the full blocks. With the defaults: (15.000 - 6 * 0.02) / 6 = 14.88 / 6 =
         // 2.48. If W2_ANB is 0 this double division gives infinity without throwing, but the loop
         // below then writes nothing.
-        double freieLaenge = (SubProject.GetDouble((long)Parameter.W2_L, 15.000) - SubProject.GetInt32((long)Parameter.W2_AHB, 6) * 0.02) / SubProject.GetInt32((long)Parameter.W2_ANB, 6);
+        double freieLaenge = (SubProject.GetDouble(Parameter.W2_L, 15.000) - SubProject.GetInt32((long)Parameter.W2_AHB, 6) * 0.02) / SubProject.GetInt32((long)Parameter.W2_ANB, 6);
 
         //x-Koordinaten (Eckpunkte Block 14x50x25)
         for (int j = 1; j <= SubProject.GetInt32((long)Parameter.W2_ANB, 6); j++)
@@ -167,36 +167,36 @@ public partial class Zeichnen
             // = freieLaenge + 0.02. With the defaults, block 1 spans x 7.49 to 5.01 (2.48 long)
             // and block 2 starts at 4.99. Even corner indices take the first x value, odd ones the
             // second.
-            aktProjekt.X2Wand[(0 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_L, 15.000) / 2 - 0.01 - (j - 1) * (freieLaenge + 0.02);
-            aktProjekt.X2Wand[(1 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_L, 15.000) / 2 + 0.01 - j * (freieLaenge + 0.02);
-            aktProjekt.X2Wand[(2 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_L, 15.000) / 2 - 0.01 - (j - 1) * (freieLaenge + 0.02);
-            aktProjekt.X2Wand[(3 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_L, 15.000) / 2 + 0.01 - j * (freieLaenge + 0.02);
-            aktProjekt.X2Wand[(4 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_L, 15.000) / 2 - 0.01 - (j - 1) * (freieLaenge + 0.02);
-            aktProjekt.X2Wand[(5 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_L, 15.000) / 2 + 0.01 - j * (freieLaenge + 0.02);
-            aktProjekt.X2Wand[(6 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_L, 15.000) / 2 - 0.01 - (j - 1) * (freieLaenge + 0.02);
-            aktProjekt.X2Wand[(7 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_L, 15.000) / 2 + 0.01 - j * (freieLaenge + 0.02);
+            aktProjekt.X2Wand[(0 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_L, 15.000) / 2 - 0.01 - (j - 1) * (freieLaenge + 0.02);
+            aktProjekt.X2Wand[(1 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_L, 15.000) / 2 + 0.01 - j * (freieLaenge + 0.02);
+            aktProjekt.X2Wand[(2 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_L, 15.000) / 2 - 0.01 - (j - 1) * (freieLaenge + 0.02);
+            aktProjekt.X2Wand[(3 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_L, 15.000) / 2 + 0.01 - j * (freieLaenge + 0.02);
+            aktProjekt.X2Wand[(4 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_L, 15.000) / 2 - 0.01 - (j - 1) * (freieLaenge + 0.02);
+            aktProjekt.X2Wand[(5 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_L, 15.000) / 2 + 0.01 - j * (freieLaenge + 0.02);
+            aktProjekt.X2Wand[(6 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_L, 15.000) / 2 - 0.01 - (j - 1) * (freieLaenge + 0.02);
+            aktProjekt.X2Wand[(7 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_L, 15.000) / 2 + 0.01 - j * (freieLaenge + 0.02);
 
             // Each block is centred on y = 0; the default width of 0.140 gives -0.07 for corners
             // 0-3 and +0.07 for corners 4-7.
-            aktProjekt.Y2Wand[(0 + 8 * (j - 1))] = -SubProject.GetDouble((long)Parameter.W2_B, 0.140) / 2; 
-            aktProjekt.Y2Wand[(1 + 8 * (j - 1))] = -SubProject.GetDouble((long)Parameter.W2_B, 0.140) / 2; 
-            aktProjekt.Y2Wand[(2 + 8 * (j - 1))] = -SubProject.GetDouble((long)Parameter.W2_B, 0.140) / 2; 
-            aktProjekt.Y2Wand[(3 + 8 * (j - 1))] = -SubProject.GetDouble((long)Parameter.W2_B, 0.140) / 2; 
-            aktProjekt.Y2Wand[(4 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_B, 0.140) / 2;
-            aktProjekt.Y2Wand[(5 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_B, 0.140) / 2;
-            aktProjekt.Y2Wand[(6 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_B, 0.140) / 2;
-            aktProjekt.Y2Wand[(7 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_B, 0.140) / 2;
+            aktProjekt.Y2Wand[(0 + 8 * (j - 1))] = -SubProject.GetDouble(Parameter.W2_B, 0.140) / 2; 
+            aktProjekt.Y2Wand[(1 + 8 * (j - 1))] = -SubProject.GetDouble(Parameter.W2_B, 0.140) / 2; 
+            aktProjekt.Y2Wand[(2 + 8 * (j - 1))] = -SubProject.GetDouble(Parameter.W2_B, 0.140) / 2; 
+            aktProjekt.Y2Wand[(3 + 8 * (j - 1))] = -SubProject.GetDouble(Parameter.W2_B, 0.140) / 2; 
+            aktProjekt.Y2Wand[(4 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_B, 0.140) / 2;
+            aktProjekt.Y2Wand[(5 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_B, 0.140) / 2;
+            aktProjekt.Y2Wand[(6 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_B, 0.140) / 2;
+            aktProjekt.Y2Wand[(7 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_B, 0.140) / 2;
 
             // The default height of 8.000 puts corners 0, 1, 4 and 5 at z = -4 and corners 2, 3, 6
             // and 7 at z = +4.
-            aktProjekt.Z2Wand[(0 + 8 * (j - 1))] = -SubProject.GetDouble((long)Parameter.W2_H, 8.000) / 2;
-            aktProjekt.Z2Wand[(1 + 8 * (j - 1))] = -SubProject.GetDouble((long)Parameter.W2_H, 8.000) / 2;
-            aktProjekt.Z2Wand[(2 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_H, 8.000) / 2;
-            aktProjekt.Z2Wand[(3 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_H, 8.000) / 2;
-            aktProjekt.Z2Wand[(4 + 8 * (j - 1))] = -SubProject.GetDouble((long)Parameter.W2_H, 8.000) / 2;
-            aktProjekt.Z2Wand[(5 + 8 * (j - 1))] = -SubProject.GetDouble((long)Parameter.W2_H, 8.000) / 2;
-            aktProjekt.Z2Wand[(6 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_H, 8.000) / 2;
-            aktProjekt.Z2Wand[(7 + 8 * (j - 1))] = SubProject.GetDouble((long)Parameter.W2_H, 8.000) / 2;
+            aktProjekt.Z2Wand[(0 + 8 * (j - 1))] = -SubProject.GetDouble(Parameter.W2_H, 8.000) / 2;
+            aktProjekt.Z2Wand[(1 + 8 * (j - 1))] = -SubProject.GetDouble(Parameter.W2_H, 8.000) / 2;
+            aktProjekt.Z2Wand[(2 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_H, 8.000) / 2;
+            aktProjekt.Z2Wand[(3 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_H, 8.000) / 2;
+            aktProjekt.Z2Wand[(4 + 8 * (j - 1))] = -SubProject.GetDouble(Parameter.W2_H, 8.000) / 2;
+            aktProjekt.Z2Wand[(5 + 8 * (j - 1))] = -SubProject.GetDouble(Parameter.W2_H, 8.000) / 2;
+            aktProjekt.Z2Wand[(6 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_H, 8.000) / 2;
+            aktProjekt.Z2Wand[(7 + 8 * (j - 1))] = SubProject.GetDouble(Parameter.W2_H, 8.000) / 2;
         }
     }
 
@@ -315,11 +315,11 @@ public partial class Zeichnen
         // this method has run, and it needs at least eight entries.
         for (int i = 0; i <= 3; i++) // links -> Fugenkoordinaten
         {
-            aktProjekt.zlok_Fuge[(i)] = -SubProject.GetDouble((long)Parameter.W2_H, 8.000) / 2; 
+            aktProjekt.zlok_Fuge[(i)] = -SubProject.GetDouble(Parameter.W2_H, 8.000) / 2; 
         }
         for (int i = 4; i <= 7; i++) // rechts -> Fugenkoordinaten
         {
-            aktProjekt.zlok_Fuge[(i)] = SubProject.GetDouble((long)Parameter.W2_H, 8.000) / 2; 
+            aktProjekt.zlok_Fuge[(i)] = SubProject.GetDouble(Parameter.W2_H, 8.000) / 2; 
         }
     }
 }

@@ -7,9 +7,11 @@ namespace Solmelix.VS
     {
         /// <summary>
         /// Draws the dimension chains for one cross-section into the drawing, scaled by num_skala
-        /// and placed relative to the origin (Leistung, Breite). The shape comes from key "1104" (0
-        /// to 3) and the strand type from "esdrahtnr". Any other shape value draws only what
-        /// VerlegeplanZeichnen draws.
+        /// and placed relative to the origin (Leistung, Breite). The shape is the joint system the
+        /// ribbon's wall type stores (GRUP1201_EsTra, 0 to 3) and the strand type the connector its
+        /// system buttons store (Xlt.T_Aenderungsart). Any other shape value draws only what
+        /// VerlegeplanZeichnen draws. The lengths of the wall joint, the crane and the end wall are
+        /// read where the screen stores them; the other sizes keep their numeric keys.
         /// </summary>
         internal void Mass1993(double num_skala, VSProjekt vsList, int Leistung, int Breite)
         {
@@ -30,7 +32,7 @@ namespace Solmelix.VS
             double randmin = 0d;
             // Selects the edge spacing, the gap between strands and the strand width for the
             // strand type. An unknown type throws here, before anything is measured.
-            switch (SubProject.GetInt32("esdrahtnr", 2))
+            switch (SubProject.GetInt32(Xlt.T_Aenderungsart, 2))
             {
                 case (int)VsDefinitions.OkKl.Ok1140:
                 case (int)VsDefinitions.OkKl.Ok1445:
@@ -61,17 +63,17 @@ namespace Solmelix.VS
             double lende = 0; double xkoo = 0; double wekStrang = 0; double wskaStrang = 0; double wek = 0; double wska = 0;
             // Each shape reads its own SubProject keys, so the same key number can mean different
             // sizes in different cases. "1509" is a count in case 1 and a length in case 2.
-            switch (SubProject.GetInt32("1104", 0))
+            switch (SubProject.GetInt32("GRUP1201_EsTra", 0))
             {
                 case 0:
                     // Only the half-dimension is scaled. Breite is already in drawing units, so
                     // num_skala must not be applied to it.
-                    wek = Breite + SubProject.GetDouble("1523", 3.5) / 2 * num_skala;
-                    wska = Breite - SubProject.GetDouble("1522", 3.5) / 2 * num_skala;
+                    wek = Breite + SubProject.GetDouble("GRUP1201_FugenEH", 3.5) / 2 * num_skala;
+                    wska = Breite - SubProject.GetDouble("GRUP1201_FugenEH", 3.5) / 2 * num_skala;
                     lstart = 1500;
                     MassketteVer(wek, wska, lstart, num_skala);
 
-                    switch (SubProject.GetInt32("esdrahtnr", 2))
+                    switch (SubProject.GetInt32(Xlt.T_Aenderungsart, 2))
                     {
                         case (int)VsDefinitions.OkKl.Ok1140:
                         case (int)VsDefinitions.OkKl.Ok1445:
@@ -79,15 +81,15 @@ namespace Solmelix.VS
                                 // Number of strand chains is round((width - w/2) / w) + 1. For
                                 // width 3.5 and w 1.18 that gives round(2.47) = 2, so k runs 0..2
                                 // and three chains are drawn.
-                                for (int k = 0; k <= Math.Round((SubProject.GetDouble("1514", 3.5) - zblstrangbr / 2) / zblstrangbr,
+                                for (int k = 0; k <= Math.Round((SubProject.GetDouble("GRUP1201_FugenEH", 3.5) - zblstrangbr / 2) / zblstrangbr,
                                          0); k++)
                                 {
                                     // Math.Min clips the last strand at the total measured width
-                                    // ("1515"), so the final chain can be shorter than one strand
+                                    // (the joint length), so the final chain can be shorter than one strand
                                     // width.
-                                    wek = Breite - SubProject.GetDouble("1526", 3.5) / 2 * num_skala +
-                                          Math.Min(SubProject.GetDouble("1515", 3.5) * num_skala, (k + 1) * zblstrangbr * num_skala);
-                                    wska = Breite - SubProject.GetDouble("1525", 3.5) / 2 * num_skala + k *
+                                    wek = Breite - SubProject.GetDouble("GRUP1201_FugenEH", 3.5) / 2 * num_skala +
+                                          Math.Min(SubProject.GetDouble("GRUP1201_FugenEH", 3.5) * num_skala, (k + 1) * zblstrangbr * num_skala);
+                                    wska = Breite - SubProject.GetDouble("GRUP1201_FugenEH", 3.5) / 2 * num_skala + k *
                                         zblstrangbr * num_skala;
                                     lstart = 1000;
 
@@ -102,8 +104,8 @@ namespace Solmelix.VS
                         case (int)VsDefinitions.OkKl.MkB:
                         case (int)VsDefinitions.OkKl.Mk138:
                             {
-                                wek = Breite - SubProject.GetDouble("1527", 3.5) / 2 * num_skala + randabst * num_skala;
-                                wska = Breite - SubProject.GetDouble("1528", 3.5) / 2 * num_skala;
+                                wek = Breite - SubProject.GetDouble("GRUP1201_FugenEH", 3.5) / 2 * num_skala + randabst * num_skala;
+                                wska = Breite - SubProject.GetDouble("GRUP1201_FugenEH", 3.5) / 2 * num_skala;
                                 lstart = 700;
                                 MassketteVer(wek, wska, lstart, num_skala);
 
@@ -113,33 +115,33 @@ namespace Solmelix.VS
                                 // runs 0..4. Subtracting 1.499999 instead of 1.5 keeps an exact .5
                                 // result from landing on banker's rounding.
                                 for (int k = 0; k <= Math.Round(
-                                         (SubProject.GetDouble("1530", 3.5) - randmin - randabst + zblandabst) /
+                                         (SubProject.GetDouble("GRUP1201_FugenEH", 3.5) - randmin - randabst + zblandabst) /
                                          (zblstrangbr + zblandabst) - 1.499999, 0); k++)
                                 {
-                                    wek = Breite - (SubProject.GetDouble("1529", 3.5) / 2 - randabst -
+                                    wek = Breite - (SubProject.GetDouble("GRUP1201_FugenEH", 3.5) / 2 - randabst -
                                                     k * (zblstrangbr + zblandabst) - zblstrangbr) * num_skala;
-                                    wska = Breite - (SubProject.GetDouble("1528", 3.5) / 2 - randabst -
+                                    wska = Breite - (SubProject.GetDouble("GRUP1201_FugenEH", 3.5) / 2 - randabst -
                                                      k * (zblstrangbr + zblandabst)) * num_skala;
                                     lstart = 700;
                                     MassketteVer(wek, wska, lstart, num_skala);
 
                                     // The same expression as the loop bound marks the last strand.
-                                    // Its gap chain runs to the far edge ("1523") instead of the
+                                    // Its gap chain runs to the far edge of the joint instead of the
                                     // next strand's start. Both formulas must stay identical, or
                                     // the last gap is measured wrongly.
                                     if (k == Math.Round(
-                                            (SubProject.GetDouble("1530", 3.5) - randmin - randabst + zblandabst) /
+                                            (SubProject.GetDouble("GRUP1201_FugenEH", 3.5) - randmin - randabst + zblandabst) /
                                             (zblstrangbr + zblandabst) - 1.499999, 0))
                                     {
-                                        wek = Breite + SubProject.GetDouble("1523", 3.5) / 2 * num_skala;
+                                        wek = Breite + SubProject.GetDouble("GRUP1201_FugenEH", 3.5) / 2 * num_skala;
                                     }
                                     else
                                     {
-                                        wek = Breite - (SubProject.GetDouble("1523", 3.5) / 2 -
+                                        wek = Breite - (SubProject.GetDouble("GRUP1201_FugenEH", 3.5) / 2 -
                                                         randabst - (k + 1) * (zblstrangbr + zblandabst)) * num_skala;
                                     }
 
-                                    wska = Breite - (SubProject.GetDouble("1525", 3.5) / 2 -
+                                    wska = Breite - (SubProject.GetDouble("GRUP1201_FugenEH", 3.5) / 2 -
                                                      randabst - k * (zblstrangbr + zblandabst) - zblstrangbr) * num_skala;
 
                                     // Lines are offset by lstart: 1500 for the whole width, 700
@@ -161,41 +163,41 @@ namespace Solmelix.VS
 
                     break;
                 case 1:
-                    wek = -Breite + SubProject.GetDouble("1505", 8) / 2 * num_skala;
-                    wska = -Breite - SubProject.GetDouble("1504", 8) / 2 * num_skala;
+                    wek = -Breite + SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 * num_skala;
+                    wska = -Breite - SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 * num_skala;
                     lstart = 700;
                     MassketteVer(wek, wska, lstart, num_skala);
 
-                    xkoo = Leistung - SubProject.GetDouble("1507", 15) / 2 * num_skala;
-                    wek = Leistung + SubProject.GetDouble("1506", 15) / 2 * num_skala;
+                    xkoo = Leistung - SubProject.GetDouble("GRUP1201_EsContaine2WL", 15) / 2 * num_skala;
+                    wek = Leistung + SubProject.GetDouble("GRUP1201_EsContaine2WL", 15) / 2 * num_skala;
                     // The horizontal overall chain sits 300 below the lower edge, and the
                     // per-segment chains below it sit at 200.
-                    wska = -Breite - SubProject.GetDouble("1504", 8) / 2 * num_skala - 300;
+                    wska = -Breite - SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 * num_skala - 300;
                     MassketteHor(xkoo, wek, wska, num_skala);
 
-                    wska = -Breite - SubProject.GetDouble("1504", 8) / 2 * num_skala - 200;
+                    wska = -Breite - SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 * num_skala - 200;
                     // Segment width is "1508" divided by count "1509". A count of 0 makes the
                     // division yield infinity or NaN in double arithmetic, not an exception.
                     for (int k = 1; k <= SubProject.GetInt32("1608", 6); k++)
                     {
-                        xkoo = Leistung - (SubProject.GetDouble("1507", 15) / 2 -
-                                         (k - 1) * SubProject.GetDouble("1508", 15) / SubProject.GetInt32("1509", 6)) * num_skala;
-                        wek = Leistung - (SubProject.GetDouble("1507", 15) / 2 -
-                                        k * SubProject.GetDouble("1508", 15) / SubProject.GetInt32("1509", 6)) * num_skala;
+                        xkoo = Leistung - (SubProject.GetDouble("GRUP1201_EsContaine2WL", 15) / 2 -
+                                         (k - 1) * SubProject.GetDouble("GRUP1201_EsContaine2WL", 15) / SubProject.GetInt32("1509", 6)) * num_skala;
+                        wek = Leistung - (SubProject.GetDouble("GRUP1201_EsContaine2WL", 15) / 2 -
+                                        k * SubProject.GetDouble("GRUP1201_EsContaine2WL", 15) / SubProject.GetInt32("1509", 6)) * num_skala;
                         MassketteHor(xkoo, wek, wska, num_skala);
                     }
 
-                    switch (SubProject.GetInt32("esdrahtnr", 2))
+                    switch (SubProject.GetInt32(Xlt.T_Aenderungsart, 2))
                     {
                         case (int)VsDefinitions.OkKl.Ok1140:
                         case (int)VsDefinitions.OkKl.Ok1445:
                             {
-                                for (int k = 0; k <= Math.Round((SubProject.GetDouble("1504", 8) - zblstrangbr / 2) /
+                                for (int k = 0; k <= Math.Round((SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) - zblstrangbr / 2) /
                                                                 zblstrangbr, 0); k++)
                                 {
-                                    wska = -Breite - SubProject.GetDouble("1516", 8) / 2 * num_skala +
-                                           Math.Min(SubProject.GetDouble("1513", 8) * num_skala, (k + 1) * zblstrangbr * num_skala);
-                                    wek = -Breite - SubProject.GetDouble("1516", 8) / 2 * num_skala + k * zblstrangbr * num_skala;
+                                    wska = -Breite - SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 * num_skala +
+                                           Math.Min(SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) * num_skala, (k + 1) * zblstrangbr * num_skala);
+                                    wek = -Breite - SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 * num_skala + k * zblstrangbr * num_skala;
 
                                     lstart = 500;
                                     // Arguments are passed as (wska, wek) here, the reverse of
@@ -211,29 +213,29 @@ namespace Solmelix.VS
                         case (int)VsDefinitions.OkKl.MkB:
                         case (int)VsDefinitions.OkKl.Mk138:
                             {
-                                wska = -Breite - SubProject.GetDouble("1517", 8) / 2 * num_skala + randabst * num_skala;
-                                wek = -Breite - SubProject.GetDouble("1518", 8) / 2 * num_skala;
+                                wska = -Breite - SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 * num_skala + randabst * num_skala;
+                                wek = -Breite - SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 * num_skala;
                                 lstart = 300;
                                 MassketteVer(wska, wek, lstart, num_skala);
 
                                 // The extra /2 comes from each iteration drawing two chains, one
                                 // strand and the following gap, for strands 2k and 2k+1.
                                 for (int k = 0; k <= Math.Round(
-                                         (SubProject.GetDouble("1519", 8) - randmin - randabst + zblandabst) /
+                                         (SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) - randmin - randabst + zblandabst) /
                                          (zblstrangbr + zblandabst) / 2 - 1.499999, 0); k++)
                                 {
-                                    wska = -Breite - SubProject.GetDouble("1521", 8) / 2 * num_skala +
-                                           Math.Min(SubProject.GetDouble("1520", 8) * num_skala, (zblstrangbr + 2 * k * (zblstrangbr + zblandabst) + randabst) *
+                                    wska = -Breite - SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 * num_skala +
+                                           Math.Min(SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) * num_skala, (zblstrangbr + 2 * k * (zblstrangbr + zblandabst) + randabst) *
                                                num_skala);
-                                    wek = -Breite - SubProject.GetDouble("1518", 8) / 2 * num_skala + (2 * k * (zblstrangbr + zblandabst) + randabst) *
+                                    wek = -Breite - SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 * num_skala + (2 * k * (zblstrangbr + zblandabst) + randabst) *
                                         num_skala;
                                     lstart = 400;
                                     MassketteVer(wska, wek, lstart, num_skala);
 
-                                    wska = -Breite - SubProject.GetDouble("1521", 8) / 2 * num_skala +
-                                           Math.Min(SubProject.GetDouble("1520", 8) * num_skala,
+                                    wska = -Breite - SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 * num_skala +
+                                           Math.Min(SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) * num_skala,
                                                ((2 * k + 1) * (zblstrangbr + zblandabst) + randabst) * num_skala);
-                                    wek = -Breite - SubProject.GetDouble("1518", 8) / 2 * num_skala +
+                                    wek = -Breite - SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 * num_skala +
                                         (zblstrangbr + 2 * k * (zblstrangbr + zblandabst) + randabst) * num_skala;
                                     lstart = 300;
                                     MassketteVer(wska, wek, lstart, num_skala);
@@ -243,9 +245,9 @@ namespace Solmelix.VS
                                 // edge. Here the last strand's index uses -0.499999 instead of
                                 // -1.499999 because zblstrangbr is subtracted inside the
                                 // numerator.
-                                wska = -Breite + SubProject.GetDouble("1518", 8) / 2 * num_skala;
-                                wek = -Breite - (SubProject.GetDouble("1517", 8) / 2 - randabst -
-                                                   zblstrangbr - Math.Round((SubProject.GetDouble("1519", 8) -
+                                wska = -Breite + SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 * num_skala;
+                                wek = -Breite - (SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 - randabst -
+                                                   zblstrangbr - Math.Round((SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) -
                                                                             randmin -
                                                                             randabst - zblstrangbr) / (zblstrangbr + zblandabst) - 0.499999, 0) *
                                                    (zblstrangbr + zblandabst)) *
@@ -329,7 +331,7 @@ namespace Solmelix.VS
                         }
 
                         MassketteVer(-wska, -wek, lstart, num_skala);
-                        switch (SubProject.GetInt32("esdrahtnr", 2))
+                        switch (SubProject.GetInt32(Xlt.T_Aenderungsart, 2))
                         {
                             case (int)VsDefinitions.OkKl.Ok1140:
                             case (int)VsDefinitions.OkKl.Ok1445:
@@ -404,23 +406,23 @@ namespace Solmelix.VS
                 case 3:
                     // Case 3 is measured from the upper edge downward, with all vertical values
                     // negated.
-                    wska = Breite - SubProject.GetDouble("1507", 2.5) / 2 * num_skala;
-                    wek = Breite + SubProject.GetDouble("1508", 2.5) / 2 * num_skala;
+                    wska = Breite - SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) / 2 * num_skala;
+                    wek = Breite + SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) / 2 * num_skala;
                     lstart = 200;
                     MassketteVer(-wska, -wek, lstart, num_skala);
 
                     lstart = 400;
-                    switch (SubProject.GetInt32("esdrahtnr", 2))
+                    switch (SubProject.GetInt32(Xlt.T_Aenderungsart, 2))
                     {
                         case (int)VsDefinitions.OkKl.Ok1140:
                         case (int)VsDefinitions.OkKl.Ok1445:
                             {
-                                for (int k = 0; k <= Math.Round((SubProject.GetDouble("1512", 2.5) - zblstrangbr / 2) / zblstrangbr,
+                                for (int k = 0; k <= Math.Round((SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) - zblstrangbr / 2) / zblstrangbr,
                                          0); k++)
                                 {
-                                    wska = Breite + SubProject.GetDouble("1509", 2.5) / 2 * num_skala -
-                                           Math.Min(SubProject.GetDouble("1510", 2.5) * num_skala, (k + 1) * zblstrangbr * num_skala);
-                                    wek = Breite + SubProject.GetDouble("1511", 2.5) / 2 * num_skala - k * zblstrangbr * num_skala;
+                                    wska = Breite + SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) / 2 * num_skala -
+                                           Math.Min(SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) * num_skala, (k + 1) * zblstrangbr * num_skala);
+                                    wek = Breite + SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) / 2 * num_skala - k * zblstrangbr * num_skala;
                                     MassketteVer(-wska, -wek, lstart, num_skala);
                                 }
 
@@ -432,38 +434,38 @@ namespace Solmelix.VS
                         case (int)VsDefinitions.OkKl.MkB:
                         case (int)VsDefinitions.OkKl.Mk138:
                             {
-                                wska = Breite + SubProject.GetDouble("1511", 2.5) / 2 * num_skala - randabst * num_skala;
-                                wek = Breite + SubProject.GetDouble("1512", 2.5) / 2 * num_skala;
+                                wska = Breite + SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) / 2 * num_skala - randabst * num_skala;
+                                wek = Breite + SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) / 2 * num_skala;
                                 MassketteVer(-wska, -wek, lstart, num_skala);
 
                                 for (int k = 0; k <= Math.Round(
-                                         (SubProject.GetDouble("1514", 2.5) - randmin - randabst + zblandabst) /
+                                         (SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) - randmin - randabst + zblandabst) /
                                          (zblstrangbr + zblandabst) - 1.499999, 0); k++)
                                 {
-                                    wek = Breite + (SubProject.GetDouble("1513", 2.5) / 2 -
+                                    wek = Breite + (SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) / 2 -
                                         randabst - k * (zblstrangbr + zblandabst) - zblstrangbr) * num_skala;
-                                    wska = Breite + (SubProject.GetDouble("1513", 2.5) / 2 -
+                                    wska = Breite + (SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) / 2 -
                                         randabst - k * (zblstrangbr + zblandabst)) * num_skala;
                                     // lstart + 10 offsets the strand chains slightly from the gap
                                     // chains, which share the same base offset.
                                     MassketteVer(-wek, -wska, lstart + 10, num_skala);
 
                                     if (k == Math.Round(
-                                            (SubProject.GetDouble("1514", 2.5) - randmin - randabst + zblandabst) /
+                                            (SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) - randmin - randabst + zblandabst) /
                                             (zblstrangbr + zblandabst) - 1.499999, 0))
                                     {
                                         // The last gap extends to the lower edge ("1511"),
                                         // mirroring the final-strand handling in case 0.
-                                        wska = Breite - SubProject.GetDouble("1511", 2.5) / 2 * num_skala;
+                                        wska = Breite - SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) / 2 * num_skala;
                                     }
                                     else
                                     {
-                                        wska = Breite + SubProject.GetDouble("1509", 2.5) / 2 * num_skala -
+                                        wska = Breite + SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) / 2 * num_skala -
                                                (randabst + (k + 1) * (zblstrangbr + zblandabst)) *
                                                num_skala;
                                     }
 
-                                    wek = Breite + (SubProject.GetDouble("1509", 2.5) / 2 -
+                                    wek = Breite + (SubProject.GetDouble("GRUP1201_TrlaEH", 2.5) / 2 -
                                                       randabst - k * (zblstrangbr + zblandabst) - zblstrangbr) *
                                         num_skala;
                                     MassketteVer(-wska, -wek, lstart, num_skala);

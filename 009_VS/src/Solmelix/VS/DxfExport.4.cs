@@ -21,7 +21,7 @@ namespace Solmelix.VS
             // Horizontal step between stone symbols in the guide-line modes. Any wall-type value
             // not listed below keeps the 1.18 default.
             double WIntervallHoriz = 1.18;
-            int WAusmaß = SubProject.GetInt32("18_VS_03_Export_01_Lage_Verlegeplan/Wand/Typ/Plus-, Slim-Fuge", 2);
+            int WAusmaß = SubProject.GetInt32(Xlt.T_Aenderungsart, 2);
             // Values 1 and 2 share the 1.18 step and 4 and 6 share 0.18. A new type needs its own
             // case here, or it silently draws at 1.18 spacing.
             switch (WAusmaß)
@@ -42,7 +42,7 @@ namespace Solmelix.VS
                     break;
             }
 
-            int Wrcht = SubProject.GetInt32("18_VS_03_Export_01_Lage_Verlegeplan/Wand/Format/Typ", 0);
+            int Wrcht = SubProject.GetInt32("GRUP1201_EsTra", 0);
             // Only wall format 0 to 3 are valid. Any other value throws before anything is drawn,
             // so a bad setting aborts the whole export.
             switch (Wrcht)
@@ -54,11 +54,11 @@ namespace Solmelix.VS
                     // they must be set first.
                     for (int k = 0; k <= 3; k++)
                     {
-                        PLNeu.zlok_Fuge[k] = SubProject.GetDouble("18_VS_03_Export_01_Lage_Verlegeplan/Wand/Format/Höhe", 3.5) / 2;
+                        PLNeu.zlok_Fuge[k] = SubProject.GetDouble("GRUP1201_FugenEH", 3.5) / 2;
                     }
                     for (int k = 4; k <= 7; k++)
                     {
-                        PLNeu.zlok_Fuge[k] = -SubProject.GetDouble("18_VS_03_Export_01_Lage_Verlegeplan/Wand/Format/Höhe", 3.5) / 2;
+                        PLNeu.zlok_Fuge[k] = -SubProject.GetDouble("GRUP1201_FugenEH", 3.5) / 2;
                     }
                     Wand1Ko(PLNeu);
                     Wand1Zeichnen(dPKn, PlabAusrichtung, PLZ, PLNeu);
@@ -98,7 +98,7 @@ namespace Solmelix.VS
                 double[] dKonturB1 = new double[8];
                 double[] dKonturB2 = new double[8];
 
-                Hli = SubProject.GetInt32("18_VS_03_Export_01_Plan_FBest_Format_Verband", 2);
+                Hli = SubProject.GetInt32(Xlt.T_Aenderungsart, 2);
                 switch (Hli)
                 {
                     case 1:
@@ -359,7 +359,7 @@ namespace Solmelix.VS
             double dInfManRand = 0;
             double dAbstand = 0;
             double dSteinBreite = 0;
-            Hli = SubProject.GetInt32("18_VS_03_Export_01_Plan_FBest_Format_Verband", 2);
+            Hli = SubProject.GetInt32(Xlt.T_Aenderungsart, 2);
             switch (Hli)
             {
                 case 3:

@@ -177,14 +177,17 @@ namespace Solmelix.VS
 
 	public static class VsDefinitions
 	{
-		/// <summary>Strand types of the section dimensions (key "esdrahtnr", default 2).</summary>
+		/// <summary>
+		/// Strand types of the section dimensions: the connector the ribbon's system buttons store
+		/// (Xlt.T_Aenderungsart: 1 BZ, 2 ISI, 3 Plus, 4 Slim, 5 Box, 6 Slim plan, default 2).
+		/// </summary>
 		public enum OkKl
 		{
-			Ok1140 = 0,
-			Ok1445 = 1,
-			Ok1993 = 2,
-			Ok138 = 3,
-			Mk138 = 4,
+			Ok1140 = 1,
+			Ok1445 = 2,
+			Ok1993 = 3,
+			Ok138 = 4,
+			Mk138 = 6,
 			MkB = 5,
 		}
 	}

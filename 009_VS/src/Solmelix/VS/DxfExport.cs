@@ -76,7 +76,7 @@ namespace Solmelix.VS
             // Plate sizes are scaled by 500 drawing units per stored unit, with a margin added.
             // For example, a reserved area of 3.5 in view 0 gives sizeX = 1750 + 1000 = 2750, and
             // the cube offset is then 2750 - 800 = 1950.
-            int viewType = SubProject.GetInt32("VS_Typ1", 0);
+            int viewType = SubProject.GetInt32("GRUP1201_EsTra", 0);
             switch (viewType)
             {
                     case 0:
@@ -139,7 +139,7 @@ namespace Solmelix.VS
             // calls must run before that buffer is copied below.
             Mass1993(1000.0, aktProjekt, 0, rectOffsetY);
             // The isometric view also moves the cube by -1000 on the horizontal axis.
-            if (SubProject.GetInt32("VS_Typ1", 0) == 3)
+            if (SubProject.GetInt32("GRUP1201_EsTra", 0) == 3)
             {
                 ExportSideView(1000.0, aktProjekt, -1000, cubeOffsetY);
             }

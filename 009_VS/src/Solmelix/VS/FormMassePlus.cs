@@ -175,7 +175,12 @@ namespace Solmelix.VS
         private void tspTextBoxRand_TextChanged(object sender, EventArgs e)
         {
             // get user input
-            SubProject.SetValue(Idents.RandPlusText, tspTextBoxRand.Text);
+            double DoubleValue;
+            if (Double.TryParse(tspTextBoxRand.Text, out DoubleValue))
+            {
+                // Stored as a number like the spacing below; text that does not parse is not stored.
+                SubProject.SetValue(Idents.RandPlusText, DoubleValue);
+            }
         }
 
         private void rbnAnfanghaftmetallRand_CheckedChanged(object sender, EventArgs e)
@@ -185,7 +190,7 @@ namespace Solmelix.VS
             {
                 SubProject.SetValue(Idents.RandPlusMode, Idents.RandPlusModeAh);
                 // Choosing the preset also writes the lower limit InfManRandPlus as the edge
-                // value, so the range check below passes for it.
+                // value.
                 SubProject.SetValue(Idents.RandPlus, Grenzen.InfManRandPlus);
             }
         }
@@ -332,7 +337,7 @@ namespace Solmelix.VS
                 dxErrorProvider.ClearErrors();
 
                 // Prüfung Rand Grenzwerte
-                double DoubleValue = SubProject.GetDouble(Idents.RandPlus, 0.15);
+                double DoubleValue = _VSProjekt.RandPlus;
                 if (DoubleValue > Grenzen.SupManRandPlus)
                 {
                     _VSProjekt.EingabenBoxOk = false;                    
@@ -352,7 +357,7 @@ namespace Solmelix.VS
                 }
 
                 // Prüfung Abstand Grenzwerte
-                DoubleValue = SubProject.GetDouble(Idents.AbstandPlus, 0.12);
+                DoubleValue = _VSProjekt.AbstandPlus;
                 if (DoubleValue > Grenzen.SupManAbstandPlus)
                 {
                     _VSProjekt.EingabenBoxOk = false;                    

@@ -149,20 +149,25 @@ namespace Solmelix.VS
 				this.radioSchraegSlimStandard.Checked = true;
 				// Typing into the field selects its option first. Setting Checked also fires that
 				// radio's CheckedChanged handler.
-				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47208), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47232));
+				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47582), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47626));
 			}
 		}
 
 		private void editSchraegSlimGroesser_EditValueChanged(object sender, EventArgs e)
 		{
-			this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47242), this.editSchraegSlimGroesser.Text);
+			double value;
+			// Stored as typed, like the spacing below; text that does not parse is not stored.
+			if (double.TryParse(this.editSchraegSlimGroesser.Text, out value))
+			{
+				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47242), value);
+			}
 		}
 
 		private void radioSchraegSlimGroesser_CheckedChanged(object sender, EventArgs e)
 		{
 			if (this.radioSchraegSlimGroesser.Checked)
 			{
-				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47262), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47286));
+				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47582), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47616));
 				// Choosing this option also writes the lower limit InfManRandSlim into the
 				// sub-project.
 				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47296), Grenzen.InfManRandSlim);
@@ -173,7 +178,7 @@ namespace Solmelix.VS
 		{
 			if (this.radioSchraegSlimStandard.Checked)
 			{
-				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47316), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47340));
+				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47582), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47626));
 			}
 		}
 
@@ -182,7 +187,7 @@ namespace Solmelix.VS
 			if (!this.radioExtendSlimVPlane.Checked)
 			{
 				this.radioExtendSlimVPlane.Checked = true;
-				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47350), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47380));
+				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47636), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47686));
 			}
 		}
 
@@ -192,8 +197,8 @@ namespace Solmelix.VS
 			// Text that does not parse leaves the stored value untouched.
 			if (double.TryParse(this.editAbstandSlim.Text, out value))
 			{
-				// The field shows the value scaled by 100: typing 12 stores 0.12.
-				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47390), value / 100.0);
+				// Stored as typed (12 for 0.12 m), as LoadValues reads it; ApplyValues scales it.
+				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47390), value);
 			}
 		}
 
@@ -201,7 +206,7 @@ namespace Solmelix.VS
 		{
 			if (this.radioExtendSlimVPlus.Checked)
 			{
-				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47416), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47446));
+				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47636), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47676));
 			}
 		}
 
@@ -209,7 +214,7 @@ namespace Solmelix.VS
 		{
 			if (this.radioExtendSlimVPlane.Checked)
 			{
-				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47456), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47486));
+				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47636), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47686));
 			}
 		}
 
@@ -217,7 +222,7 @@ namespace Solmelix.VS
 		{
 			if (this.radioExtendSlimVNotInvolved.Checked)
 			{
-				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47496), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47526));
+				this.SubProject.SetValue(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47636), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47696));
 			}
 		}
 
@@ -225,8 +230,8 @@ namespace Solmelix.VS
 		{
 			// A missing value loads as 15 in the field. ApplyValues divides this by 100 to get
 			// 0.15, which matches the fixed value used in ApplyValues.
-			this.editSchraegSlimGroesser.Text = this.SubProject.GetDouble(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47536), 15.0).ToString();
-			this.editAbstandSlim.Text = this.SubProject.GetDouble(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47556), 12.0).ToString();
+			this.editSchraegSlimGroesser.Text = this.SubProject.GetDouble(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47242), 15.0).ToString();
+			this.editAbstandSlim.Text = this.SubProject.GetDouble(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47390), 12.0).ToString();
 			string @string = this.SubProject.GetString(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47582), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47606));
 			if (!(@string == rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47616)))
 			{

@@ -172,10 +172,11 @@ namespace Solmelix.VS
 					abstand = ElementAbstandBzIsi;
 					break;
 				case 3:
+					// As the Plus dialog stores them: typed in cm, or the minimum while its first option is chosen.
 					if (VSProjekt.RandPlus <= 0.0)
-						VSProjekt.RandPlus = SubProject.GetDouble(Idents.RandPlus, VSProjekt.MinRandPlus);
+						VSProjekt.RandPlus = SubProject.GetString(Idents.RandPlusMode, Idents.RandPlusModeAh) == Idents.RandPlusModeAh ? VSProjekt.MinRandPlus : SubProject.GetDouble(Idents.RandPlusText, 15.0) / 100;
 					if (VSProjekt.AbstandPlus <= 0.0)
-						VSProjekt.AbstandPlus = SubProject.GetDouble(Idents.AbstandPlus, VSProjekt.MinAbstandPlus);
+						VSProjekt.AbstandPlus = SubProject.GetString(Idents.AbstandPlusMode, Idents.AbstandPlusModeAh) == Idents.AbstandPlusModeAh ? VSProjekt.MinAbstandPlus : SubProject.GetDouble(Idents.AbstandPlusText, 12.0) / 100;
 					rand = VSProjekt.RandPlus;
 					abstand = VSProjekt.AbstandPlus;
 					break;

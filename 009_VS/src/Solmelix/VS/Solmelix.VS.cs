@@ -21,9 +21,10 @@ namespace Solmelix.VS
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LoadSubProject()
 		{
-			// OfferActive is 0..3, matching the order OfferButton_ItemClick writes: barButtonItemWallType1=0,
+			// GRUP1201_EsTra, the joint system the screen's checks and the calculation read, is 0..3,
+			// matching the order OfferButton_ItemClick writes: barButtonItemWallType1=0,
 			// barButtonItemWallType2=1, barButtonItemWallType3=2, barButtonItemWallType4=3. Both places must change together.
-			switch (SubProject.GetInt32("OfferActive", 0))
+			switch (SubProject.GetInt32("GRUP1201_EsTra", 0))
 			{
 				case 0:
 					barButtonItemWallType1.Down = true;
@@ -272,25 +273,25 @@ namespace Solmelix.VS
 			{
 				barSubItemWallType.LargeGlyph = barButtonItemWallType1.LargeGlyph;
 				barSubItemWallType.Caption = barButtonItemWallType1.Caption;
-				SubProject.SetValue("OfferActive", 0);
+				SubProject.SetValue("GRUP1201_EsTra", 0);
 			}
 			else if (barButtonItemWallType2.Down)
 			{
 				barSubItemWallType.LargeGlyph = barButtonItemWallType2.LargeGlyph;
 				barSubItemWallType.Caption = barButtonItemWallType2.Caption;
-				SubProject.SetValue("OfferActive", 1);
+				SubProject.SetValue("GRUP1201_EsTra", 1);
 			}
 			else if (barButtonItemWallType3.Down)
 			{
 				barSubItemWallType.LargeGlyph = barButtonItemWallType3.LargeGlyph;
 				barSubItemWallType.Caption = barButtonItemWallType3.Caption;
-				SubProject.SetValue("OfferActive", 2);
+				SubProject.SetValue("GRUP1201_EsTra", 2);
 			}
 			else if (barButtonItemWallType4.Down)
 			{
 				barSubItemWallType.LargeGlyph = barButtonItemWallType4.LargeGlyph;
 				barSubItemWallType.Caption = barButtonItemWallType4.Caption;
-				SubProject.SetValue("OfferActive", 3);
+				SubProject.SetValue("GRUP1201_EsTra", 3);
 			}
 			else
 			{

@@ -8,8 +8,8 @@ namespace Solmelix.VS
 	{
 		/// <summary>Connector type as the ribbon's system buttons store it: 1 BZ, 2 ISI, 3 Plus, 4 Slim, 5 Box, 6 Slim (plan).</summary>
 		public const string T_Aenderungsart = "GraphicActive";
-		/// <summary>Design type, which the report reads as Typ: 0 to 3 name the mortar, 5 needs no calculation.</summary>
-		public const string T_Loesungstyp = "Typ";
+		/// <summary>Mortar as the ribbon's mortar buttons store it (StampActive): 0 and 1 plain and P, 2 and 3 the same with ISI.</summary>
+		public const string T_Loesungstyp = "StampActive";
 		public const string T_Stein_Brandschutztechnisch_relevant = Idents.BrandNachweis;
 
 		public const string T_Sorte_AN_Unterzug = "BZ";
@@ -26,6 +26,7 @@ namespace Solmelix.VS
 		public const string LegendResultTabSchub = "Schub < ";
 		public const string LegendResultTabDruckfLT2 = "Druck: keine Druckkraft";
 		public const string LegendResultTabDruckfLT3 = "Druck: Zug maßgebend";
+		public const string EingabeFehlt = "Eingabe fehlt";
 		public const string FensterI3 = "Fenster";
 		public const string Keller = "Keller";
 	}

@@ -26,37 +26,38 @@ namespace Solmelix.VS
                 this.VSProjekt.Sonder = false;
             }
 
-            // Randabstände und Abstand, slim, Plus, Box
+            // Randabstände und Abstand, slim, Plus, Box; without a stored value each keeps the
+            // one the dialogs set, so printing does not change the result.
             this.VSProjekt.RandPlus = 
                 SubProject.GetString("PlusTB1", "") == "InfMan"
                 ? Grenzen.InfManRandPlus
-                : SubProject.GetDouble("PlusTB1", 0.15);
+                : SubProject.GetDouble("PlusTB1", this.VSProjekt.RandPlus);
 
 
             this.VSProjekt.AbstandPlus =
                 SubProject.GetString("PlusTB2", "") == "InfMan"
                 ? Grenzen.InfManAbstandPlus
-                : SubProject.GetDouble("PlusTB2", 0.12);
+                : SubProject.GetDouble("PlusTB2", this.VSProjekt.AbstandPlus);
 
             this.VSProjekt.RandSlim =
                 SubProject.GetString("SlimTB1", "") == "InfMan"
                 ? Grenzen.InfManRandSlim
-                : SubProject.GetDouble("SlimTB1", 0.15);
+                : SubProject.GetDouble("SlimTB1", this.VSProjekt.RandSlim);
 
             this.VSProjekt.AbstandSlim =
                 SubProject.GetString("SlimTB2", "") == "InfMan"
                 ? Grenzen.InfManAbstandSlim
-                : SubProject.GetDouble("SlimTB2", 0.12);
+                : SubProject.GetDouble("SlimTB2", this.VSProjekt.AbstandSlim);
 
             this.VSProjekt.RandBox =
                 SubProject.GetString("BoxTB1", "") == "InfMan"
                 ? Grenzen.InfManRandBox
-                : SubProject.GetDouble("BoxTB1", 0.08);
+                : SubProject.GetDouble("BoxTB1", this.VSProjekt.RandBox);
 
             this.VSProjekt.AbstandBox =
                 SubProject.GetString("BoxTB2", "") == "InfMan"
                 ? Grenzen.InfManAbstandBox
-                : SubProject.GetDouble("BoxTB2", 0.16);
+                : SubProject.GetDouble("BoxTB2", this.VSProjekt.AbstandBox);
 
             // Abstand InfMan
             //Plus

@@ -981,6 +981,13 @@ namespace Solmelix.VS
 					errorProvider.SetError(feld, translateText105);
 				}
 			}
+			// A field without a number is flagged like a value out of its limits.
+			foreach (var feld in leereFelder)
+			{
+				VSProjekt.EingabenOk = false;
+				VSProjekt.HintStatusEingaben += "\r\n" + Xlt.EingabeFehlt;
+				errorProvider.SetError(feld, Xlt.EingabeFehlt);
+			}
 			// EingabenBoxOk is not set here, so its value comes from elsewhere. Both flags must be
 			// true before the success text replaces the hint. Otherwise the hint keeps the
 			// collected error lines, or stays empty when only EingabenBoxOk is false.

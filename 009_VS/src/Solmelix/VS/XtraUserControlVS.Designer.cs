@@ -36,6 +36,7 @@ namespace Solmelix.VS
 				if (subProject == null)
 					return;
 				DeltaMVorbelegen();
+				leereFelder.Clear();
 				laden = true;
 				try
 				{
@@ -93,16 +94,26 @@ namespace Solmelix.VS
 		}
 
 		/// <summary>
-		/// Stores an input field under its key; text that does not parse leaves the value as it is.
+		/// Stores an input field under its key. Text that does not parse leaves the value as it is
+		/// and marks the field as missing input until it holds a number again.
 		/// </summary>
 		private void Speichern(Control feld, string schluessel)
 		{
 			double wert;
 			if (laden || SubProject == null)
 				return;
-			if (double.TryParse(feld.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out wert))
+			bool zahl = double.TryParse(feld.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out wert);
+			if (zahl ? leereFelder.Remove(feld) : leereFelder.Add(feld))
+			{
+				EingabenPruefen();
+				CalculationChanged?.Invoke(this, EventArgs.Empty);
+			}
+			if (zahl)
 				SubProject.SetValue(schluessel, wert);
 		}
+
+		/// <summary>Input fields whose text is no number; the input check flags each of them.</summary>
+		private readonly System.Collections.Generic.HashSet<Control> leereFelder = new System.Collections.Generic.HashSet<Control>();
 
 		private void WerteLaden()
 		{
