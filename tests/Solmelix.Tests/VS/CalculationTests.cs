@@ -1,4 +1,6 @@
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using Solmelix;
 using Solmelix.Base;
 using Solmelix.VS;
@@ -34,8 +36,9 @@ namespace Tests.VS
     }
 
     /// <summary>
-    /// The crane joint shares the line load along the 15 m wall and the single load over its
-    /// 6 joints of 8 m: (1.35 * 0 + 1.5 * 0) * 15 + 1.5 * 20 = 30 kN on 48 m gives 0.625 kN/m.
+    /// The ribbon's second wall type chooses the crane joint, which shares the line load along
+    /// the 15 m wall and the single load over its 6 joints of 8 m:
+    /// (1.35 * 0 + 1.5 * 0) * 15 + 1.5 * 20 = 30 kN on 48 m gives 0.625 kN/m.
     /// </summary>
     [Fact]
     public void CraneJointSharesItsLoadsOverTheJoints()
@@ -43,7 +46,8 @@ namespace Tests.VS
       using (var window = Program.CreateMainWindow())
       {
         var modul = Open(window);
-        modul.SubProject.SetValue("GRUP1201_EsTra", 1);
+        var wallType2 = typeof(RibbonSystem).GetField("barButtonItemWallType2", BindingFlags.Instance | BindingFlags.NonPublic);
+        ((BarButtonItem)wallType2.GetValue(modul.RibbonSystem)).PerformClick();
         Assert.True(modul.VSProjekt.EingabenOk);
         Assert.Equal(0.625, modul.VSProjekt.vEd2_parallel, 6);
         Assert.Equal(0.625, modul.VSProjekt.E_par, 6);

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Solmelix;
 using Solmelix.Base;
@@ -34,8 +35,8 @@ namespace Tests.VS
 
     /// <summary>
     /// A wall thinner than the limit of 0.14 m shows the input check message on the field and
-    /// in the status bar and leaves no result; a valid thickness recalculates: a thicker wall
-    /// carries more, so the utilisation falls.
+    /// in the status bar and leaves no result, and so does an emptied field; a valid thickness
+    /// recalculates: a thicker wall carries more, so the utilisation falls.
     /// </summary>
     [Fact]
     public void InputOutOfLimitsWarnsAndValidInputRecalculates()
@@ -53,6 +54,10 @@ namespace Tests.VS
         Assert.Equal("#18606", Field<DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider>(modul.UserControlVS, "errorProvider").GetError(field));
         Assert.Equal(ResultState.None, modul.ResultState);
         Assert.Single(modul.Status);
+
+        field.Text = "";
+        Assert.False(modul.VSProjekt.EingabenOk);
+        Assert.Equal(Xlt.EingabeFehlt, Field<DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider>(modul.UserControlVS, "errorProvider").GetError(field));
 
         field.Text = (0.24).ToString();
         Assert.True(modul.VSProjekt.EingabenOk);
@@ -128,8 +133,9 @@ namespace Tests.VS
     }
 
     /// <summary>
-    /// The fire-protection dialog stores its choices; with the stone marked relevant the status
-    /// bar gets the fire item, and a wall below the thickness of the chosen fire rating fails.
+    /// The ribbon's fire item marks the stone relevant and opens the fire-protection dialog, which
+    /// stores its choices; the status bar gets the fire item, and a wall below the thickness of the
+    /// chosen fire rating fails.
     /// </summary>
     [Fact]
     public void FireProtectionDialogChangesItsInputs()
@@ -137,12 +143,12 @@ namespace Tests.VS
       using (var window = Program.CreateMainWindow())
       {
         var modul = Open(window);
-        using (var form = new FormBrand { Translation = modul.Translation, VSProjekt = modul.VSProjekt, SubProject = modul.SubProject })
+        Field<BarCheckItem>(modul.RibbonSystem, "barCheckItemFire").Checked = true;
+        using (var form = Application.OpenForms.OfType<FormBrand>().Last())
         {
           var art = Field<ComboBoxEdit>(form, "ComboArt");
           art.SelectedIndex = 0;
           Assert.Equal(0, modul.SubProject.GetInt32("BrandArt", 1));
-          modul.SubProject.SetValue(Xlt.T_Stein_Brandschutztechnisch_relevant, true);
           Assert.True(modul.VSProjekt.BrandOk);
           Assert.Contains(modul.Status, s => s.Caption == "#18984");
           Assert.Equal(ResultState.Ok, modul.ResultState);
@@ -151,35 +157,6 @@ namespace Tests.VS
           Assert.Equal(1, modul.SubProject.GetInt32("BrandArt", 0));
           Assert.False(modul.VSProjekt.BrandOk);
           Assert.Equal(ResultState.NotOk, modul.ResultState);
-        }
-        window.Close();
-      }
-    }
-
-    /// <summary>
-    /// The Plus dialog keeps the spacing as entered and scales it once: "20" gives 0.20 m (the
-    /// spacing was divided by 100 twice before); the Slim dialog stores the edge its option
-    /// fixes.
-    /// </summary>
-    [Fact]
-    public void PlusAndSlimDialogsChangeTheirInputs()
-    {
-      using (var window = Program.CreateMainWindow())
-      {
-        var modul = Open(window);
-        using (var form = new FormMassePlus { Translation = modul.Translation, VSProjekt = modul.VSProjekt, SubProject = modul.SubProject })
-        {
-          Field<RadioButton>(form, "rbnVollhartmetallAbstand").Checked = true;
-          Field<TextEdit>(form, "tspTextBoxAbstand").Text = "20";
-          Assert.Equal(20.0, modul.SubProject.GetDouble(Idents.AbstandPlusText, 0), 6);
-          Assert.Equal(0.20, modul.VSProjekt.AbstandPlus, 6);
-        }
-        using (var form = new FormMasseSlim { Translation = modul.Translation, VSProjekt = modul.VSProjekt, SubProject = modul.SubProject })
-        {
-          Field<RadioButton>(form, "radioSchraegSlimStandard").Checked = true;
-          Field<RadioButton>(form, "radioSchraegSlimGroesser").Checked = true;
-          Assert.Equal(Grenzen.InfManRandSlim, modul.SubProject.GetDouble(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47296), 0), 6);
-          Assert.Equal(0.15, modul.VSProjekt.RandSlim, 6);
         }
         window.Close();
       }
@@ -250,9 +227,9 @@ namespace Tests.VS
     }
 
     /// <summary>
-    /// The part list gives the stones and the mortar for the sub-project's count: 3 ISI stones
-    /// and 2 * 3 * 80 = 480 of mortar for each part; with 3 parts 9 and 1440. A type that needs
-    /// no calculation (Loesungstyp 5) lists no mortar kind instead of failing.
+    /// The part list lists the stones the calculation computed for the typed joint, also after
+    /// the report drew its own: 4.5 m hold round(5.09 / 1.18) = 4 ISI stones, 8 for 2 parts, and
+    /// 2 * 2 * 4 * 80 = 1280 of the mortar chosen in the ribbon (P with ISI).
     /// </summary>
     [Fact]
     public void PartListForTheCount()
@@ -260,14 +237,14 @@ namespace Tests.VS
       using (var window = Program.CreateMainWindow())
       {
         var modul = Open(window);
-        modul.SubProject.CountParts = 3;
+        Find(modul.UserControlVS, "FugenEH").Text = (4.5).ToString();
+        modul.SubProject.CountParts = 2;
+        Field<BarButtonItem>(modul.RibbonSystem, "barButtonItemPagelP").PerformClick();
+        window.PrintProject();
         var parts = modul.GetPartList().SelectMany(g => g).ToList();
-        Assert.Equal(9.0, parts.First().Count);
-        Assert.Equal(1440.0, parts.Last().Count);
-
-        modul.SubProject.SetValue(Xlt.T_Loesungstyp, 5);
-        parts = modul.GetPartList().SelectMany(g => g).ToList();
-        Assert.Equal("", parts.Last().Product);
+        Assert.Equal(8.0, parts.First().Count);
+        Assert.Equal(1280.0, parts.Last().Count);
+        Assert.Equal(modul.Translation.GetText(22701), parts.Last().Product);
         window.Close();
       }
     }

@@ -62,7 +62,7 @@ namespace Tests.VS
         Assert.Equal(6.0, modul.GetPartList().First().First().Count);
 
         Field<BarButtonItem>(ribbon, "barButtonItemWallType3").PerformClick();
-        Assert.Equal(2, modul.SubProject.GetInt32("OfferActive", 0));
+        Assert.Equal(2, modul.SubProject.GetInt32("GRUP1201_EsTra", 0));
         Assert.False(Field<BarButtonItem>(ribbon, "barButtonItemWallType1").Down);
         window.Close();
       }
