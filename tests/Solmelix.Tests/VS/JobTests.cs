@@ -227,6 +227,35 @@ namespace Tests.VS
     }
 
     /// <summary>
+    /// The drawing and the DXF follow the screen: a 4.5 m joint in a 0.24 m wall is drawn 4.5 m
+    /// long and 0.24 m thick, and the DXF dimensions it as 450 cm with the 118 cm ISI elements of
+    /// the default system instead of the strands of another one.
+    /// </summary>
+    [Fact]
+    public void DrawingAndDxfFollowTheScreen()
+    {
+      using (var window = Program.CreateMainWindow())
+      {
+        var modul = Open(window);
+        Find(modul.UserControlVS, "FugenEH").Text = (4.5).ToString();
+        Find(modul.UserControlVS, "TrW1Breit").Text = (0.24).ToString();
+        Assert.Equal(2.25, modul.VSProjekt.Z1Wand[2], 6);
+        Assert.Equal(0.12, modul.VSProjekt.Y1Wand[5], 6);
+
+        var file = Path.Combine(Path.GetTempPath(), "vs-export-screen.dxf");
+        modul.VSProjekt.Masskette = true;
+        modul.ExportDxf(file);
+        var lines = File.ReadAllLines(file);
+        File.Delete(file);
+        var texts = Enumerable.Range(0, lines.Length / 2).Where(i => lines[2 * i].Trim() == "1").Select(i => lines[2 * i + 1]).ToList();
+        Assert.Contains("450", texts);
+        Assert.Contains("118", texts);
+        Assert.DoesNotContain("22", texts);
+        window.Close();
+      }
+    }
+
+    /// <summary>
     /// The part list lists the stones the calculation computed for the typed joint, also after
     /// the report drew its own: 4.5 m hold round(5.09 / 1.18) = 4 ISI stones, 8 for 2 parts, and
     /// 2 * 2 * 4 * 80 = 1280 of the mortar chosen in the ribbon (P with ISI).
