@@ -32,7 +32,10 @@ namespace Tests.VS
       form.Controls.Find(form is FormMassePlus ? "btnClose" : "buttonOK", true).Single().Focus();
     }
 
-    /// <summary>Typed in the Slim dialog, 30 and 40 come back when it is opened again and give 0.30 and 0.40 m.</summary>
+    /// <summary>
+    /// Typed in the Slim dialog, 30 and 40 are calculated at once (8 connectors on 3.5 m), come
+    /// back when it is opened again and give 0.30 and 0.40 m.
+    /// </summary>
     [Fact]
     public void SlimDialogKeepsWhatIsTyped()
     {
@@ -44,6 +47,7 @@ namespace Tests.VS
           Field<RadioButton>(form, "radioExtendSlimVPlane").Checked = true;
           Type(form, "editSchraegSlimGroesser", "30");
           Type(form, "editAbstandSlim", "40");
+          Assert.Equal(8, modul.VSProjekt.AnzSlim);
         }
         using (var form = Open<FormMasseSlim>(modul, "barButtonItemSlim"))
         {

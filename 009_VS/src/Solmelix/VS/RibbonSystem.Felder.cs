@@ -116,6 +116,7 @@ namespace Solmelix.VS
 		private void PrepareGraphicFour(object sender, EventArgs e)
 		{
 			var form = new FormMasseSlim { Translation = Translation, VSProjekt = VSProjekt, SubProject = SubProject };
+			form.CalculationChanged += (s, a) => RaiseCalculationChangedEvent();
 			form.Show();
 		}
 
