@@ -67,7 +67,8 @@ namespace Solmelix.Base
     public double GetDouble(string key, double defaultValue)
     {
       var value = GetObject(key);
-      return value == null ? defaultValue : Convert.ToDouble(value, CultureInfo.InvariantCulture);
+      // An editor's text takes '.' or ',' as its decimal separator (NumericTools' masks).
+      return value == null ? defaultValue : value is string text ? NumericTools.EditValueToDouble(text) : Convert.ToDouble(value, CultureInfo.InvariantCulture);
     }
 
     public double GetDouble(long key, double defaultValue) => GetDouble(Key(key), defaultValue);
@@ -75,7 +76,7 @@ namespace Solmelix.Base
     public int GetInt32(string key, int defaultValue)
     {
       var value = GetObject(key);
-      return value == null ? defaultValue : Convert.ToInt32(value, CultureInfo.InvariantCulture);
+      return value == null ? defaultValue : value is string text ? Convert.ToInt32(NumericTools.EditValueToDouble(text)) : Convert.ToInt32(value, CultureInfo.InvariantCulture);
     }
 
     public int GetInt32(long key, int defaultValue) => GetInt32(Key(key), defaultValue);

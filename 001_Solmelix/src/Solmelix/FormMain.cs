@@ -55,7 +55,7 @@ namespace Solmelix
       Load += (s, e) => _split.SplitterDistance = 300;
       AddGroup("Datei", Command("Neu", NewProject), Command("Öffnen", OpenProject), Command("Speichern", () => SaveProject(false)), Command("Speichern unter", () => SaveProject(true)));
       AddGroup("Projekt", Command("Kundendaten", ShowCustomer));
-      var inspection = new BarCheckItem { Caption = "Inspection" };
+      var inspection = new BarCheckItem { Caption = "Inspektion drucken" };
       inspection.CheckedChanged += (s, e) => SetInspection(inspection.Checked);
       AddGroup("Drucken", Command("Vorschau Auswahl", () => PrintSelected()?.ShowPreview()), Command("Vorschau Projekt", () => PrintProject().ShowPreview()), inspection);
       AddGroup("Auswahl", Command("Ergebnis", () => _modules.Selected?.ShowResult()), Command("Projektdaten", () => _modules.Selected?.ShowProjectData()), Command("DXF exportieren", ExportDxf));

@@ -317,7 +317,7 @@ namespace Tests.ProjectTree
         new SubProject(window.Project, ProjectType.DB682) { Position = "A1" };
         var a2 = new SubProject(window.Project, ProjectType.DB682) { Position = "A2" };
         var d = new Solmelix.DB682.Geometrie.PersistDesignData(a2);
-        d.Loads.Ng = 45;
+        d.Loads.Ng = 60;
         d.ConcreteClass = Solmelix.DB682.ConcreteClass.C20_25;
         ReportTitleSuite report = null;
         Assert.Contains("A2", MessageBoxes.Shown(() => report = window.PrintProject()).Single());
@@ -357,9 +357,9 @@ namespace Tests.ProjectTree
       {
         window.Project.SelectedSubProject = new SubProject(window.Project, ProjectType.DB682);
         var without = window.PrintSelected().PrintedLines.Count();
-        ((BarCheckItem)Command(window, "Inspection")).Checked = true;
+        ((BarCheckItem)Command(window, "Inspektion drucken")).Checked = true;
         Assert.True(window.PrintSelected().PrintedLines.Count() > without);
-        ((BarCheckItem)Command(window, "Inspection")).Checked = false;
+        ((BarCheckItem)Command(window, "Inspektion drucken")).Checked = false;
         Assert.Equal(without, window.PrintSelected().PrintedLines.Count());
         window.Close();
       }

@@ -132,7 +132,7 @@ namespace Tests.STA
     /// <summary>
     /// The ribbon's concrete box lists the classes by their names; a class chosen in it goes into
     /// the sub-project and the final resistance follows (147 kN for C25/30, 132 kN for C20/25). The
-    /// registration box is a check box whose click stores a bool; a load box takes only a number.
+    /// registration box is a check box whose click stores a bool; a load box takes only a number, with '.' or ','.
     /// </summary>
     [Fact]
     public void RibbonBoxesTakeTheChoice()
@@ -157,7 +157,9 @@ namespace Tests.STA
           typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(live, new object[] { System.EventArgs.Empty });
         }
         Assert.Equal("5.0", live.Text);
-        Assert.Equal(5.0, new DesignData(sub).Verkehrslast);
+        live.Text = "2,5";
+        typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(live, new object[] { System.EventArgs.Empty });
+        Assert.Equal(2.5, new DesignData(sub).Verkehrslast);
       });
     }
 

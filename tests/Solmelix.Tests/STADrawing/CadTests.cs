@@ -179,7 +179,9 @@ namespace Tests.STADrawing
       {
         new PersistDesignData(sub).StegbreiteUnten = 15;
         modul.ResultTyp = ResultTyp.Vorbemerkungen;
-        Assert.NotEmpty(((DevExpress.XtraReports.UI.XtraReport)window.PrintSelected()).PrintedLines);
+        var report = modul.Report;
+        report.CreateDocument();
+        Assert.NotEmpty(((DevExpress.XtraReports.UI.XtraReport)report).PrintedLines);
       });
       Assert.Empty(texts);
     }

@@ -105,7 +105,7 @@ namespace Tests.VS
           Type(form, "tspTextBoxAbstand", "50");
         }
         Assert.Equal(ResultState.NotOk, modul.ResultState);
-        window.PrintSelected();
+        modul.Report.CreateDocument();
         Assert.Equal(0.50, modul.VSProjekt.AbstandPlus, 6);
         Assert.Equal(ResultState.NotOk, modul.ResultState);
       });
