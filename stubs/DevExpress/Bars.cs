@@ -45,6 +45,11 @@ namespace DevExpress.XtraBars
         private bool _enabled = true;
         private BarItemVisibility _visibility;
         protected readonly List<Control> Views = new List<Control>();
+        // ShowAlways: under Mono a tooltip shows only where the container has an active control,
+        // which the ribbon's often has not.
+        private static readonly ToolTip Tips = new ToolTip { ShowAlways = true };
+        private string _hint;
+        private SuperToolTip _superTip;
 
         public event ItemClickEventHandler ItemClick;
 
@@ -53,8 +58,8 @@ namespace DevExpress.XtraBars
         public BarItemVisibility Visibility { get { return _visibility; } set { _visibility = value; Refresh(); } }
         public string Name { get; set; }
         public int Id { get; set; }
-        public string Hint { get; set; }
-        public SuperToolTip SuperTip { get; set; }
+        public string Hint { get { return _hint; } set { _hint = value; foreach (var v in Views) ShowTip(v); } }
+        public SuperToolTip SuperTip { get { return _superTip; } set { _superTip = value; foreach (var v in Views) ShowTip(v); } }
         public int ImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
         public Image Glyph { get; set; }
@@ -73,7 +78,17 @@ namespace DevExpress.XtraBars
             Views.Add(view);
             view.Disposed += (s, e) => Views.Remove(view);
             RefreshView(view);
+            ShowTip(view);
             return view;
+        }
+
+        /// <summary>The super tip, else the hint, is the tooltip of the item's control and of its caption and value.</summary>
+        private void ShowTip(Control view)
+        {
+            var text = SuperTip != null ? SuperTip.ToString() : Hint;
+            Tips.SetToolTip(view, text);
+            foreach (var name in new[] { "caption", "value" })
+                if (view.Controls[name] != null) Tips.SetToolTip(view.Controls[name], text);
         }
 
         protected virtual Control CreateControl()

@@ -172,6 +172,9 @@ namespace DevExpress.XtraTreeList
             Nodes = new TreeListNodes(this, null);
             Controls.Add(View);
             View.AfterSelect += (s, e) => Focus(e.Node?.Tag as TreeListNode);
+            // A click on the node that already has the focus raises FocusedNodeChanged too, so a
+            // listener can take that node again.
+            View.NodeMouseClick += (s, e) => { if (e.Node.Tag == _focused && _focused != null) FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(_focused, _focused)); };
         }
 
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;

@@ -129,12 +129,18 @@ namespace Solmelix
 
     /// <summary>
     /// Writes the selected sub-project's drawing to a DXF file the user names; a module that
-    /// draws none (it does not override ExportDxf) asks for no file.
+    /// draws none (it does not override ExportDxf) asks for no file, and one whose result is not
+    /// valid is refused with the message printing gives.
     /// </summary>
     private void ExportDxf()
     {
       var modul = _modules.Selected;
       if (modul == null || modul.GetType().GetMethod(nameof(Modul.ExportDxf)).DeclaringType == typeof(Modul)) return;
+      if (modul.ResultState != ResultState.Valid)
+      {
+        ShowLeftOut(new[] { Project.SelectedSubProject });
+        return;
+      }
       using (var dialog = new SaveFileDialog { Filter = "DXF (*.dxf)|*.dxf", DefaultExt = "dxf" })
         if (dialog.ShowDialog(this) == DialogResult.OK) modul.ExportDxf(dialog.FileName);
     }

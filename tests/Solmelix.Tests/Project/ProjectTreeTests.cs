@@ -332,6 +332,47 @@ namespace Tests.ProjectTree
       }
     }
 
+    /// <summary>A click on the tree's focused node, as the user makes it.</summary>
+    private static void ClickFocusedNode(FormMain window)
+    {
+      var view = Tree(window).Controls.OfType<System.Windows.Forms.TreeView>().Single();
+      typeof(System.Windows.Forms.TreeView).GetMethod("OnNodeMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+        .Invoke(view, new object[] { new System.Windows.Forms.TreeNodeMouseClickEventArgs(view.SelectedNode, System.Windows.Forms.MouseButtons.Left, 1, 0, 0) });
+    }
+
+    [Fact]
+    public void ClickingTheFocusedSubProjectAfterCustomerDataOrProjectPrintShowsItAgain()
+    {
+      using (var window = Window())
+      {
+        var sub = new SubProject(window.Project, ProjectType.DB682);
+        window.Project.SelectedSubProject = sub;
+        window.ShowCustomer();
+        ClickFocusedNode(window);
+        Assert.Null(window.CustomerControl.Parent);
+        Assert.True(window.Modules.Selected.UserControl.Visible);
+
+        window.Project.SelectedSubProject = null;
+        window.PrintProject();
+        ClickFocusedNode(window);
+        Assert.Same(sub, window.Project.SelectedSubProject);
+        window.Close();
+      }
+    }
+
+    [Fact]
+    public void DxfExportOfASubProjectWithoutAValidResultIsRefusedBeforeTheFileDialog()
+    {
+      using (var window = Window())
+      {
+        var sub = new SubProject(window.Project, ProjectType.STA);
+        new Solmelix.STA.PersistDesignData(sub).StegbreiteUnten = 15;
+        window.Project.SelectedSubProject = sub;
+        Assert.StartsWith("Nicht gedruckt", MessageBoxes.Shown(() => Command(window, "DXF exportieren").PerformClick()).Single());
+        window.Close();
+      }
+    }
+
     private static BarItem Command(FormMain window, string caption) =>
       window.Ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).Select(l => l.Item).Single(i => i.Caption == caption);
 
