@@ -57,7 +57,7 @@ namespace Solmelix.DB682
 
     /// <summary>
     /// Randbewehrung für den Betonkantenbruch (gerissener Beton): ohne, gerade Randbewehrung,
-    /// Randbewehrung mit engen Bügeln, Eckbewehrung.
+    /// Randbewehrung mit engen Bügeln; die Namen von Menüband und Bericht sind Aliasse dieser drei.
     /// </summary>
     [Serializable]
     public enum ReinforcmentEdge
@@ -65,7 +65,7 @@ namespace Solmelix.DB682
         Zero = 0,
         Small = 1,
         Big = 2,
-        MitEcke = 3,
+        MitEcke = Zero,
         ohne = Zero,
         MitRand = Small,
         MitRandUndEcke = Big,
