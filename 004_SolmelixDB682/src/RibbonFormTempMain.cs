@@ -691,6 +691,17 @@ namespace Solmelix.DB682
         }
 
         /// <summary>
+        /// Runs after AnchorplateGalleryItemClick and stores the spacings of the layout just stored,
+        /// as the import does, so the anchor group sits centred on the plate.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void AnchorplateSpacingsGalleryItemClick(object d, GalleryItemClickEventArgs e)
+        {
+            var designData = new PersistDesignData(SubProject);
+            designData.Spacings = designData.DefaultSpacings();
+        }
+
+        /// <summary>
         /// Both intermediate-layer handlers write the Zwischenschicht flag. The refresh that
         /// follows shows or hides the thickness controls; the buttons share GroupIndex 334.
         /// </summary>
@@ -1119,6 +1130,7 @@ namespace Solmelix.DB682
             galleryDropDownAnchorplate.Name = S(10444);
             galleryDropDownAnchorplate.Ribbon = ribbonControl;
             galleryDropDownAnchorplate.GalleryItemClick += AnchorplateGalleryItemClick;
+            galleryDropDownAnchorplate.GalleryItemClick += AnchorplateSpacingsGalleryItemClick;
             barButtonItemEdges.ActAsDropDown = true;
             barButtonItemEdges.ButtonStyle = BarButtonStyle.DropDown;
             barButtonItemEdges.Caption = S(10502);

@@ -64,7 +64,7 @@ namespace Solmelix.DB682.Geometrie
         /// Vorgabe der Achsabstände: 100 in X und 110 in Y für jeden Abstand, den die Plattenart nutzt,
         /// 0 für die übrigen, so dass die Dübelgruppe mittig auf der Platte sitzt.
         /// </summary>
-        private Spacings DefaultSpacings()
+        public Spacings DefaultSpacings()
         {
             bool gedreht = m_Rotation == Types.Rotation.Grad_90 || m_Rotation == Types.Rotation.Grad_270;
             switch (AnchorCount)
