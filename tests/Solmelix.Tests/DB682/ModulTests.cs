@@ -89,6 +89,39 @@ namespace Tests.DB682
             });
         }
 
+        /// <summary>With a free edge on cracked concrete the report prints the default and each of the ribbon's edge-reinforcement options.</summary>
+        [Fact]
+        public void EachEdgeReinforcementPrints()
+        {
+            Run((window, sub, modul) =>
+            {
+                var d = new PersistDesignData(sub);
+                d.EdgeDistances[1].Infinity = false;
+                d.EdgeDistances[1].Value = 150;
+                Assert.NotNull(window.PrintSelected());
+                foreach (var edge in new[] { ReinforcmentEdge.DistanceTopBottom, ReinforcmentEdge.LessCloseToBearingPlateEdge, ReinforcmentEdge.CloseToBearingPlateEdge })
+                {
+                    d.ReinforcmentEdge = edge;
+                    Assert.NotNull(window.PrintSelected());
+                }
+            });
+        }
+
+        /// <summary>A layout chosen after a spacing was typed takes that layout's spacings: the group sits centred.</summary>
+        [Fact]
+        public void LayoutChoiceCentresTheGroupAgain()
+        {
+            Run((window, sub, modul) =>
+            {
+                modul.UserControlDB682.Inputs["S1X"].EditValue = "180";
+                var gallery = modul.RibbonPages.Single().Groups.SelectMany(g => g.ItemLinks).Select(l => l.Item).OfType<DevExpress.XtraBars.BarButtonItem>()
+                    .Select(i => i.DropDownControl).OfType<DevExpress.XtraBars.Ribbon.GalleryDropDown>().Single();
+                gallery.PerformItemClick(gallery.Gallery.Groups[0].Items[1]);
+                var design = new DesignData(sub);
+                Assert.Equal(design.Anchorplate.Width / 2, design.AnchorPositions.Average(p => p.X), 6);
+            });
+        }
+
         /// <summary>An INI exchange file fills a new sub-project.</summary>
         [Fact]
         public void IniImportFillsTheSubProject()
