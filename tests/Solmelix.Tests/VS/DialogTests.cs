@@ -93,6 +93,42 @@ namespace Tests.VS
       File.Delete(file);
     }
 
+    /// <summary>
+    /// Two Plus sub-projects keep their own 40/30 (10 connectors) and 20/50 (7) after the
+    /// project is opened and the second is selected before the first.
+    /// </summary>
+    [Fact]
+    public void PlusValuesOfEachSubProjectAfterOpening()
+    {
+      var file = Path.GetTempFileName();
+      MainWindowSession.Run<Modul>(ProjectType.VS, (window, sub, modul) =>
+      {
+        void Plus(string rand, string abstand)
+        {
+          using (var form = Open<FormMassePlus>(modul, "barButtonItemPlus"))
+          {
+            Field<RadioButton>(form, "rbnVollhartmetallRand").Checked = true;
+            Field<RadioButton>(form, "rbnVollhartmetallAbstand").Checked = true;
+            Type(form, "tspTextBoxRand", rand);
+            Type(form, "tspTextBoxAbstand", abstand);
+          }
+        }
+        Plus("40", "30");
+        window.Project.SelectedSubProject = new SubProject(window.Project, ProjectType.VS);
+        Plus("20", "50");
+        window.SaveProject(file);
+      });
+      using (var window = Solmelix.Program.CreateMainWindow())
+      {
+        Assert.True(window.OpenProject(file));
+        window.Project.SelectedSubProject = window.Project[1];
+        Assert.Equal(7, ((Modul)window.Modules.Selected).VSProjekt.AnzPlus);
+        window.Project.SelectedSubProject = window.Project[0];
+        Assert.Equal(10, ((Modul)window.Modules.Selected).VSProjekt.AnzPlus);
+      }
+      File.Delete(file);
+    }
+
     /// <summary>A preview leaves the Plus spacing of 50 cm and its failing result as they are.</summary>
     [Fact]
     public void PreviewKeepsInputsAndResults()

@@ -163,7 +163,7 @@ namespace Solmelix.VS
 			VSProjekt.vEd_Zug = VSProjekt.E_Zug.ToString("F1");
 
 			// Edge distance and spacing of the connectors along the joint; for Plus, Slim and Box
-			// the values the dimension dialogs or the report set are kept.
+			// the values this sub-project stores, as its dimension dialogs or the ribbon wrote them.
 			switch (Typ)
 			{
 				case 1:
@@ -173,18 +173,14 @@ namespace Solmelix.VS
 					break;
 				case 3:
 					// As the Plus dialog stores them: typed in cm, or the minimum while its first option is chosen.
-					if (VSProjekt.RandPlus <= 0.0)
-						VSProjekt.RandPlus = SubProject.GetString(Idents.RandPlusMode, Idents.RandPlusModeAh) == Idents.RandPlusModeAh ? VSProjekt.MinRandPlus : SubProject.GetDouble(Idents.RandPlusText, 15.0) / 100;
-					if (VSProjekt.AbstandPlus <= 0.0)
-						VSProjekt.AbstandPlus = SubProject.GetString(Idents.AbstandPlusMode, Idents.AbstandPlusModeAh) == Idents.AbstandPlusModeAh ? VSProjekt.MinAbstandPlus : SubProject.GetDouble(Idents.AbstandPlusText, 12.0) / 100;
+					VSProjekt.RandPlus = SubProject.GetString(Idents.RandPlusMode, Idents.RandPlusModeAh) == Idents.RandPlusModeAh ? VSProjekt.MinRandPlus : SubProject.GetDouble(Idents.RandPlusText, 15.0) / 100;
+					VSProjekt.AbstandPlus = SubProject.GetString(Idents.AbstandPlusMode, Idents.AbstandPlusModeAh) == Idents.AbstandPlusModeAh ? VSProjekt.MinAbstandPlus : SubProject.GetDouble(Idents.AbstandPlusText, 12.0) / 100;
 					rand = VSProjekt.RandPlus;
 					abstand = VSProjekt.AbstandPlus;
 					break;
 				case 5:
-					if (VSProjekt.RandBox <= 0.0)
-						VSProjekt.RandBox = SubProject.GetDouble(Idents.RandBox, VSProjekt.MinRandBox);
-					if (VSProjekt.AbstandBox <= 0.0)
-						VSProjekt.AbstandBox = SubProject.GetDouble(Idents.AbstandBox, VSProjekt.MinAbstandBox);
+					VSProjekt.RandBox = SubProject.GetDouble(Idents.RandBox, VSProjekt.MinRandBox);
+					VSProjekt.AbstandBox = SubProject.GetDouble(Idents.AbstandBox, VSProjekt.MinAbstandBox);
 					rand = VSProjekt.RandBox;
 					abstand = VSProjekt.AbstandBox;
 					break;
