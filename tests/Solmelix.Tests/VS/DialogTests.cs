@@ -129,6 +129,32 @@ namespace Tests.VS
       File.Delete(file);
     }
 
+    /// <summary>Slim 20/45 typed in the dialog give 7 connectors on 3.5 m, also after saving and opening.</summary>
+    [Fact]
+    public void SlimValuesAfterOpening()
+    {
+      var file = Path.GetTempFileName();
+      MainWindowSession.Run<Modul>(ProjectType.VS, (window, sub, modul) =>
+      {
+        using (var form = Open<FormMasseSlim>(modul, "barButtonItemSlim"))
+        {
+          Field<RadioButton>(form, "radioSchraegSlimStandard").Checked = true;
+          Field<RadioButton>(form, "radioExtendSlimVPlane").Checked = true;
+          Type(form, "editSchraegSlimGroesser", "20");
+          Type(form, "editAbstandSlim", "45");
+          Assert.Equal(7, modul.VSProjekt.AnzSlim);
+        }
+        window.SaveProject(file);
+      });
+      using (var window = Solmelix.Program.CreateMainWindow())
+      {
+        Assert.True(window.OpenProject(file));
+        window.Project.SelectedSubProject = window.Project[0];
+        Assert.Equal(7, ((Modul)window.Modules.Selected).VSProjekt.AnzSlim);
+      }
+      File.Delete(file);
+    }
+
     /// <summary>A preview leaves the Plus spacing of 50 cm and its failing result as they are.</summary>
     [Fact]
     public void PreviewKeepsInputsAndResults()

@@ -185,10 +185,9 @@ namespace Solmelix.VS
 					abstand = VSProjekt.AbstandBox;
 					break;
 				default:
-					if (VSProjekt.RandSlim <= 0.0)
-						VSProjekt.RandSlim = SubProject.GetDouble(Idents.RandSlim, VSProjekt.MinRandSlim);
-					if (VSProjekt.AbstandSlim <= 0.0)
-						VSProjekt.AbstandSlim = SubProject.GetDouble(Idents.AbstandSlim, VSProjekt.MinAbstandSlim);
+					// As the Slim dialog stores them: typed in cm, or the minimum while the first option of its group is chosen.
+					VSProjekt.RandSlim = SubProject.GetString(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47582), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47606)) == rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47616) ? VSProjekt.MinRandSlim : SubProject.GetDouble(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47242), 15.0) / 100;
+					VSProjekt.AbstandSlim = SubProject.GetString(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47636), rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47666)) == rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47676) ? VSProjekt.MinAbstandSlim : SubProject.GetDouble(rkKNGnWXmbDlXbCk5T.g8Zi1HmEv1RZkkSX0H.nkauNTOKn(47390), 12.0) / 100;
 					rand = VSProjekt.RandSlim;
 					abstand = VSProjekt.AbstandSlim;
 					break;
