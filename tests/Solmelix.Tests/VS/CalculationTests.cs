@@ -54,5 +54,37 @@ namespace Tests.VS
         Assert.Equal(7, modul.VSProjekt.AnzISI);
       }
     }
+
+    /// <summary>
+    /// The joint counts and floor heights typed on the screen are stored and come back after
+    /// saving and opening; 4 crane joints share the 30 kN: 30 / (4 * 8) = 0.9375 kN/m.
+    /// </summary>
+    [Fact]
+    public void TypedCountsAndHeightsAreStoredAndLoaded()
+    {
+      var file = System.IO.Path.GetTempFileName();
+      var namen = new[] { "EsNrLa", "EsNrCol3T", "TrColspanFTZE", "TrColspanFTZE3", "TrColspanFTZE4" };
+      using (var window = Program.CreateMainWindow())
+      {
+        var modul = Open(window);
+        var wallType2 = typeof(RibbonSystem).GetField("barButtonItemWallType2", BindingFlags.Instance | BindingFlags.NonPublic);
+        ((BarButtonItem)wallType2.GetValue(modul.RibbonSystem)).PerformClick();
+        foreach (var name in namen)
+          modul.UserControlVS.Controls.Find(name, true)[0].Text = "4";
+        Assert.Equal(0.9375, modul.VSProjekt.E_par, 6);
+        window.SaveProject(file);
+      }
+      using (var window = Program.CreateMainWindow())
+      {
+        Assert.True(window.OpenProject(file));
+        window.Project.SelectedSubProject = window.Project[0];
+        Application.DoEvents();
+        var modul = (Solmelix.VS.Modul)window.Modules.Selected;
+        foreach (var name in namen)
+          Assert.Equal("4", modul.UserControlVS.Controls.Find(name, true)[0].Text);
+        Assert.Equal(0.9375, modul.VSProjekt.E_par, 6);
+      }
+      System.IO.File.Delete(file);
+    }
   }
 }
