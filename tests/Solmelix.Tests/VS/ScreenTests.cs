@@ -67,5 +67,27 @@ namespace Tests.VS
         window.Close();
       }
     }
+
+    /// <summary>
+    /// A Box button lets the whole project print, and the part list names the Box connectors
+    /// the calculation counted: (3.5 - 2 * 0.08) / 0.16 + 1 gives 21 on the default joint.
+    /// </summary>
+    [Fact]
+    public void BoxSystemInPartListAndProjectPrint()
+    {
+      using (var window = Program.CreateMainWindow())
+      {
+        window.Project.SelectedSubProject = new SubProject(window.Project, ProjectType.VS);
+        Application.DoEvents();
+        var modul = (Solmelix.VS.Modul)window.Modules.Selected;
+        Field<BarButtonItem>(modul.RibbonSystem, "barButtonItemBoxBlack").PerformClick();
+        Assert.Equal(21, modul.VSProjekt.AnzBox);
+        window.PrintProject();
+        var box = modul.GetPartList().First().First();
+        Assert.Equal(modul.Translation.GetText(18603), box.Product);
+        Assert.Equal(21.0, box.Count);
+        window.Close();
+      }
+    }
   }
 }

@@ -106,6 +106,12 @@ namespace Solmelix.VS
 					format = Xlt.T_Format_IZ_PlusRechteck_Unterzug;
 					anzahlSteineEach = VSProjekt.AnzSlim * 2;
 					break;
+				case 5:
+					bezeichnung = Translation.GetText(18603L);
+					sorte = Xlt.T_Sorte_Box_Unterzug;
+					format = Xlt.T_Format_Box_Unterzug;
+					anzahlSteineEach = VSProjekt.AnzBox;
+					break;
 				default:
 					throw new ArgumentOutOfRangeException();
 			}

@@ -83,7 +83,7 @@ namespace Solmelix.VS
             }
             // The box group is checked after the rail branch, and the rail branch can only leave
             // VSTyp at 19765, 19773 or 19774, so a single list never yields both rails and a box.
-            if (this.VSTyp == translation.GetText(18600) || this.VSTyp == translation.GetText(18602))
+            if (this.VSTyp == translation.GetText(18600) || this.VSTyp == translation.GetText(18602) || this.VSTyp == translation.GetText(18603))
             {
                 yield return new PartsBoxen(translation, this.VSTyp, this.CountParts, this.BestellNr, this.Description);
             }

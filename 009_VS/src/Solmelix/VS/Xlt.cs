@@ -21,6 +21,8 @@ namespace Solmelix.VS
 		public const string T_Format_IZ_Plus_Unterzug = "Plus 4/4";
 		public const string T_Sorte_IZ_PlusRechteck_Unterzug = "Slim";
 		public const string T_Format_IZ_PlusRechteck_Unterzug = "Slim 4/9";
+		public const string T_Sorte_Box_Unterzug = "Box";
+		public const string T_Format_Box_Unterzug = "Box";
 
 		public const string LegendResultTab = "Schub: ";
 		public const string LegendResultTabSchub = "Schub < ";
