@@ -67,6 +67,8 @@ namespace DevExpress.XtraBars
         public RibbonStyle RibbonStyle { get; set; }
         public object Tag { get; set; }
         public BarItemLinkCollection LinksPersistInfo { get; } = new BarItemLinkCollection();
+        /// <summary>The ribbon's items that hold this one.</summary>
+        internal RibbonItemCollection Owner { get; set; }
 
         public void PerformClick() { OnClick(null); }
 
@@ -110,8 +112,21 @@ namespace DevExpress.XtraBars
 
     public partial class BarButtonItem : BarItem
     {
+        private bool _down;
+
         public BarButtonStyle ButtonStyle { get; set; }
-        public bool Down { get; set; }
+
+        /// <summary>A button of a group (GroupIndex) going down releases the ribbon's other buttons of that group.</summary>
+        public bool Down
+        {
+            get { return _down; }
+            set
+            {
+                _down = value;
+                if (value && GroupIndex != 0 && Owner != null)
+                    foreach (var other in Owner.OfType<BarButtonItem>().Where(b => b != this && b.GroupIndex == GroupIndex)) other._down = false;
+            }
+        }
     }
 
     public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
@@ -170,6 +185,7 @@ namespace DevExpress.XtraBars.Ribbon
     public partial class RibbonItemCollection : Collection<BarItem>
     {
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
+        protected override void InsertItem(int index, BarItem item) { base.InsertItem(index, item); item.Owner = this; }
     }
 
     /// <summary>The ribbon: a tab per visible page, a group box per group, a control per item link.</summary>

@@ -654,7 +654,7 @@ namespace DevExpress.XtraBars
     {
         /// <summary>
         /// A check button changes its state before its click is raised: alone it toggles, in a
-        /// group (GroupIndex) it goes down.
+        /// group (GroupIndex) it goes down and the other buttons of its group come up.
         /// </summary>
         protected override void OnClick(BarItemLink link)
         {

@@ -179,7 +179,7 @@ namespace Solmelix
 
     /// <summary>
     /// Customer data shows while the project is in its project-data mode; a sub-project chosen
-    /// in the tree brings its module back.
+    /// in the tree brings its module and its ribbon page back.
     /// </summary>
     private void ProjectPropertyChanged(object sender, PropertyChangedEventArgs e)
     {
@@ -187,7 +187,9 @@ namespace Solmelix
       var showCustomer = Project.SelectMode == SelectMode.ProjectData;
       if (showCustomer) _split.Panel2.Controls.Add(_customer); else _split.Panel2.Controls.Remove(_customer);
       _customer.BringToFront();
-      if (_modules.Selected != null) _modules.Selected.UserControl.Visible = !showCustomer;
+      if (_modules.Selected == null) return;
+      _modules.Selected.UserControl.Visible = !showCustomer;
+      if (!showCustomer) _ribbon.SelectedPage = _modules.Selected.RibbonPages.FirstOrDefault() ?? _pageProject;
     }
 
     public void ShowCustomer() => Project.SelectMode = SelectMode.ProjectData;

@@ -107,6 +107,23 @@ namespace Tests.DB682
             });
         }
 
+        /// <summary>An option chosen from a drop-down of grouped options releases the one chosen before.</summary>
+        [Fact]
+        public void GroupedOptionsReleaseEachOther()
+        {
+            Run((window, sub, modul) =>
+            {
+                var menus = modul.RibbonPages.Single().Groups.SelectMany(g => g.ItemLinks).Select(l => l.Item).OfType<DevExpress.XtraBars.BarButtonItem>()
+                    .Select(i => i.DropDownControl).OfType<DevExpress.XtraBars.PopupMenu>();
+                foreach (var options in menus.Select(m => m.ItemLinks.Select(l => (DevExpress.XtraBars.BarButtonItem)l.Item).ToList()).Where(o => o[0].GroupIndex != 0))
+                    foreach (var option in options.Concat(options))
+                    {
+                        option.PerformClick();
+                        Assert.Equal(new[] { option }, options.Where(o => o.Down));
+                    }
+            });
+        }
+
         /// <summary>A layout chosen after a spacing was typed takes that layout's spacings: the group sits centred.</summary>
         [Fact]
         public void LayoutChoiceCentresTheGroupAgain()

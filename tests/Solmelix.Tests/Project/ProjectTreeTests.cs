@@ -361,6 +361,20 @@ namespace Tests.ProjectTree
     }
 
     [Fact]
+    public void ClickingTheFocusedSubProjectAfterCustomerDataSelectsItsRibbonPage()
+    {
+      using (var window = Window())
+      {
+        window.Project.SelectedSubProject = new SubProject(window.Project, ProjectType.VS);
+        window.Ribbon.SelectedPage = window.Ribbon.Pages.First();
+        window.ShowCustomer();
+        ClickFocusedNode(window);
+        Assert.Same(window.Modules.Selected.RibbonPages.First(), window.Ribbon.SelectedPage);
+        window.Close();
+      }
+    }
+
+    [Fact]
     public void DxfExportOfASubProjectWithoutAValidResultIsRefusedBeforeTheFileDialog()
     {
       using (var window = Window())

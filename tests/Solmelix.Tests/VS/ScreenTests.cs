@@ -41,7 +41,8 @@ namespace Tests.VS
 
     /// <summary>
     /// The ribbon's system buttons choose the connector the module calculates (BZ 250: three
-    /// elements of 1.18 m, two stones each in the part list), and its wall type buttons store the
+    /// elements of 1.18 m, two stones each in the part list) and show it in the system menu's
+    /// caption, releasing the ISI button; its wall type buttons store the
     /// pressed one and release the others.
     /// </summary>
     [Fact]
@@ -57,6 +58,8 @@ namespace Tests.VS
         Field<BarButtonItem>(ribbon, "barButtonItemBz250").PerformClick();
         Assert.Equal(1, modul.SubProject.GetInt32("GraphicActive", 2));
         Assert.True(Field<BarButtonItem>(ribbon, "barButtonItemBz250").Down);
+        Assert.False(Field<BarButtonItem>(ribbon, "barButtonItemIsi").Down);
+        Assert.Equal(Field<BarButtonItem>(ribbon, "barButtonItemBz250").Caption, Field<BarSubItem>(ribbon, "barSubItemSystem").Caption);
         Assert.Equal(3, modul.VSProjekt.AnzBZ);
         Assert.Equal(0, modul.VSProjekt.AnzISI);
         Assert.Equal(6.0, modul.GetPartList().First().First().Count);

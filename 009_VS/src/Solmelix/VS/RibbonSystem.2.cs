@@ -284,11 +284,12 @@ namespace Solmelix.VS
                 }
                 zaldadexPButton.Enabled = false;
             }
-            else
+            else if (sender is BarButtonItem)
             {
-                // If no billing type button is down, the method throws. One of them must always be
-                // pressed before this is called.
-                throw new ArgumentOutOfRangeException();
+                // Another system of the group (Bz250, Plus, Slim, Box) is no billing type: a
+                // clicked one shows its own glyph and caption, as LoadSubProject shows a loaded one.
+                barSubItemSystem.LargeGlyph = ((BarButtonItem)sender).LargeGlyph;
+                barSubItemSystem.Caption = ((BarButtonItem)sender).Caption;
             }
 
             // MV/MA/FL
