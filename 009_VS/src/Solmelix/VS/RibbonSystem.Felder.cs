@@ -66,13 +66,11 @@ namespace Solmelix.VS
 		private BarButtonItem zaldadexPButton = new BarButtonItem();
 
 		/// <summary>
-		/// The wall type buttons form one group: the clicked one is pressed and the others are
-		/// released before the shared handler reads which one is down.
+		/// The wall type buttons form one group (GroupIndex 1): the clicked one is already pressed and
+		/// the others released when the shared handler reads which one is down.
 		/// </summary>
 		private void barButtonItemWallType_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			foreach (var button in new[] { barButtonItemWallType1, barButtonItemWallType2, barButtonItemWallType3, barButtonItemWallType4 })
-				button.Down = button == e.Item;
 			OfferButton_ItemClick(sender, e);
 		}
 
