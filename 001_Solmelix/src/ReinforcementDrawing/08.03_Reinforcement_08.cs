@@ -315,7 +315,7 @@ namespace ReinforcementDrawing
                 else if (Ys[0] - 1.5 * d.BewehrungDurchmesser - 20 >= xn2n)
                     Ys.Insert(0, Ys[0] - d.BewehrungDurchmesser - 20);
                 // The right side only grows while it is less than two bars ahead of the left.
-                if (Yu.Count - Ys.Count < 2)
+                if (Yu.Count - Ys.Count < 2 && Ys.Count + Yu.Count < d.BewehrungAnzahl)
                     if (Yu[0] - 1.5 * d.BewehrungDurchmesser - 20 >= traeger_phi2)
                         Yu.Insert(0, Yu[0] - d.BewehrungDurchmesser - 20);
                     else if (Yu[Yu.Count - 1] + 1.5 * d.BewehrungDurchmesser + 20 <= xn2u)
