@@ -471,7 +471,7 @@ namespace ReinforcementDrawing
 					state = -1;
 					// State 5 is only reached through the branch that found Id 4, so
 					// secondarySource is not null here.
-					secondaryPolyline = new Element(4, Type.Polyline, ElemType.Reinforcement, primarySource.D);
+					secondaryPolyline = new Element(4, Type.Polyline, ElemType.Reinforcement, secondarySource.D);
 					foreach (Point item4 in secondarySource)
 					{
 						// Shifts X by 1400 plus half the X distance from point 1 to point 2, and Y
