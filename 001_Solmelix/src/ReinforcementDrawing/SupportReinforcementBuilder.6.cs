@@ -203,9 +203,9 @@ namespace ReinforcementDrawing
             {
                 yield break;
             }
-            // The origin moves along Y by the second measured length plus 125 for the next group,
-            // so at least two transverse bars are needed on this path.
-            origin.MoveY(barLengths[1] + 125.0);
+            // The origin moves along Y by the drawn U height (the first measured length) plus 125
+            // for the next group.
+            origin.MoveY(barLengths[0] + 125.0);
             barLengths.Clear();
             barLabels.Clear();
             // Only reinforcement elements with Id 11 are measured, and they go into the cleared
