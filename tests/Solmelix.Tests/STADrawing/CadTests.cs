@@ -208,6 +208,20 @@ namespace Tests.STADrawing
       Assert.NotEqual(pi[1], trough[1]);
     }
 
+    /// <summary>
+    /// The bend schedule labels the additional bar's legs in cm, as drawn (mm): the vertical leg
+    /// 8·d as 0.8·d, the horizontal leg 10·LaengeStahlzulagen as LaengeStahlzulagen.
+    /// </summary>
+    [Fact]
+    public void BarScheduleLabelsTheLegsInCentimetres()
+    {
+      Calculation c = null;
+      var texts = ExportedTexts((window, sub, modul) => c = new Calculation(new DesignData(sub), modul.DesignValues));
+
+      Assert.Contains((0.8 * c.DesignValue.BewehrungDurchmesser).ToString("f1"), texts);
+      Assert.Contains(c.LaengeStahlzulagen.ToString("f0"), texts);
+    }
+
     /// <summary>The plan's picture for the report is the drawing turned a quarter turn.</summary>
     [Fact]
     public void PlanPictureIsDrawn()
