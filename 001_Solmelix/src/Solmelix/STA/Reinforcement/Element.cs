@@ -114,7 +114,7 @@ namespace Solmelix.STA.Reinforcement
 				return this;
 			}
 			Element element = new Element(Id, Type, ElemType, D);
-			element.Add(base[0]);
+			element.Add(base[0].Clone());
 			// Each interior vertex yields three points, so 4 points give 1 + 3 + 3 + 1 = 8. A
 			// point's own R overrides the element R and is clamped to at least 0.01. When
 			// MathTools returns false, the original corner triple is copied instead.
@@ -122,9 +122,9 @@ namespace Solmelix.STA.Reinforcement
 			{
 				if (!MathTools.BerechneEinbeschriebenenKreis(base[i - 1].AsPointF, base[i].AsPointF, base[i + 1].AsPointF,  Math.Max(0.01f, (float)base[i].R.GetValueOrDefault(R)),  out global::System.Drawing.PointF center,  out global::System.Drawing.PointF beginTangent,  out global::System.Drawing.PointF endTangent))
 				{
-					element.Add(base[i - 1]);
-					element.Add(base[i]);
-					element.Add(base[i + 1]);
+					element.Add(base[i - 1].Clone());
+					element.Add(base[i].Clone());
+					element.Add(base[i + 1].Clone());
 				}
 				else
 				{
@@ -133,7 +133,7 @@ namespace Solmelix.STA.Reinforcement
 					element.Add(new Point(endTangent));
 				}
 			}
-			element.Add(base[Count - 1]);
+			element.Add(base[Count - 1].Clone());
 			return element;
 		}
 
