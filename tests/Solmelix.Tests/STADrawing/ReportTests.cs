@@ -56,6 +56,21 @@ namespace Tests.STADrawing
       });
     }
 
+    /// <summary>The cover sums print the reduction as subtracted, as the calculation takes it.</summary>
+    [Fact]
+    public void CoverSumsSubtractTheReduction()
+    {
+      Run((window, sub, modul) =>
+      {
+        new PersistDesignData(sub) { Bewehrungskorrosion = Types.Bewehrungskorrosion.XC3, BetonklasseAufbeton = Types.Betonklasse.C3037, RedVorhaltemass = true };
+        var lines = Preview(window).Select(l => l.Replace("\u00a0", " ")).ToList();
+        var c = new Calculation(new DesignData(sub), modul.DesignValues);
+
+        Assert.Contains(lines, l => l.Contains("= 20 − 5 + 15 ≤ " + c.BetondeckungAufbetonNotwendig));
+        Assert.Contains(lines, l => l.Contains("= 20 − 5 + 15 − 5 ≤ " + c.BetondeckungFertigteil));
+      });
+    }
+
     /// <summary>With only the preliminary part selected, the design part and the plan are left out.</summary>
     [Fact]
     public void PreviewPrintsOnlyTheSelectedParts()

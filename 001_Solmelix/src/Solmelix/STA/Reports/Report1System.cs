@@ -240,7 +240,7 @@ namespace Solmelix.STA.Reports
             richEdit.AppendText("").SetSubscript();
             // The value compared is deckung − net1 + net: XC1 gives 12 − 0 + 10 = 22, XC2 with a
             // set class gives 20 − 5 + 15 = 30, and XC3 with another class gives 20 − 0 + 15 = 35.
-            richEdit.AppendText($"\u00a0=\u00a0{deckung}{(net1 > 0 ? $"\u00a0+\u00a0{net1}" : "")}\u00a0+\u00a0{net}\u00a0≤\u00a0{deckung - net1 + net}");
+            richEdit.AppendText($"\u00a0=\u00a0{deckung}{(net1 > 0 ? $"\u00a0−\u00a0{net1}" : "")}\u00a0+\u00a0{net}\u00a0≤\u00a0{deckung - net1 + net}");
 
             // When that value is below the required topping cover from Calculation, a further line
             // states the required minimum; otherwise the block ends with the sum.
@@ -302,7 +302,7 @@ namespace Solmelix.STA.Reports
             richEdit.AppendText("").SetSubscript();
             // The value compared is deckung − net1 + net − net2: XC2 with the reduction gives 20 −
             // 5 + 15 − 5 = 25, and XC1 without it gives 12 − 0 + 10 − 0 = 22.
-            richEdit.AppendText($"\u00a0=\u00a0{deckung}{(net1 > 0 ? $"\u00a0+\u00a0{net1}" : "")}\u00a0+\u00a0{net}{(net2 > 0 ? $"\u00a0−\u00a0{net2}" : "")}\u00a0≤\u00a0{deckung - net1 + net - net2}");
+            richEdit.AppendText($"\u00a0=\u00a0{deckung}{(net1 > 0 ? $"\u00a0−\u00a0{net1}" : "")}\u00a0+\u00a0{net}{(net2 > 0 ? $"\u00a0−\u00a0{net2}" : "")}\u00a0≤\u00a0{deckung - net1 + net - net2}");
 
             // Compared with the required cover of the precast part; only a smaller value adds the
             // line with the required minimum.
