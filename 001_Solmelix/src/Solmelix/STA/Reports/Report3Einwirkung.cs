@@ -77,7 +77,7 @@ namespace Solmelix.STA.Reports {
             // The RTF has to be taken here, because the next block clears the same Document.
             _txtBeschreibung01.RtfText = document.RtfText;
             _lblIcon12.Text = translation.GetText(16937);
-            _txtIcon01.Text = calculation.EinwirkungFertigteil.ToString("F2") + " kN/m0";
+            _txtIcon01.Text = calculation.EinwirkungFertigteil.ToString("F2") + " kN/m";
 
             #endregion
 
@@ -100,7 +100,7 @@ namespace Solmelix.STA.Reports {
             _txtBeschreibung02.RtfText = document.RtfText;
 
             _lblIcon02.Text = translation.GetText(16941);
-            _txtIcon02.Text = calculation.EinwirkungAufbeton.ToString("F2") + " kN/m2";
+            _txtIcon02.Text = calculation.EinwirkungAufbeton.ToString("F2") + " kN/m";
 
             #endregion
 
@@ -143,8 +143,8 @@ namespace Solmelix.STA.Reports {
             document.AppendText("k").Subscript = true;
             document.AppendText(" = " +
                                 (design.Systemweite / 200.0).ToString("F2") +
-                                " m Veränderliche Nutzlast über die Plattenbreite b<sub>i</" +
-                                "2 = " + design.Verkehrslast.ToString("F2") + " kN/m2");
+                                " m Veränderliche Nutzlast über die Plattenbreite b<sub>i</sub>" +
+                                "/2 = " + design.Verkehrslast.ToString("F2") + " kN/m2");
             _txtBeschreibung04.RtfText = document.RtfText;
 
             _lblIcon05.Text = translation.GetText(16947);
