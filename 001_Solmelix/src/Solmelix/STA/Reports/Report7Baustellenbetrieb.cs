@@ -99,7 +99,7 @@ namespace Solmelix.STA.Reports
             rt.Clear();
             rt.AppendText("F");
             rt.AppendText(translation.GetText(17035)).Subscript = true;
-            rt.AppendText(string.Format(" = 1,35·(0,4·({0:0.00} - {1:0.00}) + {0:0.00}) = {2:0.00} kN/m", dv.VRdMontage, calc.AuflagerlastMontagezustand, 0.4));
+            rt.AppendText(string.Format(" = 1,35·(0,4·({0:0.00} - {1:0.00}) + {0:0.00}) = {2:0.00} kN/m", dv.VRdMontage, calc.AuflagerlastMontagezustand, dv.VRdMontage - calc.AuflagerlastMontagezustand + 0.40 * (dv.VRdEndzustand - dv.VRdMontage)));
             rt.AppendText("" + string.Format("", dv.VRdEndzustand, dv.VRdMontage));
             rtb_FDErsatz.RtfText = rt.RtfText;
             // Replacement load: lN = VRdMontage − AuflagerlastMontagezustand + 0.40·(VRdEndzustand
