@@ -148,7 +148,7 @@ namespace Solmelix.STA.Reports
 			doc.AppendText("bd").Subscript = true;
 			// The bond strength always uses concrete class C35/45 here, whatever concrete the
 			// project data holds.
-			doc.AppendText(" = " + Types.BondStrength(Types.Betonklasse.C3545).ToString("N2") + " / " +
+			doc.AppendText(" = " + Types.BondStrength(Types.Betonklasse.C3545).ToString("N2") + " * " +
 			               0.7.ToString("N1"));
 			// Prints BondStrength times 0.7; for example, a bond strength of 4.00 would print 2.80
 			// N/mm².
@@ -240,7 +240,7 @@ namespace Solmelix.STA.Reports
 			// constant shown. For example, 100 × 0.5 / 43.48 = 1.15 cm².
 			double erfAs = calculation.AuflagerlastEndzustand * designValue.Verhaeltniswert / 43.47826086956522;
 			doc.AppendText("= " + calculation.AuflagerlastEndzustand.ToString("N2") + " *" + designValue.Verhaeltniswert.ToString("N2") + "/(" +
-			               43.47826086956522.ToString("N2") + " * " +
+			               43.47826086956522.ToString("N2") + ") = " +
 			               erfAs.ToString("N2")
 			               + " cm²");
 			doc.AppendText(CrLf + CrLf + translation.GetText(17064) + CrLf);
@@ -385,7 +385,7 @@ namespace Solmelix.STA.Reports
 			// erfLaenge = 0.7 × basic loop length × AsErf / AsVorh. For example, 0.7 × 30 × 1.15 /
 			// 1.57 = 15.38. A provided area of zero yields infinity in the text.
 			double erfLaenge = 0.7 * calculation.GrundmassVerankerungSteckbuegel * calculation.AsErfSteckbuegel() / calculation.AsVorhSteckbuegel();
-			doc.AppendText(" = " + erfLaenge.ToString("N2") + "kN");
+			doc.AppendText(" = " + erfLaenge.ToString("N2") + "cm");
 			doc.AppendText("   Durchmesser " + calculation.DurchmesserSteckbuegel +
 			               "mm: ");
 			doc.AppendText(" ");
@@ -697,7 +697,7 @@ namespace Solmelix.STA.Reports
 				var points = new List<PointF>();
 
 				// The arc centre is the start of the 45° line.
-				x = 4 + 0.5f*designValue.LbIndVorh.AsInt16();
+				x = 4 + 0.5f*designValue.LbIndVorh.AsSingle();
 
 				y = designData.Systemhoehe.AsSingle() - schwerachseStegbew;
 				// Arc radius of 3.5 text heights, sampled in 15° steps towards 45°, so the angle
