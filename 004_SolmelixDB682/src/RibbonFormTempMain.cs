@@ -765,12 +765,18 @@ namespace Solmelix.DB682
         }
 
         /// <summary>
-        /// Disposes the components container only on explicit disposal; the base class then
+        /// Lets go of the translation and the sub-project and disposes the components container
+        /// only on explicit disposal; the base class then
         /// releases the ribbon and the form.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Translation = null;
+                SubProject = null;
+            }
             if (disposing && components != null)
             {
                 components.Dispose();

@@ -546,6 +546,10 @@ namespace Solmelix.STA {
 		    SubProject.SetValue(Types.PropertyEmailSend, (bool)sendRegistrationEdit.EditValue);
 	    }
 	    protected override void Dispose(bool disposing) {
+		    if (disposing) {
+			    Translation = null;
+			    SubProject = null;
+		    }
 		    if (disposing && (components != null))
 		    {
 			    components.Dispose();
