@@ -143,6 +143,8 @@ namespace Solmelix.STA
                     return _cTraegerAbScheibe;
                 case Reinforcement.ElemType.Labeling:
                     return _cSchubbewehrFreischnitt;
+                case Reinforcement.ElemType.Warning:
+                    return _cTraegerAbEinpunkt;
                 case Reinforcement.ElemType.Stahlauflager:
                     return _cTraegerAbZweipunkt;
                 default:
