@@ -160,6 +160,10 @@ namespace Solmelix.STA
     /// <param name="disposing">True, wenn verwaltete Ressourcen gelöscht werden sollen; andernfalls False.</param>
     protected override void Dispose(bool disposing)
     {
+      if (disposing && _SubProject != null)
+        _SubProject.PropertyChanged -= SubProject_PropertyChanged;
+      if (disposing && _Translation != null)
+        _Translation.TranslationChanged -= T_TranslationChanged;
       if (disposing && components != null)
         components.Dispose();
       base.Dispose(disposing);
