@@ -13,6 +13,7 @@ namespace EmbeddedAssemblies
     internal class EmbeddedAssemblyResolver
     {
         private Hashtable loadedAssemblies;
+        private readonly object resolveLock = new object();
         /// <summary>
         /// Guards against attaching more than one resolver handler to the current AppDomain.
         /// </summary>
@@ -41,6 +42,8 @@ namespace EmbeddedAssemblies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private Assembly OnAssemblyResolve(object sender, ResolveEventArgs args)
         {
+            lock (resolveLock)
+            {
             // The cache is created on the first resolve request rather than in the constructor.
             if (loadedAssemblies == null)
             {
@@ -88,6 +91,8 @@ namespace EmbeddedAssemblies
                 catch (Exception)
                 {
                 }
+            }
+
             }
 
             string str = "";
