@@ -109,7 +109,8 @@ namespace Solmelix.Base
                     g.DrawRectangle(Pens.Red, 1, 1, tmp.Width - 2, tmp.Height - 2);
                     g.DrawLine(Pens.Red, 1, 1, tmp.Width - 2, tmp.Height - 2);
                     g.DrawLine(Pens.Red, 1, tmp.Height - 2, tmp.Width - 2, 1);
-                    g.DrawString(fileName, new Font("Arial", 10, GraphicsUnit.Point), Brushes.Black, new RectangleF(1, 1, tmp.Width - 2, tmp.Height - 2));
+                    using (Font font = new Font("Arial", 10, GraphicsUnit.Point))
+                        g.DrawString(fileName, font, Brushes.Black, new RectangleF(1, 1, tmp.Width - 2, tmp.Height - 2));
                 }
 
                 return tmp;
@@ -137,7 +138,8 @@ namespace Solmelix.Base
                     g.DrawRectangle(Pens.Red, 1, 1, tmp.Width - 2, tmp.Height - 2);
                     g.DrawLine(Pens.Red, 1, 1, tmp.Width - 2, tmp.Height - 2);
                     g.DrawLine(Pens.Red, 1, tmp.Height - 2, tmp.Width - 2, 1);
-                    g.DrawString(fileName, new Font("Arial", 10, GraphicsUnit.Point), Brushes.Black, new RectangleF(1, 1, tmp.Width - 2, tmp.Height - 2));
+                    using (Font font = new Font("Arial", 10, GraphicsUnit.Point))
+                        g.DrawString(fileName, font, Brushes.Black, new RectangleF(1, 1, tmp.Width - 2, tmp.Height - 2));
                 }
 
                 return tmp;
@@ -363,9 +365,10 @@ namespace Solmelix.Base
             if (File.Exists(fullName))
             {
                 Image original = Image.FromFile(fullName);
-                // Canvas 80 px wider than the source with the same pixel format; e.g. a 400x300
-                // image becomes 480x300 with the extra strip on the right.
-                Image result = new Bitmap(original.Width + 80, original.Height, original.PixelFormat);
+                // Canvas 80 px wider than the source with the same pixel format (32bpp ARGB for
+                // palette images, which Graphics cannot draw on); e.g. a 400x300 image becomes
+                // 480x300 with the extra strip on the right.
+                Image result = new Bitmap(original.Width + 80, original.Height, (original.PixelFormat & PixelFormat.Indexed) != 0 ? PixelFormat.Format32bppArgb : original.PixelFormat);
                 using (Graphics g = Graphics.FromImage(result))
                 {
                     // White fill first so the added strip is white rather than transparent or
@@ -386,7 +389,8 @@ namespace Solmelix.Base
                     g.DrawRectangle(Pens.Red, 1, 1, tmp.Width - 2, tmp.Height - 2);
                     g.DrawLine(Pens.Red, 1, 1, tmp.Width - 2, tmp.Height - 2);
                     g.DrawLine(Pens.Red, 1, tmp.Height - 2, tmp.Width - 2, 1);
-                    g.DrawString(fileName, new Font("Arial", 10, GraphicsUnit.Point), Brushes.Black, new RectangleF(1, 1, tmp.Width - 2, tmp.Height - 2));
+                    using (Font font = new Font("Arial", 10, GraphicsUnit.Point))
+                        g.DrawString(fileName, font, Brushes.Black, new RectangleF(1, 1, tmp.Width - 2, tmp.Height - 2));
                 }
 
                 return tmp;
