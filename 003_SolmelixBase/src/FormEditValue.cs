@@ -363,6 +363,7 @@ namespace Solmelix.Base
       _mouseDown = true;
       _xPos = Location;
       _mousePos = Control.MousePosition;
+      _difference = new Point(0, 0);
     }
 
     /// <summary>
@@ -372,8 +373,8 @@ namespace Solmelix.Base
     void FrmEditIntOnMouseUp(object sender, MouseEventArgs e)
     {
       _mouseDown = false;
-      // Restores the location recorded on mouse down.
-      Location = _xPos;
+      // Moves the form by the cursor offset since mouse down.
+      Location = new Point(_xPos.X + _difference.X, _xPos.Y + _difference.Y);
     }
 
     /// <summary>
