@@ -248,7 +248,7 @@ namespace Solmelix.Base
         }
 
         /// <summary>
-        /// One SuperToolTip instance is shared by both targets, unlike the bar item overloads
+        /// Both targets get the same SuperToolTip content, unlike the bar item overloads
         /// above, which use a plain hint in Small mode.
         /// </summary>
         public void SetNewHint(BarItem bi, BaseControl basCtrl, string titleText, string contentsText, string footerText, string titleImage, string contentsImage, Image footerImage, bool separator, int hintBreite)
@@ -258,16 +258,16 @@ namespace Solmelix.Base
                 var o = GetSTooltip(titleText, contentsText, footerText, titleImage, contentsImage, footerImage, separator, hintBreite);
 
                 SetToolTip(bi, o);
-                // Because the instance is shared, a later SetToolTip on either target disposes the
-                // tooltip the other one still holds.
-                SetToolTip(basCtrl, o);
+                // Each target gets its own instance, so a later SetToolTip on one target does not
+                // dispose the tooltip the other one holds.
+                SetToolTip(basCtrl, GetSTooltip(titleText, contentsText, footerText, titleImage, contentsImage, footerImage, separator, hintBreite));
             }
             else if( ShowHint.ShowHint == Base.ShowHint.Small )
             {
                 var o = GetSTooltip(titleText, contentsText, footerText, string.Empty, string.Empty, null, separator, hintBreite);
 
                 SetToolTip(bi, o);
-                SetToolTip(basCtrl, o);
+                SetToolTip(basCtrl, GetSTooltip(titleText, contentsText, footerText, string.Empty, string.Empty, null, separator, hintBreite));
             }
             else
             {
@@ -276,8 +276,8 @@ namespace Solmelix.Base
             }
         }
         /// <summary>
-        /// Two controls share one tooltip instance, so replacing the hint on one disposes the
-        /// tooltip the other still shows.
+        /// Each of the two controls gets its own tooltip instance, so replacing the hint on one
+        /// leaves the tooltip the other shows intact.
         /// </summary>
         public void SetNewHint(BaseControl bc, BaseControl basCtrl, string titleText, string contentsText, string footerText, string titleImage, string contentsImage, Image footerImage, bool separator, int hintBreite)
         {
@@ -286,14 +286,14 @@ namespace Solmelix.Base
                 var o = GetSTooltip(titleText, contentsText, footerText, titleImage, contentsImage, footerImage, separator, hintBreite);
 
                 SetToolTip(bc, o);
-                SetToolTip(basCtrl, o);
+                SetToolTip(basCtrl, GetSTooltip(titleText, contentsText, footerText, titleImage, contentsImage, footerImage, separator, hintBreite));
             }
             else if( ShowHint.ShowHint == Base.ShowHint.Small )
             {
                 var o = GetSTooltip(titleText, contentsText, footerText, string.Empty, string.Empty, null, separator, hintBreite);
 
                 SetToolTip(bc, o);
-                SetToolTip(basCtrl, o);
+                SetToolTip(basCtrl, GetSTooltip(titleText, contentsText, footerText, string.Empty, string.Empty, null, separator, hintBreite));
             }
             else
             {
