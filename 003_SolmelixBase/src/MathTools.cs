@@ -76,7 +76,7 @@ namespace Solmelix.Base
             // Use the shorter arc between the two tangent points, never more than half a turn.
             if( winkel > Math.PI )
                 winkel = ( 2 * Math.PI ) - winkel;
-            var sp = winkel / 6.0;
+            var sp = winkel / 5.0;
             // Take one step each way from p1t and keep the direction whose step lands closer to
             // p2t. This makes the arc run toward the second tangent point whatever the winding.
             if( LengthOfLine( new PointF( c.X + radius * (float) Math.Cos( w1 + sp ), c.Y + radius * (float) Math.Sin( w1 + sp ) ), p2t )
