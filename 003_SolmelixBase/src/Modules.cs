@@ -253,7 +253,6 @@ namespace Solmelix.Base
         public void CopyTo( T[] array, int arrayIndex )
         {
             InternalList.CopyTo( array, arrayIndex );
-            RaisePropertyChanged( nameof( InternalList ) );
         }
         [MethodImpl( MethodImplOptions.NoInlining )]
         public bool Remove( T item )
@@ -368,7 +367,6 @@ namespace Solmelix.Base
         private void RaisePropertyChanged()
         {
             var handler = PropertyChangedEvent;
-            if( handler == null ) return;
             if( _isUpdating > 0 ) return;
             if( _changedProps.Count == 0 ) return;
             // A single queued name is passed on as is. Two or more, including the same name
@@ -377,6 +375,7 @@ namespace Solmelix.Base
             // The queue is cleared before the handler runs, so changes made inside the handler
             // start a new batch.
             _changedProps.Clear();
+            if( handler == null ) return;
             handler( this, new PropertyChangedEventArgs( propertyName ) );
 
         }
