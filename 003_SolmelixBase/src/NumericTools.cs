@@ -76,9 +76,9 @@ namespace Solmelix.Base
 
       public static void SetEditDisplayMaskGeometryWithoutExtension(TextEdit textEdit, int editDelay)
       {
-         // Up to two integer digits and three decimals, e.g. "12,345"; the trailing ";;" is kept
-         // as part of the mask string. The display format "f3" shows 12.345 with three decimals.
-         string mask = "\\d{0,2}([\\.,]\\d{0,3})?;;";
+         // Up to two integer digits and three decimals, e.g. "12,345".
+         // The display format "f3" shows 12.345 with three decimals.
+         string mask = "\\d{0,2}([\\.,]\\d{0,3})?";
          string format = "f3";
          if (textEdit is SpinEdit spinEdit)
          {
