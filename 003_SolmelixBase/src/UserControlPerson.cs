@@ -124,7 +124,7 @@ namespace Solmelix.Base {
     private void ChangeGroupHeader() {
       switch (Person.PersonType) {
         case PersonType.Customer:
-          LayoutControlGroup.Text = Translation.GetText(17165L) + " (" + Translation.GetText(17163L);
+          LayoutControlGroup.Text = Translation.GetText(17165L) + " (" + Translation.GetText(17163L) + ")";
           return;
         case PersonType.Sender:
           LayoutControlGroup.Text = Translation.GetText(17166L);
@@ -158,6 +158,10 @@ namespace Solmelix.Base {
     private ToolTipController toolTipController;
 
     protected override void Dispose(bool disposing) {
+      if (disposing) {
+        Translation = null;
+        Person = null;
+      }
       if (disposing && components != null) components.Dispose();
       base.Dispose(disposing);
     }
