@@ -31,7 +31,7 @@ namespace Solmelix.DB682.Reports
                 // Uses the same cut-off as the overall verdict below, so the per-line mark and the
                 // summary always agree.
                 str += (v < 1.2059999999999997) ? "OK" : "Nicht OK";
-                return str + " [min. " + 1.2.ToString("N2");
+                return str + " [min. " + 1.2.ToString("N2") + "]";
             }, trans.GetText(0x4393), Ergebnis.Interaktion);
             // Replaces the designer text of the last row with the overall verdict. The verdict
             // comes only from the largest interaction value.

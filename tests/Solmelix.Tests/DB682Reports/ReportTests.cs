@@ -48,7 +48,7 @@ namespace Tests.DB682Reports
                 Assert.Contains(lines, l => l.Contains(Row(datas, d => d.Beta(Solmelix.DB682.Design.Ergebnis.Zugnachweis).ToString("0.00"))));
                 Assert.Contains(lines, l => l.Contains(Row(datas, d => d.Ve_max.ToString("0.00"))));
                 Assert.Contains(lines, l => l.Contains(Row(datas, d => d.Beta(Solmelix.DB682.Design.Ergebnis.QuerAnker).ToString("0.00"))));
-                Assert.Contains(lines, l => l.Contains(Row(datas, d => d.BetaNV.ToString("N2") + " - " + (d.BetaNV < 1.206 ? "OK" : "Nicht OK") + " [min. " + 1.2.ToString("N2"))));
+                Assert.Contains(lines, l => l.Contains(Row(datas, d => d.BetaNV.ToString("N2") + " - " + (d.BetaNV < 1.206 ? "OK" : "Nicht OK") + " [min. " + 1.2.ToString("N2") + "]")));
                 // installation
                 Assert.Contains(lines, l => l.EndsWith(anchor.BestellNr));
                 Assert.Contains(lines, l => l.Trim() == string.Join(" | ", anchor.Montage_D, anchor.Montage_Rd, anchor.Montage_i, anchor.Montage_Lth, anchor.Montage_ds, anchor.Montage_L, anchor.Montage_h));
