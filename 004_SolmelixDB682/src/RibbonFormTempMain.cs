@@ -448,8 +448,8 @@ namespace Solmelix.DB682
             var reinforcmentEdge = designData.ReinforcmentEdge;
 
             // The three edge-reinforcement check buttons are set from the stored value only when
-            // the concrete is uncracked.
-            if (concreteState == ConcreteState.uncracked)
+            // the concrete is cracked.
+            if (concreteState == ConcreteState.cracked)
             {
                 barButtonItemEdgeCloseToBearingPlate.Down = reinforcmentEdge == ReinforcmentEdge.CloseToBearingPlateEdge;
                 barButtonItemEdgeLessCloseToBearingPlate.Down = reinforcmentEdge == ReinforcmentEdge.LessCloseToBearingPlateEdge;

@@ -261,6 +261,28 @@ namespace Tests.DB682Screen
             });
         }
 
+        /// <summary>On cracked concrete with a free edge, the edge-reinforcement drop-down checks the option the sub-project stores.</summary>
+        [Fact]
+        public void EdgeReinforcementMenuShowsTheStoredOption()
+        {
+            Run((window, sub, modul) =>
+            {
+                var options = Items(modul).OfType<BarButtonItem>().Select(i => i.DropDownControl).OfType<PopupMenu>()
+                    .Select(m => m.ItemLinks.Select(l => (BarButtonItem)l.Item).ToList()).Single(o => o.Count == 3 && o[0].GroupIndex != 0);
+                var d = new PersistDesignData(sub);
+                d.ConcreteState = ConcreteState.Cracked;
+                d.EdgeDistances[1].Infinity = false;
+                d.EdgeDistances[1].Value = 150;
+                // menu order: close to the bearing plate, less close, top and bottom
+                var edges = new[] { ReinforcmentEdge.CloseToBearingPlateEdge, ReinforcmentEdge.LessCloseToBearingPlateEdge, ReinforcmentEdge.DistanceTopBottom };
+                foreach (var i in new[] { 2, 1, 0 })
+                {
+                    d.ReinforcmentEdge = edges[i];
+                    Assert.Equal(new[] { options[i] }, options.Where(o => o.Down));
+                }
+            });
+        }
+
         /// <summary>The plate layouts of the gallery each set the design's plate type, and the gallery checks it.</summary>
         [Fact]
         public void PlateLayoutsAreStored()
