@@ -1339,11 +1339,6 @@ namespace Solmelix.DB682.Design
             }
             else
             {
-                // These nearest-distance trackers are set once for the whole loop and not reset
-                // per anchor, so a closer neighbour found for an earlier anchor can carry over.
-                distanceBelow = 999999d;
-                distanceAbove = 999999d;
-
                 limit = Ng;
 
                 i = 1;
@@ -1351,6 +1346,10 @@ namespace Solmelix.DB682.Design
                 while (i <= limit)
                 {
                     assigned = false;
+                    // The nearest-distance trackers are reset for each anchor, so every anchor
+                    // looks for its own nearest neighbours.
+                    distanceBelow = 999999d;
+                    distanceAbove = 999999d;
                     if (atEdge[i - 1] == active)
                     {
                         VRand[i - 1] = (VRand[i - 1] + VLast[i - 1]) + VMt[i - 1];

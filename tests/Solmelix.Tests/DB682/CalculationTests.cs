@@ -138,6 +138,30 @@ namespace Tests.DB682
         }
 
         /// <summary>
+        /// Edge 1, non-rectangular layout: anchors 1 and 4 sit at the edge (coordinates 0 and 100),
+        /// anchors 2 and 3 between them (20 and 90), each with a shear of -1 towards the edge. Each
+        /// inner anchor splits its share between its own nearest edge anchors in inverse proportion
+        /// to distance: anchor 1 gets 1 + 0.8 + 0.1, anchor 4 gets 1 + 0.2 + 0.9.
+        /// </summary>
+        [Fact]
+        public void ShearOfInnerAnchorsGoesToTheirOwnNearestEdgeAnchors()
+        {
+            var along = new double[10];
+            along[0] = 0; along[1] = 20; along[2] = 90; along[3] = 100;
+            var v = new double[10];
+            for (int i = 0; i < 4; i++) v[i] = -1;
+            var groups = new[] { 1, 0, 0, 0 };
+            var perGroup = new[] { new[] { 2 }, new int[1], new int[1], new int[1] };
+            var numbers = new[] { new[] { new[] { 1, 4 } }, new[] { new int[2] }, new[] { new int[2] }, new[] { new int[2] } };
+            var vRand = new double[10];
+
+            DuebelKennwerte.CalculateShearForceAnchorsClosedToEdge(1, 4, false, along, v, new double[10], groups, perGroup, numbers, ref vRand);
+
+            Assert.Equal(-1.9, vRand[0], 6);
+            Assert.Equal(-2.1, vRand[3], 6);
+        }
+
+        /// <summary>
         /// Four anchors on a plate: centric tension is shared equally; a bending moment puts one
         /// row in tension and the concrete under the other edge in compression, and raises the
         /// steel and cone utilisations; torsion raises the anchor shear.
