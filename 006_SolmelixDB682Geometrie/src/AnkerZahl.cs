@@ -44,6 +44,10 @@ namespace Solmelix.DB682.Geometrie
             set
             {
                 base.device = value;
+                if (ankerZahlShape != null)
+                {
+                    ankerZahlShape.Dispose();
+                }
                 ankerZahlShape = null;
             }
         }
@@ -144,7 +148,10 @@ namespace Solmelix.DB682.Geometrie
                 if (ankerZahlShape == null)
                 {
                     GlyphMetricsFloat[] metrics;
-                    ankerZahlShape = Mesh.TextFromFont(this.device, new System.Drawing.Font(DeviceDB682.DB682GeometrieLang.A5DEB8CB38(), 18, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), caption, 0.001f, height, out metrics);
+                    using (System.Drawing.Font font = new System.Drawing.Font(DeviceDB682.DB682GeometrieLang.A5DEB8CB38(), 18, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel))
+                    {
+                        ankerZahlShape = Mesh.TextFromFont(this.device, font, caption, 0.001f, height, out metrics);
+                    }
                     capInfo.X = 0;
                     capInfo.Y = 0;
                     foreach (GlyphMetricsFloat y in metrics)
