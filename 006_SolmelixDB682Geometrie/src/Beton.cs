@@ -70,8 +70,11 @@ namespace Solmelix.DB682.Geometrie
 				// Textures belong to the old device, so they are dropped and reloaded lazily by
 				// the getters on the new one.
 				base.device = value;
+				if (btex_flaeche != null) { btex_flaeche.Dispose(); }
 				btex_flaeche = null;
+				if (btex_bruchkante != null) { btex_bruchkante.Dispose(); }
 				btex_bruchkante = null;
+				if (btex_kante != null) { btex_kante.Dispose(); }
 				btex_kante = null;
 			}
 		}
@@ -273,7 +276,7 @@ namespace Solmelix.DB682.Geometrie
 				// n1 and n2 are computed but not used in the quad.
 				n1.Normalize(); n1.Scale(Aufhellung);
 				n2.Normalize(); n2.Scale(Aufhellung);
-				Vector3 sm = Vector3.Add(vertices[j].Position,Vector3.Scale(Vector3.Subtract(vertices[2 * N - j - 1].Position,vertices[j].Position),0.5f));
+				Vector3 sm = Vector3.Add(vertices[j + 1].Position,Vector3.Scale(Vector3.Subtract(vertices[2 * N - j - 1].Position,vertices[j + 1].Position),0.5f));
 
 				float Xt = last_Xb;
 				// U advances by the midpoint distance, so the wall texture runs continuously

@@ -40,7 +40,9 @@ namespace Solmelix.DB682.Geometrie.Komponenten
             {
                 // Textures belong to a device, so a new device loads them again.
                 base.device = value;
+                if (btexOben != null) { btexOben.Dispose(); }
                 btexOben = null;
+                if (btexSchnitt != null) { btexSchnitt.Dispose(); }
                 btexSchnitt = null;
             }
         }
