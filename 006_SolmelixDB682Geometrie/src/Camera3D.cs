@@ -290,9 +290,14 @@ namespace Solmelix.DB682.Geometrie
 			// example after the device has been recreated.
 			if (_meshAxisZ == null || _meshAxisZ.Disposed || _meshAxisZ.Device != device)
 			{
-				_meshAxisZ = Mesh.TextFromFont(device,
-				                               new Font(VOKFieldNames.PowerPointSchriftart, 18.0f, FontStyle.Regular),
-				                               VOKFieldNames.AchseZ, 0.001f, 0.001f);
+				if (_meshAxisZ != null && !_meshAxisZ.Disposed)
+				{
+					_meshAxisZ.Dispose();
+				}
+				using (var font = new Font(VOKFieldNames.PowerPointSchriftart, 18.0f, FontStyle.Regular))
+				{
+					_meshAxisZ = Mesh.TextFromFont(device, font, VOKFieldNames.AchseZ, 0.001f, 0.001f);
+				}
 			}
 			return _meshAxisZ;
 		}
@@ -302,9 +307,14 @@ namespace Solmelix.DB682.Geometrie
 		{
 			if (_meshAxisX == null || _meshAxisX.Disposed || _meshAxisX.Device != device)
 			{
-				_meshAxisX = Mesh.TextFromFont(device,
-				                               new Font(VOKFieldNames.PowerPointSchriftart, 18.0f, FontStyle.Regular),
-				                               VOKFieldNames.AchseX, 0.001f, 0.001f);
+				if (_meshAxisX != null && !_meshAxisX.Disposed)
+				{
+					_meshAxisX.Dispose();
+				}
+				using (var font = new Font(VOKFieldNames.PowerPointSchriftart, 18.0f, FontStyle.Regular))
+				{
+					_meshAxisX = Mesh.TextFromFont(device, font, VOKFieldNames.AchseX, 0.001f, 0.001f);
+				}
 			}
 			return _meshAxisX;
 		}
@@ -314,9 +324,14 @@ namespace Solmelix.DB682.Geometrie
 		{
 			if (_meshAxisY == null || _meshAxisY.Disposed || _meshAxisY.Device != device)
 			{
-				_meshAxisY = Mesh.TextFromFont(device,
-				                               new Font(VOKFieldNames.PowerPointSchriftart, 18.0f, FontStyle.Regular),
-				                               VOKFieldNames.AchseY, 0.001f, 0.001f);
+				if (_meshAxisY != null && !_meshAxisY.Disposed)
+				{
+					_meshAxisY.Dispose();
+				}
+				using (var font = new Font(VOKFieldNames.PowerPointSchriftart, 18.0f, FontStyle.Regular))
+				{
+					_meshAxisY = Mesh.TextFromFont(device, font, VOKFieldNames.AchseY, 0.001f, 0.001f);
+				}
 			}
 			return _meshAxisY;
 		}
@@ -505,7 +520,7 @@ namespace Solmelix.DB682.Geometrie
 
 				_mSichtTo = value;
 
-				if (fEyePointDistance != 0.0f)
+				if (fEyePointDistance != 0.0f && _mSichtTo != null)
 				{
 					// From here on, value must not be null, because the old sight point is written
 					// into it.
@@ -801,7 +816,7 @@ namespace Solmelix.DB682.Geometrie
 		{
 			// The zoom is inversely proportional to the percentage. 100 gives the scene factor and
 			// 200 gives half of it. The value bypasses the Zoom clamp.
-			_fZoom = ZoomfaktorSzene*100/value;
+			_fZoom = value > 0 ? ZoomfaktorSzene*100/value : ZoomMaximum;
 			ViewChanged();
 		}
 
@@ -1107,9 +1122,10 @@ namespace Solmelix.DB682.Geometrie
 					LetterMeshZ(device).DrawSubset(0);
 
 					// The vertex format must be reset after drawing the meshes, otherwise the box
-					// edges would be read as PositionNormal. The world matrix is still the Z
-					// caption translation here.
+					// edges would be read as PositionNormal. The world matrix is reset to identity
+					// here, so the edges are drawn in scene coordinates.
 					device.VertexFormat = CustomVertex.PositionNormalTextured.Format;
+					device.Transform.World = Matrix.Identity;
 					CustomVertex.PositionNormalTextured[] szenario1 = CreateScennarieRelative();
 					device.DrawUserPrimitives(PrimitiveType.LineList, szenario1.Length/2, szenario1);
 				}
