@@ -72,6 +72,10 @@ namespace Solmelix.DB682.Geometrie
                 base.device = value;
                 // A mesh belongs to one device, so a new device forces the text mesh to be built
                 // again on the next draw.
+                if (lastZahlShape != null)
+                {
+                    lastZahlShape.Dispose();
+                }
                 lastZahlShape = null;
             }
         }
@@ -295,7 +299,10 @@ namespace Solmelix.DB682.Geometrie
                     // Builds extruded 3D text with a depth of 0.001, in effect flat. Adding up
                     // each glyph's advance gives the width, and the tallest black box gives the
                     // height used by picking and placing.
-                    lastZahlShape = Mesh.TextFromFont(this.device, new System.Drawing.Font(DeviceDB682.DB682GeometrieLang.A5DEB8CB38(), 18, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), caption, 0.001f, 0.001f, out metrics);
+                    using (System.Drawing.Font font = new System.Drawing.Font(DeviceDB682.DB682GeometrieLang.A5DEB8CB38(), 18, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel))
+                    {
+                        lastZahlShape = Mesh.TextFromFont(this.device, font, caption, 0.001f, 0.001f, out metrics);
+                    }
                     capInfo.X = 0;
                     capInfo.Y = 0;
                     foreach (GlyphMetricsFloat y in metrics)
