@@ -204,6 +204,9 @@ namespace Solmelix.DB682.Geometrie
 		/// </summary>
 		public bool Check(MyVertex boundsMin, MyVertex boundsMax)
 			{
+			// A region without polygons, such as an empty boolean result, has nothing to check.
+			if (Polygons == null)
+				return true;
 			for (int i = 0; i < Polygons.Count; ++i)            // Every outer lists
 				{
 				System.Collections.ArrayList outer = (System.Collections.ArrayList)Polygons[i];
@@ -379,7 +382,9 @@ namespace Solmelix.DB682.Geometrie
 		private void MergeBounds(MyRegion r)
 			{
 			// Each of Min and Max is tested against both bounds, so each region contributes its
-			// full extent.
+			// full extent. A region without vertices still has inverted bounds and adds nothing.
+			if (r.Min.x > r.Max.x || r.Min.y > r.Max.y)
+				return;
 			if (r.Min.x < BoundsMin.x)
 				BoundsMin.x = r.Min.x;
 			if (r.Min.x > BoundsMax.x)
@@ -454,7 +459,7 @@ namespace Solmelix.DB682.Geometrie
 				polyPos = 0;
 				vertexPos = 0;
 
-				if (outerPos >= polyRegion.Polygons.Count)
+				if (polyRegion.Polygons == null || outerPos >= polyRegion.Polygons.Count)
 					return false;
 
 				outer = (ArrayList)polyRegion.Polygons[outerPos++];
