@@ -108,6 +108,7 @@ namespace Solmelix.DB682.Geometrie
 				int_device = value;
 				// Clearing the buffer makes the next access to vb build it again on the new
 				// device.
+				if (int_vb != null) { int_vb.Created -= OnVertexBufferCreate; int_vb.Dispose(); }
 				int_vb = null;
 			}}
 
