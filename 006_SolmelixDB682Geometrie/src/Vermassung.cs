@@ -133,7 +133,11 @@ namespace Solmelix.DB682.Geometrie
                 base.device = value;
                 // Meshes belong to a device, so they are dropped here and built again on the next
                 // draw.
+                if (sphereMesh != null)
+                    sphereMesh.Dispose();
                 sphereMesh = null; // neues Device heisst auch neues Mesh
+                if (tubeMesh != null)
+                    tubeMesh.Dispose();
                 tubeMesh = null;
             }
         }
@@ -182,12 +186,15 @@ namespace Solmelix.DB682.Geometrie
                 Microsoft.DirectX.Direct3D.GlyphMetricsFloat[] metrics;
                 // The text mesh holds the caption as it is at first build; the caption is fixed
                 // once the constructor has run.
-                this.tubeMesh = Microsoft.DirectX.Direct3D.Mesh.TextFromFont(device, 
-                                                                             new Font("Angabe", 18, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel), 
-                                                                             Text,
-                                                                             0.001f, 
-                                                                             0.001f,
-                                                                             out metrics);
+                using (Font font = new Font("Angabe", 18, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel))
+                {
+                    this.tubeMesh = Microsoft.DirectX.Direct3D.Mesh.TextFromFont(device, 
+                                                                                 font, 
+                                                                                 Text,
+                                                                                 0.001f, 
+                                                                                 0.001f,
+                                                                                 out metrics);
+                }
                 // size is the unscaled text extent: the glyph advances added up for width, the
                 // tallest glyph for height. Centring and picking depend on it, so it must be set
                 // before the world matrix is built.
@@ -255,11 +262,13 @@ namespace Solmelix.DB682.Geometrie
                 dir.Normalize();
 
                 Vector3 axisRechtsLinks = Vector3.Cross(vertical, dir);
+                if (axisRechtsLinks.LengthSq() == 0)
+                    axisRechtsLinks = new Vector3(0, 0, 1);
                 axisRechtsLinks.Normalize();
 
-                // No clamp here: a dot product a little past ±1 from rounding makes Acos give NaN.
-                // A segment parallel to X leaves the cross-product axis at zero length.
-                winkelInRadianRechts = Math.Acos(Vector3.Dot(vertical, dir) / Vector3.Length(vertical) / Vector3.Length(dir));
+                // The dot product is clamped to ±1, as rounding can push it past and make Acos give NaN.
+                // A segment parallel to X would leave the cross-product axis at zero length, so Z is used then.
+                winkelInRadianRechts = Math.Acos(Math.Max(-1.0, Math.Min(1.0, Vector3.Dot(vertical, dir) / Vector3.Length(vertical) / Vector3.Length(dir))));
 
                 Matrix rotationRechtsLinks = Matrix.RotationAxis(axisRechtsLinks, (float)winkelInRadianRechts);
 
@@ -286,9 +295,12 @@ namespace Solmelix.DB682.Geometrie
                 }
                 dir.Normalize();
                 axisRechtsLinks = Vector3.Cross(vertical, dir);
+                // Text direction parallel to the turned vertical: the turn is about the segment.
+                if (axisRechtsLinks.LengthSq() == 0)
+                    axisRechtsLinks = Vector3.Subtract(kPoints[1 + offsetMass].ToVector3(), kPoints[offsetMass].ToVector3());
                 axisRechtsLinks.Normalize();
 
-                winkelInRadianRechts = Math.Acos(Vector3.Dot(vertical, dir) / Vector3.Length(vertical) / Vector3.Length(dir));
+                winkelInRadianRechts = Math.Acos(Math.Max(-1.0, Math.Min(1.0, Vector3.Dot(vertical, dir) / Vector3.Length(vertical) / Vector3.Length(dir))));
 
                 Matrix oben_unten = Matrix.RotationAxis(axisRechtsLinks, (float)winkelInRadianRechts); // Text senkrecht stellen
             
