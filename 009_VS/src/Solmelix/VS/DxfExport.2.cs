@@ -178,7 +178,7 @@ namespace Solmelix.VS
                     wska = -Breite - SubProject.GetDouble("GRUP1201_EsContaine2Le", 8) / 2 * num_skala - 200;
                     // Segment width is "1508" divided by count "1509". A count of 0 makes the
                     // division yield infinity or NaN in double arithmetic, not an exception.
-                    for (int k = 1; k <= SubProject.GetInt32("1608", 6); k++)
+                    for (int k = 1; k <= SubProject.GetInt32("1509", 6); k++)
                     {
                         xkoo = Leistung - (SubProject.GetDouble("GRUP1201_EsContaine2WL", 15) / 2 -
                                          (k - 1) * SubProject.GetDouble("GRUP1201_EsContaine2WL", 15) / SubProject.GetInt32("1509", 6)) * num_skala;
@@ -362,11 +362,9 @@ namespace Solmelix.VS
                             case (int)VsDefinitions.OkKl.MkB:
                             case (int)VsDefinitions.OkKl.Mk138:
                                 {
-                                    // The bound is compared as a double with no rounding, so k
-                                    // runs while k <= the fractional value. The gap loop below
-                                    // rounds the same expression, so the two loops can differ by
-                                    // one iteration.
-                                    for (int k = 0; k <= ((wfinkl - randmin - randabst - zblstrangbr) / (zblandabst + zblstrangbr) - 1) / 2; k++)
+                                    // The bound is rounded like the gap loop below, so the
+                                    // strand loop and the gap loop run the same number of passes.
+                                    for (int k = 0; k <= Math.Round(((wfinkl - randmin - randabst - zblstrangbr) / (zblandabst + zblstrangbr) - 1) / 2, 0); k++)
                                     {
                                         wekStrang = wek - (2 * k * (zblstrangbr + zblandabst) + randabst) * num_skala;
                                         wskaStrang = wek - (zblstrangbr + 2 * k * (zblstrangbr + zblandabst) + randabst) * num_skala;
