@@ -349,8 +349,7 @@ namespace Solmelix.VS
             }
 
             // Plan-mode contours and spacing. They stay zero for bond values not handled below,
-            // and then the count and spacing formulas further down work with zero stone width and
-            // zero gap.
+            // and then the stone counts further down are zero.
             double[] dPlanA1 = new double[8];
             double[] dPlanB1 = new double[8];
             double[] dPlanA2 = new double[8];
@@ -439,7 +438,7 @@ namespace Solmelix.VS
                     // edge allowances. That is why the gap is added once to the numerator.
                     // Subtracting 0.499999 before rounding makes this act as floor: 7.8 gives
                     // Round(7.300001) = 7, and an exact 7.0 still gives 7.
-                    var nSteinPos2 = (int)Math.Round((SubProject.GetDouble("18_VS_03_Export_01_Lage_Verlegeplan/Hilfslinien/Verband-Zusatzlinien/Hilfslinie/Länge", 3.5) - dInfManRand - dRand + dAbstand) / (dSteinBreite + dAbstand) - 0.499999);
+                    var nSteinPos2 = dSteinBreite + dAbstand > 0 ? (int)Math.Round((SubProject.GetDouble("18_VS_03_Export_01_Lage_Verlegeplan/Hilfslinien/Verband-Zusatzlinien/Hilfslinie/Länge", 3.5) - dInfManRand - dRand + dAbstand) / (dSteinBreite + dAbstand) - 0.499999) : 0;
 
                     for (int nSteinPos = 1; nSteinPos <= nSteinPos2; nSteinPos++)
                     {
@@ -490,7 +489,7 @@ namespace Solmelix.VS
                         FugeZeichnen(dPKn, PlabAusrichtung, PLZ, dPlanA2, dPlanB2, PLNeu.zlok_Fuge, (SubProject.GetDouble("18_VS_03_Export_01_Plan_Hilfslinie_Ausrichtung_Hilber_VS", 0.14) / 2), (-SubProject.GetDouble("18_VS_03_Export_01_Plan_Hilfslinie_Breite_Hilber_VS", 0.14) / 2), -1, dVersatz_Y, 0, PLNeu, PAplan);
                         // Same floor-style count as the single-line mode, but the default length
                         // is 8 instead of 3.5.
-                        nSteinPos2 = (int)Math.Round((SubProject.GetDouble("18_VS_03_Export_01_Lage_Verlegeplan/Hilfslinien/Verband-Zusatzlinien/Hilfslinie/Länge", 8) - dInfManRand - dRand + dAbstand) / (dSteinBreite + dAbstand) - 0.499999);
+                        nSteinPos2 = dSteinBreite + dAbstand > 0 ? (int)Math.Round((SubProject.GetDouble("18_VS_03_Export_01_Lage_Verlegeplan/Hilfslinien/Verband-Zusatzlinien/Hilfslinie/Länge", 8) - dInfManRand - dRand + dAbstand) / (dSteinBreite + dAbstand) - 0.499999) : 0;
                         for (int nSteinPos = 1; nSteinPos <= nSteinPos2; nSteinPos++)
                         {
                             dNullpunkt_X = SubProject.GetDouble("18_VS_03_Export_01_Lage_Verlegeplan/Hilfslinien/Verband-Zusatzlinien/Hilfslinie/Höhe", 8) / 2 - nSteinPos * (dSteinBreite + dAbstand) - dRand + dAbstand;
@@ -552,7 +551,7 @@ namespace Solmelix.VS
                             // Floor-style count over each segment's length, so each segment gets
                             // as many whole stones plus gaps as fit between its ends after the
                             // edge allowances.
-                            nSteinPos2 = (int)Math.Round((PLNeu.Z3Wand[12 + 8 * i1] - PLNeu.Z3Wand[10 + 8 * i1] - dInfManRand - dRand + dAbstand) / (dSteinBreite + dAbstand) - 0.499999);
+                            nSteinPos2 = dSteinBreite + dAbstand > 0 ? (int)Math.Round((PLNeu.Z3Wand[12 + 8 * i1] - PLNeu.Z3Wand[10 + 8 * i1] - dInfManRand - dRand + dAbstand) / (dSteinBreite + dAbstand) - 0.499999) : 0;
                             for (int nSteinPos = 1; nSteinPos <= nSteinPos2; nSteinPos++)
                             {
                                 // Measured back from the segment end, using the same pitch and
@@ -596,7 +595,7 @@ namespace Solmelix.VS
                 case 3: // mittig
                     FugeZeichnen(dPKn, PlabAusrichtung, PLZ, dPlanA1, dPlanB1, PLNeu.zlok_Fuge, (SubProject.GetDouble("18_VS_03_Export_01_Lage_Verlegeplan/Hilfslinien/Verband-mittig-endend/Fuge/Breite", 0.2) / 2), (-SubProject.GetDouble("18_VS_03_Export_01_Lage_Verlegeplan/Hilfslinien/Verband-mittig-endend/Fuge/Ausrichtung", 0.2) / 2), 1, 0, 0, PLNeu, PAplan);
                     FugeZeichnen(dPKn, PlabAusrichtung, PLZ, dPlanA2, dPlanB2, PLNeu.zlok_Fuge, (SubProject.GetDouble("18_VS_03_Export_01_Lage_Verlegeplan/Hilfslinien/Verband-mittig-endend/Randfuge/Breite", 0.2) / 2), (-SubProject.GetDouble("18_VS_03_Export_01_Lage_Verlegeplan/Hilfslinien/Verband-mittig-endend/Randfuge/Ausrichtung", 0.2) / 2), -1, 0, 0, PLNeu, PAplan);
-                    nSteinPos2 = (int)Math.Round((SubProject.GetDouble("18_VS_03_Export_01_Lage_Verlegeplan/Hilfslinien/Verband-mittig-endend/Dicke Wand", 2.5) - dInfManRand - dRand + dAbstand) / (dSteinBreite + dAbstand) - 0.499999);
+                    nSteinPos2 = dSteinBreite + dAbstand > 0 ? (int)Math.Round((SubProject.GetDouble("18_VS_03_Export_01_Lage_Verlegeplan/Hilfslinien/Verband-mittig-endend/Dicke Wand", 2.5) - dInfManRand - dRand + dAbstand) / (dSteinBreite + dAbstand) - 0.499999) : 0;
                     for (int nSteinPos = 1; nSteinPos <= nSteinPos2; nSteinPos++)
                     {
                         dNullpunkt_X = SubProject.GetDouble("18_VS_03_Export_01_Lage_Verlegeplan/Hilfslinien/Verband-mittig-endend/Dicke Wand", 2.5) / 2 - nSteinPos * (dSteinBreite + dAbstand) - dRand + dAbstand;
