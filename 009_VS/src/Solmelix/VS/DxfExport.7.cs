@@ -207,9 +207,9 @@ namespace Solmelix.VS
         {
             double z = 0;
 
-            // The loop draws segments i to i+1 for every point except the final pair, which is
-            // drawn after the loop. The three arrays must be the same length with at least two
-            // points, or the indexing fails.
+            // The loop draws segments i to i+1 for every pair of points, the final pair included,
+            // as the screen drawing does; that pair is drawn once more after the loop. The three
+            // arrays must be the same length with at least two points, or the indexing fails.
             int imax = xLokSchlaufe.Length - 2;
             for (int i = 0; i <= imax; i++)
             {
@@ -242,10 +242,10 @@ namespace Solmelix.VS
             }
             double xRemp = xLokSchlaufe[imax] * vzX + x0Fuge + 0.05 * vzX;
             int xePrev = ProjiziereX(xRemp, yLokSchlaufe[imax], z, scale, x0, y0, aktProjekt);
-            int yePrev = ProjiziereY(xLokSchlaufe[imax], yLokSchlaufe[imax], z, scale, x0, y0, aktProjekt);
+            int yePrev = ProjiziereY(xRemp, yLokSchlaufe[imax], z, scale, x0, y0, aktProjekt);
             xRemp = xLokSchlaufe[imax + 1] * vzX + x0Fuge + 0.05 * vzX;
             int xeLast = ProjiziereX(xRemp, yLokSchlaufe[imax + 1], z, scale, x0, y0, aktProjekt);
-            int yeLast = ProjiziereY(xLokSchlaufe[imax + 1], yLokSchlaufe[imax + 1], z, scale, x0, y0, aktProjekt);
+            int yeLast = ProjiziereY(xRemp, yLokSchlaufe[imax + 1], z, scale, x0, y0, aktProjekt);
             // z still holds the end height of the last loop segment, so this test uses that value
             // and not the final point's own height.
             if (z > zMin)
