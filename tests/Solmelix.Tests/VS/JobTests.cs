@@ -162,6 +162,27 @@ namespace Tests.VS
       }
     }
 
+    /// <summary>
+    /// The fire dialog opened for the second fire rating (BrandArt 1, the last of the two items)
+    /// lets the customer group be edited.
+    /// </summary>
+    [Fact]
+    public void FireProtectionDialogEnablesTheCustomerGroup()
+    {
+      using (var window = Program.CreateMainWindow())
+      {
+        var modul = Open(window);
+        modul.SubProject.SetValue("BrandArt", 1);
+        Field<BarCheckItem>(modul.RibbonSystem, "barCheckItemFire").Checked = true;
+        using (var form = Application.OpenForms.OfType<FormBrand>().Last())
+        {
+          Application.DoEvents();
+          Assert.True(Field<GroupControl>(form, "GroupKunde").Enabled);
+        }
+        window.Close();
+      }
+    }
+
     /// <summary>The report made through Modul.Report prints the computed values.</summary>
     [Fact]
     public void ReportShowsTheComputedValues()

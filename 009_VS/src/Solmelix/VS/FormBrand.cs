@@ -254,9 +254,9 @@ namespace Solmelix.VS
 
 		private void FormBrand_Shown( object sender, System.EventArgs e )
 		{
-			// The customer group is enabled only when BrandArt equals 2. The default here is 0,
+			// The customer group is enabled only when BrandArt equals 1. The default here is 0,
 			// not the 1 SetValues uses, so a missing key leaves the group disabled.
-			this.GroupKunde.Enabled = ( this.SubProject.GetInt32( "BrandArt", 0 ) == 2 );
+			this.GroupKunde.Enabled = ( this.SubProject.GetInt32( "BrandArt", 0 ) == 1 );
 		}
 		
 		#endregion
