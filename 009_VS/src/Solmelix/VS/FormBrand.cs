@@ -274,8 +274,9 @@ namespace Solmelix.VS
 
 		private void InitializeComponent()
 		{
-			this.errorProvider = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider();
-			this.toolTipController = new DevExpress.Utils.ToolTipController();
+			this.components = new System.ComponentModel.Container();
+			this.errorProvider = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider( this.components );
+			this.toolTipController = new DevExpress.Utils.ToolTipController( this.components );
 			this.ButtonOk = new DevExpress.XtraEditors.SimpleButton();
 			this.GroupDruck = new DevExpress.XtraEditors.GroupControl();
 			this.ComboBrandSeite = new DevExpress.XtraEditors.ComboBoxEdit();

@@ -39,6 +39,7 @@ namespace Solmelix.VS
         #region Inizialisieren
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMassePlus));
             this.grpPlusMasse = new DevExpress.XtraEditors.GroupControl();
             this.grpAbstand = new DevExpress.XtraEditors.GroupControl();
@@ -46,7 +47,7 @@ namespace Solmelix.VS
             this.rbnVollhartmetallAbstand = new System.Windows.Forms.RadioButton();
             this.rbnAnfanghaftmetallAbstand = new System.Windows.Forms.RadioButton();
             this.tspTextBoxAbstand = new DevExpress.XtraEditors.TextEdit();
-            this.toolTipController = new DevExpress.Utils.ToolTipController();
+            this.toolTipController = new DevExpress.Utils.ToolTipController(this.components);
             this.txtAbstandAh = new DevExpress.XtraEditors.TextEdit();
             this.grpRand = new DevExpress.XtraEditors.GroupControl();
             this.rbnVollhartmetallRand = new System.Windows.Forms.RadioButton();
@@ -54,7 +55,7 @@ namespace Solmelix.VS
             this.tspTextBoxRand = new DevExpress.XtraEditors.TextEdit();
             this.txtRandAh = new DevExpress.XtraEditors.TextEdit();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
-            this.dxErrorProvider = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider();
+            this.dxErrorProvider = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.grpPlusMasse)).BeginInit();
             this.grpPlusMasse.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grpAbstand)).BeginInit();

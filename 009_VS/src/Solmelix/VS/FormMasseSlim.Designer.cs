@@ -65,6 +65,7 @@ namespace Solmelix.VS
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.buttonOK = new DevExpress.XtraEditors.SimpleButton();
             this.groupRand = new DevExpress.XtraEditors.GroupControl();
             this.groupExtendSlim = new DevExpress.XtraEditors.GroupControl();
@@ -72,14 +73,14 @@ namespace Solmelix.VS
             this.radioExtendSlimVPlane = new System.Windows.Forms.RadioButton();
             this.radioExtendSlimVPlus = new System.Windows.Forms.RadioButton();
             this.editAbstandSlim = new DevExpress.XtraEditors.TextEdit();
-            this.toolTipController1 = new DevExpress.Utils.ToolTipController();
+            this.toolTipController1 = new DevExpress.Utils.ToolTipController(this.components);
             this.editRandSlim = new DevExpress.XtraEditors.TextEdit();
             this.groupSchraegSlim = new DevExpress.XtraEditors.GroupControl();
             this.radioSchraegSlimStandard = new System.Windows.Forms.RadioButton();
             this.radioSchraegSlimGroesser = new System.Windows.Forms.RadioButton();
             this.editSchraegSlimGroesser = new DevExpress.XtraEditors.TextEdit();
             this.editSchraegSlimStandard = new DevExpress.XtraEditors.TextEdit();
-            this.DxErrorProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider();
+            this.DxErrorProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.groupRand)).BeginInit();
             this.groupRand.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.groupExtendSlim)).BeginInit();
