@@ -307,7 +307,7 @@ namespace Solmelix.VS
 			if (SubProject.GetInt32(Xlt.T_Loesungstyp, 2) == 5)
 			{
 				ResultState = ResultState.Ok;
-				UserControlVS.xtraTabPageRechenvorgang.ImageIndex = 7;
+				UserControlVS.xtraTabPageRechenvorgang.ImageIndex = 6;
 				return;
 			}
 
