@@ -36,7 +36,7 @@ namespace Solmelix.VS.Resolving {
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
         private Assembly ResolveAssembly(object sender, ResolveEventArgs args)
         {
             if (this.loadedAssemblies == null)
