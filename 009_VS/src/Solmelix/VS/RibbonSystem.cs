@@ -57,10 +57,10 @@ namespace Solmelix.VS
                 if (translation != null)
                     translation.TranslationChanged += TranslationChanged;
 
-                // This runs even when the value is null. TranslationChanged then calls GetText on
-                // a null Translation and throws, so clearing the translation is not supported as
-                // written.
-                TranslationChanged(null, null);
+                // This runs only when a translation is set, because TranslationChanged calls
+                // GetText on it. Clearing the translation leaves the captions as they are.
+                if (translation != null)
+                    TranslationChanged(null, null);
             }
         }
 
