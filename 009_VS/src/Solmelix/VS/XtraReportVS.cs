@@ -83,10 +83,6 @@ namespace Solmelix.VS
                             this.VSProjekt.AbstandPlus - 0.10;
                         RaiseCalculationChangedEvent();
                     }
-      
-                    this.VSProjekt.AbstandPlus = 
-                        this.VSProjekt.AbstandPlus - 0.01;
-                    RaiseCalculationChangedEvent();
                 }
             }
             //Slim
@@ -165,6 +161,7 @@ namespace Solmelix.VS
             g.Dispose();
             gS.Dispose(); 
             s.Dispose();
+            bildSL.Dispose();
             
         }
 
