@@ -64,6 +64,11 @@ namespace Tests.VS
         Assert.Equal(ResultState.Ok, modul.ResultState);
         Assert.True(modul.Status.Count > 1);
         Assert.True(modul.VSProjekt.E_par / modul.VSProjekt.R_par < before);
+
+        // an undercut width above its limit is reported once
+        Find(modul.UserControlVS, "g1parallelWL").Text = (1001.0).ToString();
+        Assert.False(modul.VSProjekt.EingabenOk);
+        Assert.Single(System.Text.RegularExpressions.Regex.Matches(modul.VSProjekt.HintStatusEingaben, "parallele Unterschnittsbreite"));
         window.Close();
       }
     }

@@ -124,24 +124,6 @@ namespace Solmelix.VS
 					VSProjekt.HintStatusEingaben += "\r\nGrundriss, parallele Unterschnittsbreite: " + translateText8;
 					errorProvider.SetError(feld, translateText8);
 				}
-				// This check reads the same key against the same limit as the check above it.
-				// Failing it appends the same text to the hint a second time.
-				if (SubProject.GetDouble("GRUP1201_g1parallelWL", 10.0) < Grenzen.Infg1parallel)
-				{
-					VSProjekt.EingabenOk = false;
-					var feld = g1parallelWL;
-					var translateText9 = Translation.GetText(18703);
-					VSProjekt.HintStatusEingaben += "\r\nGrundriss, parallele Unterschnittsbreite: " + translateText9;
-					errorProvider.SetError(feld, translateText9);
-				}
-				if (SubProject.GetDouble("GRUP1201_g1parallelWL", 10.0) > Grenzen.Supg1parallel)
-				{
-					VSProjekt.EingabenOk = false;
-					var feld = g1parallelWL;
-					var translateText10 = Translation.GetText(18704);
-					VSProjekt.HintStatusEingaben += "\r\nGrundriss, parallele Unterschnittsbreite: " + translateText10;
-					errorProvider.SetError(feld, translateText10);
-				}
 				if (SubProject.GetDouble("GRUP1201_q1parallelWL", 20.0) < Grenzen.Infq1parallel)
 				{
 					VSProjekt.EingabenOk = false;
@@ -683,23 +665,19 @@ namespace Solmelix.VS
 					VSProjekt.HintStatusEingaben += "Doppelfels, Breite frei verfügbarer Raum: " + translateText72;
 					errorProvider.SetError(feld, translateText72);
 				}
-				// The value comes from GRUP1201_EsCo3qZug, but the marker is placed on qfZugWL.
-				// That is the control the variant 0 block also uses.
+				// The value comes from GRUP1201_EsCo3qZug, which has no input field on this screen,
+				// so only the hint reports it; no control of another variant is marked.
 				if (SubProject.GetDouble("GRUP1201_EsCo3qZug", 0.0) < Grenzen.Infq3Zug)
 				{
 					VSProjekt.EingabenOk = false;
-					var feld = qfZugWL;
 					var translateText73 = Translation.GetText(18703);
 					VSProjekt.HintStatusEingaben += "Doppelfels, Tiefe frei verfügbarer Raum: " + translateText73;
-					errorProvider.SetError(feld, translateText73);
 				}
 				if (SubProject.GetDouble("GRUP1201_EsCo3qZug", 0.0) > Grenzen.Supq3Zug)
 				{
 					VSProjekt.EingabenOk = false;
-					var feld = qfZugWL;
 					var translateText74 = Translation.GetText(18707);
 					VSProjekt.HintStatusEingaben += "Doppelfels, Tiefe frei verfügbarer Raum: " + translateText74;
-					errorProvider.SetError(feld, translateText74);
 				}
 			}
 			if (SubProject.GetInt32("GRUP1201_EsTra", 0) == 3)
