@@ -125,10 +125,10 @@ namespace Solmelix.VS
         break;
       case 3:
         this.VSProjekt.M0Schnitt = unchecked(920.0 / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 0.2) / 3.0);
-        this.VSProjekt.M0Ansicht = unchecked(920.0 / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 2.5) / 1.2);
+        this.VSProjekt.M0Ansicht = unchecked(920.0 / this.SubProject.GetDouble("Panzertuer_Ansicht_vergroessern", 2.5) / 1.2);
         this.VSProjekt.M0System = unchecked(920.0 / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 2.5) / 1.2);
         this.VSProjekt.MSchnitt = unchecked(Math.Min(this.nAnhjRJ7XW.Height / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 0.2) / 3.0, this.nAnhjRJ7XW.Width / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 0.3) / 3.0));
-        this.VSProjekt.MAnsicht = unchecked((double)this.AbthBNOaA6.Height / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 2.5) / 1.2);
+        this.VSProjekt.MAnsicht = unchecked((double)this.AbthBNOaA6.Height / this.SubProject.GetDouble("Panzertuer_Ansicht_vergroessern", 2.5) / 1.2);
         this.VSProjekt.MSystem = unchecked((double)this.fAShWZgym0.Height / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 2.5) / 1.2);
         break;
       default:
@@ -351,22 +351,24 @@ namespace Solmelix.VS
     {
       // The position is reset before the dialog opens, whether or not a file is then chosen.
       this.PohML42r2U.Position = 0;
-      SaveFileDialog saveFileDialog = new SaveFileDialog();
-      saveFileDialog.Filter = "DXF (*.dxf)|*.dxf";
-      saveFileDialog.DefaultExt = "dxf";
-      saveFileDialog.Title = this.Translation.GetText(19191L);
-      // The dialog result is not checked. Cancelling leaves FileName empty, and the empty-name
-      // test below then skips the export.
-      saveFileDialog.ShowDialog();
-      if (saveFileDialog.FileName != "")
+      using (SaveFileDialog saveFileDialog = new SaveFileDialog())
       {
-        string fileName = saveFileDialog.FileName;
-        // The exporter receives this control and the sub-project, then writes the current
-        // VSProjekt to the chosen path.
-        DxfExport dxfExport = new DxfExport();
-        dxfExport.UserControlVS = this;
-        dxfExport.SubProject = this.SubProject;
-        dxfExport.SaveToFile(fileName, this.VSProjekt);
+        saveFileDialog.Filter = "DXF (*.dxf)|*.dxf";
+        saveFileDialog.DefaultExt = "dxf";
+        saveFileDialog.Title = this.Translation.GetText(19191L);
+        // The dialog result is not checked. Cancelling leaves FileName empty, and the empty-name
+        // test below then skips the export.
+        saveFileDialog.ShowDialog();
+        if (saveFileDialog.FileName != "")
+        {
+          string fileName = saveFileDialog.FileName;
+          // The exporter receives this control and the sub-project, then writes the current
+          // VSProjekt to the chosen path.
+          DxfExport dxfExport = new DxfExport();
+          dxfExport.UserControlVS = this;
+          dxfExport.SubProject = this.SubProject;
+          dxfExport.SaveToFile(fileName, this.VSProjekt);
+        }
       }
     }
 
