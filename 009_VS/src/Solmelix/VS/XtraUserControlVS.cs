@@ -397,7 +397,7 @@ namespace Solmelix.VS
 
             if (Double.TryParse(this.tbMaxAnchorPitch.Text, out value))
             {
-                this.SubProject.SetValue("MinAnchorPitchMm", value / 100);
+                this.SubProject.SetValue("MaxAnchorPitchMm", value / 100);
             }
         }
 
