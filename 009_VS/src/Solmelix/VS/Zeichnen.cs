@@ -368,11 +368,10 @@ namespace Solmelix.VS
                             case 4:
                             case 5:
                             case 6:
-                                // This loop bound is compared without rounding, unlike the next
-                                // loop. So the element loop and the gap loop can differ by one
-                                // pass.
+                                // This loop bound is rounded like the next loop, so the element
+                                // loop and the gap loop run the same number of passes.
                                 for (int i = 0;
-                                    i <= ((laenge - randZusatz - rand - breite) / (abstand + breite) - 1) / 2;
+                                    i <= Math.Round(((laenge - randZusatz - rand - breite) / (abstand + breite) - 1) / 2);
                                     i++)
                                 {
                                     teilEnde = zEnde - (2 * i * (breite + abstand) + rand) * massstab;
