@@ -95,7 +95,7 @@ namespace Solmelix.VS
 
 					///Randabstand...
 					xrL_a2.Text = this.Translation.GetText(18853); ///Gammawert ?M (Stahl) :
-					xrL_a2name.Text = "Randabständ 1 min = " + $"{this.VSProjekt.Lastg3Eigen:F0}" + " " + this.Translation.GetText(18854) + " "; ///mm bei Bördelkante
+					xrL_a2name.Text = "Randabständ 1 min = " + $"{SubProject.GetDouble("RandMinStahl", 0.0):F0}" + " " + this.Translation.GetText(18854) + " "; ///mm bei Bördelkante
 
 					///Dichtigkeitsabstand...
 					xrL_Gamma_M.Text = this.Translation.GetText(18855); ///Gammawert ?M (Stahl)
@@ -464,11 +464,11 @@ namespace Solmelix.VS
 			if (SubProject.GetInt32("Typ", 2) == 5)
 			{
 				// This runs after every other visibility step, so for Typ 5 it overrides the three
-				// rows set at the start. xrSL_Bemessung keeps the visibility it was given from
-				// those earlier values.
+				// rows set at the start. xrSL_Bemessung is hidden together with them.
 				xrL_Bemessung.Visible = false;
 				xrL_Ned.Visible = false;
 				xrLE_senk.Visible = false;
+				xrSL_Bemessung.Visible = false;
 			}
 		}
 
