@@ -175,7 +175,7 @@ public partial class Zeichnen
                         dx = 0.0;
                         y0 = 0.0;
                         dy = 0.0;
-                        z0 = i / 3;
+                        z0 = i / 3.0;
                         dz = 1.0;
                         // Parallel arrows are skipped entirely for a load of zero or less.
                         if (projekt.vEd1_parallel > 0.0)
@@ -204,7 +204,7 @@ public partial class Zeichnen
                             dx = 0.0;
                             y0 = 0.0;
                             dy = 0.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = -1.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textA, untertextA, g, x, y, pfeilGroesse, 3, 0, Zeichenmittel.Standard.ParallelStift, Zeichenmittel.Standard.ParallelPinsel, projekt, ausgabe);
                         }
@@ -233,7 +233,7 @@ public partial class Zeichnen
                             dx = 0.0;
                             y0 = 0.0;
                             dy = -1.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textB, untertextB, g, x, y, pfeilGroesse, 2, 0, Zeichenmittel.Standard.SenkrechtStift, Zeichenmittel.Standard.SenkrechtPinsel, projekt, ausgabe);
                             textB = "";
@@ -245,7 +245,7 @@ public partial class Zeichnen
                             dx = 0.0;
                             y0 = 0.0;
                             dy = 1.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textB, untertextB, g, x, y, pfeilGroesse, 2, 0, Zeichenmittel.Standard.SenkrechtStift, Zeichenmittel.Standard.SenkrechtPinsel, projekt, ausgabe);
                             textB = "";
@@ -281,7 +281,7 @@ public partial class Zeichnen
                             dx = 1.0;
                             y0 = 0.0;
                             dy = 0.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textC, untertextC, g, x, y, pfeilGroesse, 2, 0, Zeichenmittel.Standard.ZugStift, Zeichenmittel.Standard.ZugPinsel, projekt, ausgabe);
                             textC = "";
@@ -293,7 +293,7 @@ public partial class Zeichnen
                             dx = -1.0;
                             y0 = 0.0;
                             dy = 0.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textC, untertextC, g, x, y, pfeilGroesse, 2, 0, Zeichenmittel.Standard.ZugStift, Zeichenmittel.Standard.ZugPinsel, projekt, ausgabe);
                         }
@@ -463,27 +463,27 @@ public partial class Zeichnen
                                 {
                                     // The bound -Round(2 × (start - end)) - 1 gives one pass per
                                     // half metre of joint. For a length of 2.5 this is 4, so n
-                                    // runs from 0 to 4. The opposite-side loop below runs one pass
-                                    // further.
+                                    // runs from 0 to 4. The opposite-side loop below uses the same
+                                    // bound.
                                     for (int n = 0; n <= -Math.Round(2.0 * (projekt.Z3Wand[10 + 8 * i] - projekt.Z3Wand[12 + 8 * i])) - 1.0; n++)
                                     {
                                         x0 = xVersatz + 0.5;
                                         dx = 0.0;
                                         y0 = 0.0;
                                         dy = 2.0 * (-0.5 + seite);
-                                        z0 = 0.16 + projekt.Z3Wand[10 + 8 * i] + n / 2;
+                                        z0 = 0.16 + projekt.Z3Wand[10 + 8 * i] + n / 2.0;
                                         dz = 0.0;
                                         this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textB, untertextB, g, x, y, 0.3, 2, 0, Zeichenmittel.Standard.SenkrechtStift, Zeichenmittel.Standard.SenkrechtPinsel, projekt, ausgabe);
                                         textB = "";
                                         untertextB = "";
                                     }
-                                    for (int n = 0; n <= -Math.Round(2.0 * (projekt.Z3Wand[10 + 8 * i] - projekt.Z3Wand[12 + 8 * i])); n++)
+                                    for (int n = 0; n <= -Math.Round(2.0 * (projekt.Z3Wand[10 + 8 * i] - projekt.Z3Wand[12 + 8 * i])) - 1.0; n++)
                                     {
                                         x0 = xVersatz - 0.5;
                                         dx = 0.0;
                                         y0 = 0.0;
                                         dy = -2.0 * (-0.5 + seite);
-                                        z0 = 0.16 + projekt.Z3Wand[10 + 8 * i] + n / 2;
+                                        z0 = 0.16 + projekt.Z3Wand[10 + 8 * i] + n / 2.0;
                                         dz = 0.0;
                                         this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textB, untertextB, g, x, y, 0.3, 2, 0, Zeichenmittel.Standard.SenkrechtStift, Zeichenmittel.Standard.SenkrechtPinsel, projekt, ausgabe);
                                     }
@@ -581,7 +581,7 @@ public partial class Zeichnen
                             dx = 0.0;
                             y0 = 0.0;
                             dy = -1.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textB, untertextB, g, x, y, pfeilGroesse, 2, 5, Zeichenmittel.Standard.SenkrechtStift, Zeichenmittel.Standard.SenkrechtPinsel, projekt, ausgabe);
                             textB = "";
@@ -593,7 +593,7 @@ public partial class Zeichnen
                             dx = 0.0;
                             y0 = 0.0;
                             dy = 1.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textB, untertextB, g, x, y, pfeilGroesse, 2, 5, Zeichenmittel.Standard.SenkrechtStift, Zeichenmittel.Standard.SenkrechtPinsel, projekt, ausgabe);
                         }
@@ -625,7 +625,7 @@ public partial class Zeichnen
                             dx = 1.0;
                             y0 = 0.0;
                             dy = 0.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textC, untertextC, g, x, y, pfeilGroesse, 2, 0, Zeichenmittel.Standard.ZugStift, Zeichenmittel.Standard.ZugPinsel, projekt, ausgabe);
                             textC = "";
@@ -637,7 +637,7 @@ public partial class Zeichnen
                             dx = -1.0;
                             y0 = 0.0;
                             dy = 0.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textC, untertextC, g, x, y, pfeilGroesse, 2, 0, Zeichenmittel.Standard.ZugStift, Zeichenmittel.Standard.ZugPinsel, projekt, ausgabe);
                         }
@@ -653,7 +653,7 @@ public partial class Zeichnen
                             dx = 0.0;
                             y0 = 0.0;
                             dy = 0.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 1.0;
                             if (projekt.ved4_parallel > 0.0)
                             {
@@ -676,7 +676,7 @@ public partial class Zeichnen
                                 dx = 0.0;
                                 y0 = 0.0;
                                 dy = 0.0;
-                                z0 = i / 3;
+                                z0 = i / 3.0;
                                 dz = -1.0;
                                 this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textA, untertextA, g, x, y, pfeilGroesse, 3, 5, Zeichenmittel.Standard.ParallelStift, Zeichenmittel.Standard.ParallelPinsel, projekt, ausgabe);
                             }
@@ -694,9 +694,9 @@ public partial class Zeichnen
                         dy = 0.0;
                         z0 = zElement;
                         dz = 1.0;
-                        // This tests vEd1_parallel, while the size and the label use
-                        // ved4_parallel.
-                        if (projekt.vEd1_parallel > 0.0)
+                        // This tests ved4_parallel, which the size and the label also
+                        // use.
+                        if (projekt.ved4_parallel > 0.0)
                         {
                             pfeilGroesse = Math.Min(0.12, Math.Max(0.04, projekt.ved4_parallel / 400.0));
                             textA = Zeichenfolgen.Tabelle.Lesen(7888) + string.Format(Zeichenfolgen.Tabelle.Lesen(7914), projekt.ved4_parallel) + Zeichenfolgen.Tabelle.Lesen(7930);
@@ -806,7 +806,7 @@ public partial class Zeichnen
                 // Packing count = (length - edge limit - edge distance + gap) / (width + gap),
                 // then floored by the -0.499999. For example, with a length of 3.5, edge terms
                 // totalling 0.4, gap 0.12 and width 0.18: 3.22 / 0.3 = 10.7, which gives 10.
-                anzahlElemente = (int)Math.Round((SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(8110), 3.5) - randGrenze - randAbstand + abstand) / (elementBreite + abstand) - 0.499999);
+                anzahlElemente = elementBreite + abstand > 0 ? (int)Math.Round((SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(8110), 3.5) - randGrenze - randAbstand + abstand) / (elementBreite + abstand) - 0.499999) : 0;
                 for (int i = 1; i <= anzahlElemente; i++)
                 {
                     // The first element starts one pitch plus the edge distance below the upper
@@ -851,7 +851,7 @@ public partial class Zeichnen
                             dx = 0.0;
                             y0 = 0.0;
                             dy = 0.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 1.0;
                             if (ausgabe == Zeichenfolgen.Tabelle.Lesen(8334))
                             {
@@ -872,7 +872,7 @@ public partial class Zeichnen
                             dx = 0.0;
                             y0 = 0.0;
                             dy = 0.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = -1.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textA, untertextA, g, x, y, pfeilGroesse, 3, 0, Zeichenmittel.Standard.ParallelStift, Zeichenmittel.Standard.ParallelPinsel, projekt, ausgabe);
                         }
@@ -901,7 +901,7 @@ public partial class Zeichnen
                             dx = 0.0;
                             y0 = 0.0;
                             dy = -1.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textA, untertextA, g, x, y, pfeilGroesse, 2, 0, Zeichenmittel.Standard.SenkrechtStift, Zeichenmittel.Standard.SenkrechtPinsel, projekt, ausgabe);
                             textA = "";
@@ -913,7 +913,7 @@ public partial class Zeichnen
                             dx = 0.0;
                             y0 = 0.0;
                             dy = 1.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textA, untertextA, g, x, y, pfeilGroesse, 2, 0, Zeichenmittel.Standard.SenkrechtStift, Zeichenmittel.Standard.SenkrechtPinsel, projekt, ausgabe);
                         }
@@ -945,7 +945,7 @@ public partial class Zeichnen
                             dx = 1.0;
                             y0 = 0.0;
                             dy = 0.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textC, untertextC, g, x, y, pfeilGroesse, 2, 0, Zeichenmittel.Standard.ZugStift, Zeichenmittel.Standard.ZugPinsel, projekt, ausgabe);
                             textC = "";
@@ -957,7 +957,7 @@ public partial class Zeichnen
                             dx = -1.0;
                             y0 = 0.0;
                             dy = 0.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textC, untertextC, g, x, y, pfeilGroesse, 2, 0, Zeichenmittel.Standard.ZugStift, Zeichenmittel.Standard.ZugPinsel, projekt, ausgabe);
                         }
@@ -970,7 +970,7 @@ public partial class Zeichnen
                     xVersatz = SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(8882), 15.0) / 2.0 - i * SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(8908), 15.0) / SubProject.GetInt32(Zeichenfolgen.Tabelle.Lesen(8934), 6);
                     this.FugeZeichnen(g, massstab, x, y, fugeX1, fugeY1, projekt.zlok_Fuge, SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(8950), 0.14) / 2.0, -SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(8974), 0.14) / 2.0, 1, xVersatz, 0.0, projekt, ausgabe);
                     this.FugeZeichnen(g, massstab, x, y, fugeX2, fugeY2, projekt.zlok_Fuge, SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(8998), 0.14) / 2.0, -SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(9022), 0.14) / 2.0, -1, xVersatz, 0.0, projekt, ausgabe);
-                    anzahlElemente = (int)Math.Round((SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(9046), 8.0) - randGrenze - randAbstand + abstand) / (elementBreite + abstand) - 0.499999);
+                    anzahlElemente = elementBreite + abstand > 0 ? (int)Math.Round((SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(9046), 8.0) - randGrenze - randAbstand + abstand) / (elementBreite + abstand) - 0.499999) : 0;
                     for (int k = 1; k <= anzahlElemente; k++)
                     {
                         zElement = SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(9074), 8.0) / 2.0 - k * (elementBreite + abstand) - randAbstand + abstand;
@@ -1092,7 +1092,7 @@ public partial class Zeichnen
                         this.FugeZeichnen(g, massstab, x, y, fugeX2, fugeY2, projekt.zlok_Fuge, SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10106), 0.2) / 2.0, -SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10130), 0.2) / 2.0, richtung, xVersatz, 0.0, projekt, ausgabe);
                         // Same packing rule as above, applied to each joint's own length taken
                         // from Z3Wand.
-                        anzahlElemente = (int)Math.Round((projekt.Z3Wand[12 + 8 * i] - projekt.Z3Wand[10 + 8 * i] - randGrenze - randAbstand + abstand) / (elementBreite + abstand) - 0.499999);
+                        anzahlElemente = elementBreite + abstand > 0 ? (int)Math.Round((projekt.Z3Wand[12 + 8 * i] - projekt.Z3Wand[10 + 8 * i] - randGrenze - randAbstand + abstand) / (elementBreite + abstand) - 0.499999) : 0;
                         for (int k = 1; k <= anzahlElemente; k++)
                         {
                             zElement = projekt.Z3Wand[12 + 8 * i] - k * (elementBreite + abstand) - randAbstand + abstand;
@@ -1163,7 +1163,7 @@ public partial class Zeichnen
                                     dx = 0.0;
                                     y0 = 0.0;
                                     dy = 2.0 * (-0.5 + seite);
-                                    z0 = 0.16 + projekt.Z3Wand[10 + 8 * i] + n / 2;
+                                    z0 = 0.16 + projekt.Z3Wand[10 + 8 * i] + n / 2.0;
                                     dz = 0.0;
                                     this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textA, untertextA, g, x, y, 0.3, 2, 0, Zeichenmittel.Standard.SenkrechtStift, Zeichenmittel.Standard.SenkrechtPinsel, projekt, ausgabe);
                                     textA = "";
@@ -1175,7 +1175,7 @@ public partial class Zeichnen
                                     dx = 0.0;
                                     y0 = 0.0;
                                     dy = -2.0 * (-0.5 + seite);
-                                    z0 = 0.16 + projekt.Z3Wand[10 + 8 * i] + n / 2;
+                                    z0 = 0.16 + projekt.Z3Wand[10 + 8 * i] + n / 2.0;
                                     dz = 0.0;
                                     this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textA, untertextA, g, x, y, 0.3, 2, 0, Zeichenmittel.Standard.SenkrechtStift, Zeichenmittel.Standard.SenkrechtPinsel, projekt, ausgabe);
                                 }
@@ -1184,6 +1184,8 @@ public partial class Zeichnen
                     }
                     if (SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10246), 20.0) + SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10272), 20.0) > 0.0 && SubProject.GetInt32(Zeichenfolgen.Tabelle.Lesen(10298), 2) != 5)
                     {
+                        textA = "";
+                        untertextA = "";
                         x0 = -SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10318), 6.0) / 2.0 + SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10336), 0.36) / 2.0;
                         dx = 0.0;
                         lx = SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10360), 6.0) - SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10378), 0.36);
@@ -1200,7 +1202,7 @@ public partial class Zeichnen
             case 3:
                 this.FugeZeichnen(g, massstab, x, y, fugeX1, fugeY1, projekt.zlok_Fuge, SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10424), 0.2) / 2.0, -SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10452), 0.2) / 2.0, 1, 0.0, 0.0, projekt, ausgabe);
                 this.FugeZeichnen(g, massstab, x, y, fugeX2, fugeY2, projekt.zlok_Fuge, SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10480), 0.2) / 2.0, -SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10508), 0.2) / 2.0, -1, 0.0, 0.0, projekt, ausgabe);
-                anzahlElemente = (int)Math.Round((SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10536), 2.5) - randGrenze - randAbstand + abstand) / (elementBreite + abstand) - 0.499999);
+                anzahlElemente = elementBreite + abstand > 0 ? (int)Math.Round((SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10536), 2.5) - randGrenze - randAbstand + abstand) / (elementBreite + abstand) - 0.499999) : 0;
                 for (int i = 1; i <= anzahlElemente; i++)
                 {
                     zElement = SubProject.GetDouble(Zeichenfolgen.Tabelle.Lesen(10564), 2.5) / 2.0 - i * (elementBreite + abstand) - randAbstand + abstand;
@@ -1255,7 +1257,7 @@ public partial class Zeichnen
                             dx = 0.0;
                             y0 = 0.0;
                             dy = -1.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textA, untertextA, g, x, y, pfeilGroesse, 2, 0, Zeichenmittel.Standard.SenkrechtStift, Zeichenmittel.Standard.SenkrechtPinsel, projekt, ausgabe);
                             textA = "";
@@ -1267,7 +1269,7 @@ public partial class Zeichnen
                             dx = 0.0;
                             y0 = 0.0;
                             dy = 1.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textA, untertextA, g, x, y, pfeilGroesse, 2, 0, Zeichenmittel.Standard.SenkrechtStift, Zeichenmittel.Standard.SenkrechtPinsel, projekt, ausgabe);
                         }
@@ -1299,7 +1301,7 @@ public partial class Zeichnen
                             dx = 1.0;
                             y0 = 0.0;
                             dy = 0.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textC, untertextC, g, x, y, pfeilGroesse, 2, 0, Zeichenmittel.Standard.ZugStift, Zeichenmittel.Standard.ZugPinsel, projekt, ausgabe);
                             textC = "";
@@ -1311,7 +1313,7 @@ public partial class Zeichnen
                             dx = -1.0;
                             y0 = 0.0;
                             dy = 0.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 0.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textC, untertextC, g, x, y, pfeilGroesse, 2, 0, Zeichenmittel.Standard.ZugStift, Zeichenmittel.Standard.ZugPinsel, projekt, ausgabe);
                         }
@@ -1326,7 +1328,7 @@ public partial class Zeichnen
                             dx = 0.0;
                             y0 = 0.0;
                             dy = 0.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = 1.0;
                             if (ausgabe == Zeichenfolgen.Tabelle.Lesen(11282))
                             {
@@ -1347,7 +1349,7 @@ public partial class Zeichnen
                             dx = 0.0;
                             y0 = 0.0;
                             dy = 0.0;
-                            z0 = i / 3;
+                            z0 = i / 3.0;
                             dz = -1.0;
                             this.Pfeil(x0, dx, y0, dy, z0, dz, massstab, textA, untertextA, g, x, y, pfeilGroesse, 3, 0, Zeichenmittel.Standard.ParallelStift, Zeichenmittel.Standard.ParallelPinsel, projekt, ausgabe);
                         }
@@ -1364,14 +1366,14 @@ public partial class Zeichnen
         {
             if (ausgabe == Zeichenfolgen.Tabelle.Lesen(11384) && breite != 920 && hoehe != 920)
             {
-                g.DrawLine(new Pen(Color.Black, 1f), 0, 0, 0, (int)hoehe);
+                g.DrawLine(Pens.Black, 0, 0, 0, (int)hoehe);
             }
         }
         else
         {
             if (ausgabe == Zeichenfolgen.Tabelle.Lesen(11402) && breite != 920 && hoehe != 920)
             {
-                g.DrawLine(new Pen(Color.Black, 1f), 0, 0, (int)breite, 0);
+                g.DrawLine(Pens.Black, 0, 0, (int)breite, 0);
             }
         }
     }
