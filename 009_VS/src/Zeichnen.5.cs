@@ -400,14 +400,13 @@ public partial class Zeichnen
         // ignores the z of its own two points.
         curX = xLokSchlaufe[schlaufenLaenge] * vzX + x0Fuge + 0.05 * vzX;
         x = X2DTransform(curX, yLokSchlaufe[schlaufenLaenge], zLevel, scale, x0, y0, aktProjekt);
-        // The y coordinate here is projected from the unmirrored local x (no vzX, no x0Fuge),
-        // unlike the x coordinate on the line above, so the bottom segment's screen y does not
-        // follow the side or joint offset.
-        y = Y2DTransform(xLokSchlaufe[schlaufenLaenge], yLokSchlaufe[schlaufenLaenge], zLevel, scale, x0, y0, aktProjekt);
+        // The y coordinate here is projected from the same mirrored, shifted x as the x
+        // coordinate on the line above, so the bottom segment follows the side and joint offset.
+        y = Y2DTransform(curX, yLokSchlaufe[schlaufenLaenge], zLevel, scale, x0, y0, aktProjekt);
 
         curX = xLokSchlaufe[schlaufenLaenge + 1] * vzX + x0Fuge + 0.05 * vzX;
         z = X2DTransform(curX, yLokSchlaufe[schlaufenLaenge + 1], zLevel, scale, x0, y0, aktProjekt);
-        a = Y2DTransform(xLokSchlaufe[schlaufenLaenge + 1], yLokSchlaufe[schlaufenLaenge + 1], zLevel, scale, x0, y0, aktProjekt);
+        a = Y2DTransform(curX, yLokSchlaufe[schlaufenLaenge + 1], zLevel, scale, x0, y0, aktProjekt);
         if (zLevel > zMin)
         {
             System.Drawing.Point[] punkte = { new System.Drawing.Point(x, y), new System.Drawing.Point(z, a) };
