@@ -91,7 +91,8 @@ public partial class Zeichnen
             }
             // The warning appears only when the sum strictly exceeds the limit, which defaults to
             // 10.
-            if (num > SubProject.GetDouble("252", 10)) x.DrawString(Translation.GetText(18605), new Font("Arial", 10), Brushes.Black, 10f, 10f);
+            if (num > SubProject.GetDouble("252", 10))
+                using (var font = new Font("Arial", 10)) x.DrawString(Translation.GetText(18605), font, Brushes.Black, 10f, 10f);
         }
         #endregion // Private Methods
     }
