@@ -7,7 +7,7 @@ namespace Solmelix.VS
 	/// <summary>
 	/// Designer part of the VS report: the plainest layout holding the controls its code fills,
 	/// one below the other in a single detail band, in the order the code fills them. The layout
-	/// that XtraReportVS.2.cs builds holds another set of controls and is not used.
+	/// that XtraReportVS.Layout.cs builds holds another set of controls and is not used.
 	/// </summary>
 	public partial class XtraReportVS
 	{
