@@ -47,7 +47,7 @@ namespace Solmelix.VS
 					laden = false;
 				}
 				subProject.PropertyChanged += SubProjectPropertyChanged;
-				mRUhieEbP();
+				ZeichnungenAktualisieren();
 			}
 		}
 
@@ -60,13 +60,13 @@ namespace Solmelix.VS
 		private void SubProjectPropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
 			EingabenPruefen();
-			mRUhieEbP();
+			ZeichnungenAktualisieren();
 		}
 
 		/// <summary>
 		/// Recomputes scale and origins and redraws the three drawings.
 		/// </summary>
-		private void mRUhieEbP()
+		private void ZeichnungenAktualisieren()
 		{
 			if (SubProject == null || VSProjekt == null)
 				return;
@@ -75,9 +75,9 @@ namespace Solmelix.VS
 			Zeichnen();
 		}
 
-		private void cLSMmURBJ(object sender, EventArgs e)
+		private void ZeichnungenAktualisieren_Click(object sender, EventArgs e)
 		{
-			mRUhieEbP();
+			ZeichnungenAktualisieren();
 		}
 
 		/// <summary>
@@ -161,13 +161,13 @@ namespace Solmelix.VS
 			NeueWerteAbholen();
 		}
 
-		private System.ComponentModel.IContainer lEEuJmGQ4G;
+		private System.ComponentModel.IContainer components;
 		private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider errorProvider;
 		private FlowLayoutPanel flowLayoutPanelEingaben;
 		private FlowLayoutPanel flowLayoutPanelZeichnungen;
 		internal DevExpress.XtraEditors.TextEdit AK2pRwGHCU;
 		internal System.Windows.Forms.CheckBox ASWTVTbS6i;
-		internal System.Windows.Forms.PictureBox AbthBNOaA6;
+		internal System.Windows.Forms.PictureBox pictureBoxAnsicht;
 		internal DevExpress.XtraEditors.TextEdit AgGxUHaftV;
 		internal System.Windows.Forms.RadioButton BRWxg25jhg;
 		internal DevExpress.XtraEditors.TextEdit EsBr2Co3Wall1;
@@ -198,7 +198,7 @@ namespace Solmelix.VS
 		internal DevExpress.XtraEditors.TextEdit OJ6xT2CYyM;
 		internal DevExpress.XtraEditors.TextEdit PMcTjvCBh2;
 		internal System.Windows.Forms.Panel PicturePage;
-		internal System.Windows.Forms.BindingSource PohML42r2U;
+		internal System.Windows.Forms.BindingSource bindingSource;
 		internal DevExpress.XtraEditors.TextEdit RVNTI1v3vm;
 		internal DevExpress.XtraEditors.TextEdit SRvU4f65Q2;
 		internal DevExpress.XtraEditors.TextEdit TciUEoKMAV;
@@ -241,7 +241,7 @@ namespace Solmelix.VS
 		internal System.Windows.Forms.CheckBox dIKhIpH5A4;
 		internal DevExpress.XtraEditors.TextEdit e2hoeheCol3WL;
 		internal DevExpress.XtraEditors.TextEdit f4dT8TbYLD;
-		internal System.Windows.Forms.PictureBox fAShWZgym0;
+		internal System.Windows.Forms.PictureBox pictureBox3D;
 		internal System.Windows.Forms.ComboBox fj;
 		internal DevExpress.XtraEditors.TextEdit fn2TOAFyPq;
 		internal DevExpress.XtraEditors.TextEdit g1parallelWL;
@@ -271,7 +271,7 @@ namespace Solmelix.VS
 		internal System.Windows.Forms.ComboBox m0mur0k6HT;
 		internal DevExpress.XtraEditors.TextEdit m3vUSgUFWt;
 		internal DevExpress.XtraEditors.TextEdit n6TTtYYsRL;
-		internal System.Windows.Forms.PictureBox nAnhjRJ7XW;
+		internal System.Windows.Forms.PictureBox pictureBoxSchnitt;
 		internal System.Windows.Forms.RadioButton nJgunoxWBI;
 		internal DevExpress.XtraEditors.TextEdit numericUpDownAl;
 		internal DevExpress.XtraEditors.TextEdit numericUpDownZweignennl;
@@ -453,13 +453,13 @@ namespace Solmelix.VS
 
 		private void InitializeComponent()
 		{
-			this.lEEuJmGQ4G = new System.ComponentModel.Container();
-			this.errorProvider = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.lEEuJmGQ4G);
+			this.components = new System.ComponentModel.Container();
+			this.errorProvider = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
 			this.flowLayoutPanelEingaben = new FlowLayoutPanel();
 			this.flowLayoutPanelZeichnungen = new FlowLayoutPanel();
 			this.AK2pRwGHCU = new DevExpress.XtraEditors.TextEdit();
 			this.ASWTVTbS6i = new System.Windows.Forms.CheckBox();
-			this.AbthBNOaA6 = new System.Windows.Forms.PictureBox();
+			this.pictureBoxAnsicht = new System.Windows.Forms.PictureBox();
 			this.AgGxUHaftV = new DevExpress.XtraEditors.TextEdit();
 			this.BRWxg25jhg = new System.Windows.Forms.RadioButton();
 			this.EsBr2Co3Wall1 = new DevExpress.XtraEditors.TextEdit();
@@ -490,7 +490,7 @@ namespace Solmelix.VS
 			this.OJ6xT2CYyM = new DevExpress.XtraEditors.TextEdit();
 			this.PMcTjvCBh2 = new DevExpress.XtraEditors.TextEdit();
 			this.PicturePage = new System.Windows.Forms.Panel();
-			this.PohML42r2U = new System.Windows.Forms.BindingSource();
+			this.bindingSource = new System.Windows.Forms.BindingSource();
 			this.RVNTI1v3vm = new DevExpress.XtraEditors.TextEdit();
 			this.SRvU4f65Q2 = new DevExpress.XtraEditors.TextEdit();
 			this.TciUEoKMAV = new DevExpress.XtraEditors.TextEdit();
@@ -533,7 +533,7 @@ namespace Solmelix.VS
 			this.dIKhIpH5A4 = new System.Windows.Forms.CheckBox();
 			this.e2hoeheCol3WL = new DevExpress.XtraEditors.TextEdit();
 			this.f4dT8TbYLD = new DevExpress.XtraEditors.TextEdit();
-			this.fAShWZgym0 = new System.Windows.Forms.PictureBox();
+			this.pictureBox3D = new System.Windows.Forms.PictureBox();
 			this.fj = new System.Windows.Forms.ComboBox();
 			this.fn2TOAFyPq = new DevExpress.XtraEditors.TextEdit();
 			this.g1parallelWL = new DevExpress.XtraEditors.TextEdit();
@@ -563,7 +563,7 @@ namespace Solmelix.VS
 			this.m0mur0k6HT = new System.Windows.Forms.ComboBox();
 			this.m3vUSgUFWt = new DevExpress.XtraEditors.TextEdit();
 			this.n6TTtYYsRL = new DevExpress.XtraEditors.TextEdit();
-			this.nAnhjRJ7XW = new System.Windows.Forms.PictureBox();
+			this.pictureBoxSchnitt = new System.Windows.Forms.PictureBox();
 			this.nJgunoxWBI = new System.Windows.Forms.RadioButton();
 			this.numericUpDownAl = new DevExpress.XtraEditors.TextEdit();
 			this.numericUpDownZweignennl = new DevExpress.XtraEditors.TextEdit();
@@ -769,10 +769,10 @@ namespace Solmelix.VS
 			this.ASWTVTbS6i.Text = "ASWTVTbS6i";
 			this.ASWTVTbS6i.AutoSize = true;
 			this.flowLayoutPanelEingaben.Controls.Add(this.ASWTVTbS6i);
-			this.AbthBNOaA6.Name = "AbthBNOaA6";
-			this.AbthBNOaA6.Size = new Size(310, 230);
-			this.AbthBNOaA6.BorderStyle = BorderStyle.FixedSingle;
-			this.flowLayoutPanelZeichnungen.Controls.Add(this.AbthBNOaA6);
+			this.pictureBoxAnsicht.Name = "AbthBNOaA6";
+			this.pictureBoxAnsicht.Size = new Size(310, 230);
+			this.pictureBoxAnsicht.BorderStyle = BorderStyle.FixedSingle;
+			this.flowLayoutPanelZeichnungen.Controls.Add(this.pictureBoxAnsicht);
 			this.AgGxUHaftV.Name = "AgGxUHaftV";
 			this.flowLayoutPanelEingaben.Controls.Add(this.AgGxUHaftV);
 			this.BRWxg25jhg.Name = "BRWxg25jhg";
@@ -978,10 +978,10 @@ namespace Solmelix.VS
 			this.flowLayoutPanelEingaben.Controls.Add(this.e2hoeheCol3WL);
 			this.f4dT8TbYLD.Name = "f4dT8TbYLD";
 			this.flowLayoutPanelEingaben.Controls.Add(this.f4dT8TbYLD);
-			this.fAShWZgym0.Name = "fAShWZgym0";
-			this.fAShWZgym0.Size = new Size(310, 230);
-			this.fAShWZgym0.BorderStyle = BorderStyle.FixedSingle;
-			this.flowLayoutPanelZeichnungen.Controls.Add(this.fAShWZgym0);
+			this.pictureBox3D.Name = "fAShWZgym0";
+			this.pictureBox3D.Size = new Size(310, 230);
+			this.pictureBox3D.BorderStyle = BorderStyle.FixedSingle;
+			this.flowLayoutPanelZeichnungen.Controls.Add(this.pictureBox3D);
 			this.fj.Name = "fj";
 			this.fj.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.fj.Items.AddRange(new object[] { "1", "2", "3", "4" });
@@ -1067,10 +1067,10 @@ namespace Solmelix.VS
 			this.flowLayoutPanelEingaben.Controls.Add(this.m3vUSgUFWt);
 			this.n6TTtYYsRL.Name = "n6TTtYYsRL";
 			this.flowLayoutPanelEingaben.Controls.Add(this.n6TTtYYsRL);
-			this.nAnhjRJ7XW.Name = "nAnhjRJ7XW";
-			this.nAnhjRJ7XW.Size = new Size(310, 230);
-			this.nAnhjRJ7XW.BorderStyle = BorderStyle.FixedSingle;
-			this.flowLayoutPanelZeichnungen.Controls.Add(this.nAnhjRJ7XW);
+			this.pictureBoxSchnitt.Name = "nAnhjRJ7XW";
+			this.pictureBoxSchnitt.Size = new Size(310, 230);
+			this.pictureBoxSchnitt.BorderStyle = BorderStyle.FixedSingle;
+			this.flowLayoutPanelZeichnungen.Controls.Add(this.pictureBoxSchnitt);
 			this.nJgunoxWBI.Name = "nJgunoxWBI";
 			this.nJgunoxWBI.Text = "nJgunoxWBI";
 			this.nJgunoxWBI.AutoSize = true;
@@ -1555,7 +1555,7 @@ namespace Solmelix.VS
 			this.Controls.Add(this.xtraTabControlBemessung);
 			this.Name = "XtraUserControlVS";
 			this.Size = new Size(1000, 700);
-			this.Resize += (s, e) => mRUhieEbP();
+			this.Resize += (s, e) => ZeichnungenAktualisieren();
 			this.ResumeLayout(false);
 		}
 	}

@@ -12,19 +12,19 @@ namespace Solmelix.VS
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void SetOffsets()
     {
-      this.VSProjekt.X03D = unchecked(this.fAShWZgym0.Width / 2 - this.VSProjekt.DeltaX03D);
-      this.VSProjekt.X0Ansicht = unchecked(this.AbthBNOaA6.Width / 2 - this.VSProjekt.DeltaX0Ansicht);
-      this.VSProjekt.X0Schnitt = unchecked(this.nAnhjRJ7XW.Width / 2 - this.VSProjekt.DeltaX0Schnitt);
-      this.VSProjekt.Y03D = unchecked(this.fAShWZgym0.Height / 2 - this.VSProjekt.DeltaY03D);
-      this.VSProjekt.Z0Ansicht = unchecked(this.AbthBNOaA6.Height / 2 - this.VSProjekt.DeltaZ0Ansicht);
-      this.VSProjekt.Y0Schnitt = unchecked(this.nAnhjRJ7XW.Height / 2 - this.VSProjekt.DeltaY0Schnitt);
+      this.VSProjekt.X03D = unchecked(this.pictureBox3D.Width / 2 - this.VSProjekt.DeltaX03D);
+      this.VSProjekt.X0Ansicht = unchecked(this.pictureBoxAnsicht.Width / 2 - this.VSProjekt.DeltaX0Ansicht);
+      this.VSProjekt.X0Schnitt = unchecked(this.pictureBoxSchnitt.Width / 2 - this.VSProjekt.DeltaX0Schnitt);
+      this.VSProjekt.Y03D = unchecked(this.pictureBox3D.Height / 2 - this.VSProjekt.DeltaY03D);
+      this.VSProjekt.Z0Ansicht = unchecked(this.pictureBoxAnsicht.Height / 2 - this.VSProjekt.DeltaZ0Ansicht);
+      this.VSProjekt.Y0Schnitt = unchecked(this.pictureBoxSchnitt.Height / 2 - this.VSProjekt.DeltaY0Schnitt);
       if (this.SubProject.GetInt32("Schnitt_XY", 0) == 2)
       {
         // In this mode the centre is shifted by half of the "Erstellungen_Stop_Plus" fraction
         // times M0Schnitt, so SetScale must have run before this line. For example, height 600,
         // factor 0.5, M0Schnitt 400 and delta 0 give 300 - 100 = 200. The cast truncates toward
         // zero.
-        this.VSProjekt.Y0Schnitt = unchecked((int)(0.5 * (double)this.nAnhjRJ7XW.Height - 0.5 * this.SubProject.GetDouble("Erstellungen_Stop_Plus", 0.5) * this.VSProjekt.M0Schnitt - (double)this.VSProjekt.DeltaY0Schnitt));
+        this.VSProjekt.Y0Schnitt = unchecked((int)(0.5 * (double)this.pictureBoxSchnitt.Height - 0.5 * this.SubProject.GetDouble("Erstellungen_Stop_Plus", 0.5) * this.VSProjekt.M0Schnitt - (double)this.VSProjekt.DeltaY0Schnitt));
       }
     }
 
@@ -33,11 +33,11 @@ namespace Solmelix.VS
     {
       // Bitmap throws on a zero width or height, so nothing is drawn until all three controls have
       // a real size. Each one can be zero while the form is minimized or not yet laid out.
-      if (this.fAShWZgym0.Width != 0 && this.fAShWZgym0.Height != 0 && this.AbthBNOaA6.Width != 0 && this.AbthBNOaA6.Height != 0 && this.nAnhjRJ7XW.Width != 0 && this.nAnhjRJ7XW.Height != 0)
+      if (this.pictureBox3D.Width != 0 && this.pictureBox3D.Height != 0 && this.pictureBoxAnsicht.Width != 0 && this.pictureBoxAnsicht.Height != 0 && this.pictureBoxSchnitt.Width != 0 && this.pictureBoxSchnitt.Height != 0)
       {
-        Bitmap bitmap = new Bitmap(unchecked(this.AbthBNOaA6.Width), unchecked(this.AbthBNOaA6.Height));
-        Bitmap bitmap2 = new Bitmap(unchecked(this.nAnhjRJ7XW.Width), unchecked(this.nAnhjRJ7XW.Height));
-        Bitmap bitmap3 = new Bitmap(unchecked(this.fAShWZgym0.Width), unchecked(this.fAShWZgym0.Height));
+        Bitmap bitmap = new Bitmap(unchecked(this.pictureBoxAnsicht.Width), unchecked(this.pictureBoxAnsicht.Height));
+        Bitmap bitmap2 = new Bitmap(unchecked(this.pictureBoxSchnitt.Width), unchecked(this.pictureBoxSchnitt.Height));
+        Bitmap bitmap3 = new Bitmap(unchecked(this.pictureBox3D.Width), unchecked(this.pictureBox3D.Height));
         Graphics graphics = Graphics.FromImage(bitmap);
         Graphics graphics2 = Graphics.FromImage(bitmap2);
         Graphics graphics3 = Graphics.FromImage(bitmap3);
@@ -51,31 +51,31 @@ namespace Solmelix.VS
         // The new image is assigned before the old one is disposed, so a control never holds an
         // image that has already been disposed.
         Image image = null;
-        if (this.fAShWZgym0.Image != null)
+        if (this.pictureBox3D.Image != null)
         {
-          image = this.fAShWZgym0.Image;
+          image = this.pictureBox3D.Image;
         }
-        this.fAShWZgym0.Image = bitmap3;
+        this.pictureBox3D.Image = bitmap3;
         if (image != null)
         {
           image.Dispose();
         }
         image = null;
-        if (this.AbthBNOaA6.Image != null)
+        if (this.pictureBoxAnsicht.Image != null)
         {
-          image = this.AbthBNOaA6.Image;
+          image = this.pictureBoxAnsicht.Image;
         }
-        this.AbthBNOaA6.Image = bitmap;
+        this.pictureBoxAnsicht.Image = bitmap;
         if (image != null)
         {
           image.Dispose();
         }
         image = null;
-        if (this.nAnhjRJ7XW.Image != null)
+        if (this.pictureBoxSchnitt.Image != null)
         {
-          image = this.nAnhjRJ7XW.Image;
+          image = this.pictureBoxSchnitt.Image;
         }
-        this.nAnhjRJ7XW.Image = bitmap2;
+        this.pictureBoxSchnitt.Image = bitmap2;
         if (image != null)
         {
           image.Dispose();
@@ -100,9 +100,9 @@ namespace Solmelix.VS
         this.VSProjekt.M0Schnitt = unchecked(920.0 / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 0.14) / 4.0);
         this.VSProjekt.M0Ansicht = unchecked(920.0 / this.SubProject.GetDouble("Panzertuer_Ansicht_vergroessern", 3.5) / 1.3);
         this.VSProjekt.M0System = unchecked(920.0 / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 3.5) / 1.2);
-        this.VSProjekt.MSchnitt = unchecked((double)this.nAnhjRJ7XW.Height / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 0.14) / 4.0);
-        this.VSProjekt.MAnsicht = unchecked((double)this.AbthBNOaA6.Height / this.SubProject.GetDouble("Panzertuer_Ansicht_vergroessern", 3.5) / 1.3);
-        this.VSProjekt.MSystem = unchecked((double)this.fAShWZgym0.Height / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 3.5) / 1.2);
+        this.VSProjekt.MSchnitt = unchecked((double)this.pictureBoxSchnitt.Height / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 0.14) / 4.0);
+        this.VSProjekt.MAnsicht = unchecked((double)this.pictureBoxAnsicht.Height / this.SubProject.GetDouble("Panzertuer_Ansicht_vergroessern", 3.5) / 1.3);
+        this.VSProjekt.MSystem = unchecked((double)this.pictureBox3D.Height / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 3.5) / 1.2);
         break;
       case 1:
         // Section and view share one scale in this mode, so M0Schnitt copies M0Ansicht.
@@ -111,25 +111,25 @@ namespace Solmelix.VS
         this.VSProjekt.M0System = unchecked(Math.Min(920.0 / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 15.0) / 1.2, 920.0 / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 8.0) / 1.2));
         // Taking the smaller of the width-based and height-based scale keeps the drawing inside
         // both dimensions.
-        this.VSProjekt.MAnsicht = unchecked(Math.Min((double)this.AbthBNOaA6.Width / this.SubProject.GetDouble("Panzertuer_Ansicht_vergroessern", 15.0) / 1.2, (double)this.AbthBNOaA6.Height / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 8.0) / 1.5));
+        this.VSProjekt.MAnsicht = unchecked(Math.Min((double)this.pictureBoxAnsicht.Width / this.SubProject.GetDouble("Panzertuer_Ansicht_vergroessern", 15.0) / 1.2, (double)this.pictureBoxAnsicht.Height / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 8.0) / 1.5));
         this.VSProjekt.MSchnitt = this.VSProjekt.MAnsicht;
-        this.VSProjekt.MSystem = unchecked(Math.Min((double)this.fAShWZgym0.Width / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 15.0) / 1.2, (double)this.fAShWZgym0.Height / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 8.0) / 1.2));
+        this.VSProjekt.MSystem = unchecked(Math.Min((double)this.pictureBox3D.Width / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 15.0) / 1.2, (double)this.pictureBox3D.Height / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 8.0) / 1.2));
         break;
       case 2:
         this.VSProjekt.M0Schnitt = unchecked(920.0 / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 6.0) / 1.3);
         this.VSProjekt.M0Ansicht = unchecked(Math.Min(920.0 / this.SubProject.GetDouble("Panzertuer_Ansicht_vergroessern", 10.0) / 1.3, 920.0 / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 6.0) / 1.2));
         this.VSProjekt.M0System = unchecked(920.0 / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 10.0) / 1.3);
-        this.VSProjekt.MSchnitt = unchecked((double)this.nAnhjRJ7XW.Width / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 6.0) / 2.5);
-        this.VSProjekt.MAnsicht = unchecked(Math.Min((double)this.AbthBNOaA6.Width / this.SubProject.GetDouble("Panzertuer_Ansicht_vergroessern", 6.0) / 1.2, (double)this.AbthBNOaA6.Height / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 10.0) / 1.3));
-        this.VSProjekt.MSystem = unchecked(Math.Min((double)this.fAShWZgym0.Width / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 6.0) / 1.2, (double)this.fAShWZgym0.Height / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 10.0) / 1.3));
+        this.VSProjekt.MSchnitt = unchecked((double)this.pictureBoxSchnitt.Width / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 6.0) / 2.5);
+        this.VSProjekt.MAnsicht = unchecked(Math.Min((double)this.pictureBoxAnsicht.Width / this.SubProject.GetDouble("Panzertuer_Ansicht_vergroessern", 6.0) / 1.2, (double)this.pictureBoxAnsicht.Height / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 10.0) / 1.3));
+        this.VSProjekt.MSystem = unchecked(Math.Min((double)this.pictureBox3D.Width / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 6.0) / 1.2, (double)this.pictureBox3D.Height / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 10.0) / 1.3));
         break;
       case 3:
         this.VSProjekt.M0Schnitt = unchecked(920.0 / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 0.2) / 3.0);
         this.VSProjekt.M0Ansicht = unchecked(920.0 / this.SubProject.GetDouble("Panzertuer_Ansicht_vergroessern", 2.5) / 1.2);
         this.VSProjekt.M0System = unchecked(920.0 / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 2.5) / 1.2);
-        this.VSProjekt.MSchnitt = unchecked(Math.Min(this.nAnhjRJ7XW.Height / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 0.2) / 3.0, this.nAnhjRJ7XW.Width / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 0.3) / 3.0));
-        this.VSProjekt.MAnsicht = unchecked((double)this.AbthBNOaA6.Height / this.SubProject.GetDouble("Panzertuer_Ansicht_vergroessern", 2.5) / 1.2);
-        this.VSProjekt.MSystem = unchecked((double)this.fAShWZgym0.Height / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 2.5) / 1.2);
+        this.VSProjekt.MSchnitt = unchecked(Math.Min(this.pictureBoxSchnitt.Height / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 0.2) / 3.0, this.pictureBoxSchnitt.Width / this.SubProject.GetDouble("Panzertuer_Schnitt_vergroessern", 0.3) / 3.0));
+        this.VSProjekt.MAnsicht = unchecked((double)this.pictureBoxAnsicht.Height / this.SubProject.GetDouble("Panzertuer_Ansicht_vergroessern", 2.5) / 1.2);
+        this.VSProjekt.MSystem = unchecked((double)this.pictureBox3D.Height / this.SubProject.GetDouble("Panzertuer_3D_vergroessern", 2.5) / 1.2);
         break;
       default:
         throw new ArgumentOutOfRangeException();
@@ -148,14 +148,14 @@ namespace Solmelix.VS
       // by 1.5 and brings it back, apart from floating-point rounding. The scale changes only when
       // SetScale next runs.
       this.VSProjekt.DeltaMSystem = unchecked(this.VSProjekt.DeltaMSystem * 1.5);
-      this.mRUhieEbP();
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void PlusZoom_Click(object sender, EventArgs e)
     {
       this.VSProjekt.DeltaMSystem = unchecked(this.VSProjekt.DeltaMSystem / 1.5);
-      this.mRUhieEbP();
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -165,7 +165,7 @@ namespace Solmelix.VS
       this.VSProjekt.DeltaMSystem = 1.0;
       this.VSProjekt.DeltaX03D = 0;
       this.VSProjekt.DeltaY03D = 0;
-      this.mRUhieEbP();
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -178,15 +178,15 @@ namespace Solmelix.VS
     {
       // Each step pans by a fifth of the current width, so width 500 moves 100 pixels. The step
       // changes if the control is resized between presses.
-      this.VSProjekt.DeltaX03D = unchecked(this.VSProjekt.DeltaX03D - this.fAShWZgym0.Width / 5);
-      this.mRUhieEbP();
+      this.VSProjekt.DeltaX03D = unchecked(this.VSProjekt.DeltaX03D - this.pictureBox3D.Width / 5);
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void Button3DRight_Click(object sender, EventArgs e)
     {
-      this.VSProjekt.DeltaX03D = unchecked(this.VSProjekt.DeltaX03D + this.fAShWZgym0.Width / 5);
-      this.mRUhieEbP();
+      this.VSProjekt.DeltaX03D = unchecked(this.VSProjekt.DeltaX03D + this.pictureBox3D.Width / 5);
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -194,29 +194,29 @@ namespace Solmelix.VS
     {
       // Up subtracts from the offset and therefore moves the origin down the screen, because the
       // origin is centre minus offset.
-      this.VSProjekt.DeltaY03D = unchecked(this.VSProjekt.DeltaY03D - this.fAShWZgym0.Height / 5);
-      this.mRUhieEbP();
+      this.VSProjekt.DeltaY03D = unchecked(this.VSProjekt.DeltaY03D - this.pictureBox3D.Height / 5);
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void Button3DDown_Click(object sender, EventArgs e)
     {
-      this.VSProjekt.DeltaY03D = unchecked(this.VSProjekt.DeltaY03D + this.fAShWZgym0.Height / 5);
-      this.mRUhieEbP();
+      this.VSProjekt.DeltaY03D = unchecked(this.VSProjekt.DeltaY03D + this.pictureBox3D.Height / 5);
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void MinusZoomSchnitt_Click(object sender, EventArgs e)
     {
       this.VSProjekt.DeltaMSchnitt = unchecked(this.VSProjekt.DeltaMSchnitt * 1.5);
-      this.mRUhieEbP();
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void PlusZoomSchnitt_Click(object sender, EventArgs e)
     {
       this.VSProjekt.DeltaMSchnitt = unchecked(this.VSProjekt.DeltaMSchnitt / 1.5);
-      this.mRUhieEbP();
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -226,7 +226,7 @@ namespace Solmelix.VS
       this.VSProjekt.DeltaMSchnitt = 1.0;
       this.VSProjekt.DeltaX0Schnitt = 0;
       this.VSProjekt.DeltaY0Schnitt = 0;
-      this.mRUhieEbP();
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -237,43 +237,43 @@ namespace Solmelix.VS
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ButtonSchnittLeft_Click(object sender, EventArgs e)
     {
-      this.VSProjekt.DeltaX0Schnitt = unchecked(this.VSProjekt.DeltaX0Schnitt - this.nAnhjRJ7XW.Width / 5);
-      this.mRUhieEbP();
+      this.VSProjekt.DeltaX0Schnitt = unchecked(this.VSProjekt.DeltaX0Schnitt - this.pictureBoxSchnitt.Width / 5);
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ButtonSchnittRight_Click(object sender, EventArgs e)
     {
-      this.VSProjekt.DeltaX0Schnitt = unchecked(this.VSProjekt.DeltaX0Schnitt + this.nAnhjRJ7XW.Width / 5);
-      this.mRUhieEbP();
+      this.VSProjekt.DeltaX0Schnitt = unchecked(this.VSProjekt.DeltaX0Schnitt + this.pictureBoxSchnitt.Width / 5);
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ButtonSchnittUp_Click(object sender, EventArgs e)
     {
-      this.VSProjekt.DeltaY0Schnitt = unchecked(this.VSProjekt.DeltaY0Schnitt - this.nAnhjRJ7XW.Height / 5);
-      this.mRUhieEbP();
+      this.VSProjekt.DeltaY0Schnitt = unchecked(this.VSProjekt.DeltaY0Schnitt - this.pictureBoxSchnitt.Height / 5);
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ButtonSchnittDown_Click(object sender, EventArgs e)
     {
-      this.VSProjekt.DeltaY0Schnitt = unchecked(this.VSProjekt.DeltaY0Schnitt + this.nAnhjRJ7XW.Height / 5);
-      this.mRUhieEbP();
+      this.VSProjekt.DeltaY0Schnitt = unchecked(this.VSProjekt.DeltaY0Schnitt + this.pictureBoxSchnitt.Height / 5);
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void MinusZoomAnsicht_Click(object sender, EventArgs e)
     {
       this.VSProjekt.DeltaMAnsicht = unchecked(this.VSProjekt.DeltaMAnsicht * 1.5);
-      this.mRUhieEbP();
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void PlusZoomAnsicht_Click(object sender, EventArgs e)
     {
       this.VSProjekt.DeltaMAnsicht = unchecked(this.VSProjekt.DeltaMAnsicht / 1.5);
-      this.mRUhieEbP();
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -284,7 +284,7 @@ namespace Solmelix.VS
       this.VSProjekt.DeltaMAnsicht = 1.0;
       this.VSProjekt.DeltaX0Ansicht = 0;
       this.VSProjekt.DeltaZ0Ansicht = 0;
-      this.mRUhieEbP();
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -295,29 +295,29 @@ namespace Solmelix.VS
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ButtonAnsichtLeft_Click(object sender, EventArgs e)
     {
-      this.VSProjekt.DeltaX0Ansicht = unchecked(this.VSProjekt.DeltaX0Ansicht - this.AbthBNOaA6.Width / 5);
-      this.mRUhieEbP();
+      this.VSProjekt.DeltaX0Ansicht = unchecked(this.VSProjekt.DeltaX0Ansicht - this.pictureBoxAnsicht.Width / 5);
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ButtonAnsichtRight_Click(object sender, EventArgs e)
     {
-      this.VSProjekt.DeltaX0Ansicht = unchecked(this.VSProjekt.DeltaX0Ansicht + this.AbthBNOaA6.Width / 5);
-      this.mRUhieEbP();
+      this.VSProjekt.DeltaX0Ansicht = unchecked(this.VSProjekt.DeltaX0Ansicht + this.pictureBoxAnsicht.Width / 5);
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ButtonAnsichtUp_Click(object sender, EventArgs e)
     {
-      this.VSProjekt.DeltaZ0Ansicht = unchecked(this.VSProjekt.DeltaZ0Ansicht - this.AbthBNOaA6.Height / 5);
-      this.mRUhieEbP();
+      this.VSProjekt.DeltaZ0Ansicht = unchecked(this.VSProjekt.DeltaZ0Ansicht - this.pictureBoxAnsicht.Height / 5);
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ButtonAnsichtDown_Click(object sender, EventArgs e)
     {
-      this.VSProjekt.DeltaZ0Ansicht = unchecked(this.VSProjekt.DeltaZ0Ansicht + this.AbthBNOaA6.Height / 5);
-      this.mRUhieEbP();
+      this.VSProjekt.DeltaZ0Ansicht = unchecked(this.VSProjekt.DeltaZ0Ansicht + this.pictureBoxAnsicht.Height / 5);
+      this.ZeichnungenAktualisieren();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -325,7 +325,7 @@ namespace Solmelix.VS
     {
       // The timestamp is written only when the 3D control is visible, or both other controls are
       // visible, and a project is loaded.
-      if (this.fAShWZgym0.Visible || (this.AbthBNOaA6.Visible && this.nAnhjRJ7XW.Visible))
+      if (this.pictureBox3D.Visible || (this.pictureBoxAnsicht.Visible && this.pictureBoxSchnitt.Visible))
       {
         if (this.VSProjekt != null)
         {
@@ -343,14 +343,14 @@ namespace Solmelix.VS
       // switched on.
       this.VSProjekt.Lasten = true;
       this.VSProjekt.Masskette = true;
-      this.cLSMmURBJ(sender, e);
+      this.ZeichnungenAktualisieren_Click(sender, e);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void SpeichernDXFToolStripMenuItem_Click(object sender, EventArgs e)
     {
       // The position is reset before the dialog opens, whether or not a file is then chosen.
-      this.PohML42r2U.Position = 0;
+      this.bindingSource.Position = 0;
       using (SaveFileDialog saveFileDialog = new SaveFileDialog())
       {
         saveFileDialog.Filter = "DXF (*.dxf)|*.dxf";
@@ -377,9 +377,9 @@ namespace Solmelix.VS
     {
       // Only the managed field is released here, and only when disposing is true. The base class
       // then disposes the designer components.
-      if (disposing && this.lEEuJmGQ4G != null)
+      if (disposing && this.components != null)
       {
-        this.lEEuJmGQ4G.Dispose();
+        this.components.Dispose();
       }
       base.Dispose(disposing);
     }
