@@ -14,7 +14,7 @@ namespace Solmelix.VS
         #region EVENTS EAV
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-		private void EavWert1Geaendert(object e, EventArgs o)
+		private void EavWert1Geaendert(object sender, EventArgs e)
 		{
 			// The raw text is stored unparsed on every change, including empty or partial input
 			// while the user is typing.
@@ -22,15 +22,15 @@ namespace Solmelix.VS
         }
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void EavWert2Geaendert(object e, EventArgs o) =>
+		private void EavWert2Geaendert(object sender, EventArgs e) =>
 			SubProject.SetValue(StringStore.nkauNTOKn(84574), tmmUpsscYO.Text);
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void EavHakenGeaendert(object e, EventArgs o)
+		private void EavHakenGeaendert(object sender, EventArgs e)
 		{
 			// The sender is cast to CheckBox, so this handler may only be wired to a CheckBox. The
 			// checked and unchecked states are written under two different keys.
-			if (((CheckBox) e).Checked)
+			if (((CheckBox) sender).Checked)
 				SubProject.SetValue(StringStore.nkauNTOKn(84596), true);
 			else
 				SubProject.SetValue(StringStore.nkauNTOKn(84614), false);

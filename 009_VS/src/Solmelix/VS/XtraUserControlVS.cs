@@ -164,7 +164,7 @@ namespace Solmelix.VS
         /// sender. If comboBoxType is not checked, that call returns at once and only the index is
         /// saved.
         /// </summary>
-        private void Variant_Control(object e, EventArgs o)
+        private void Variant_Control(object sender, EventArgs e)
         {
             this.SubProject.SetValue("VariantLuenetteSecured", this.comboType.SelectedIndex);
 
@@ -174,7 +174,7 @@ namespace Solmelix.VS
         /// <summary>
         /// Stores the selected index as is, so -1 is stored when nothing is selected.
         /// </summary>
-        private void iLuenetteProfile_SelectIndexChanged(object e, EventArgs o)
+        private void iLuenetteProfile_SelectIndexChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("LuenetteProfile", this.iLuenetteProfile.SelectedIndex);
         }
@@ -183,11 +183,11 @@ namespace Solmelix.VS
         /// Saves the active page so it can be restored, then raises a Caption change because the
         /// caption may depend on the page.
         /// </summary>
-        private void customxtraTabControl1_PageChanged(object e, TabPageChangedEventArgs o)
+        private void customxtraTabControl1_PageChanged(object sender, TabPageChangedEventArgs e)
         {
             this.SubProject.SetValue("xtraTabPageIndex", this.customxtraTabControl1.SelectedTabPageIndex);
 
-            this.NotifyIfAnyCaptionChanged(e, new PropertyChangedEventArgs("Caption"));
+            this.NotifyIfAnyCaptionChanged(sender, new PropertyChangedEventArgs("Caption"));
         }
 
         /// <summary>
@@ -254,7 +254,7 @@ namespace Solmelix.VS
         /// parse, including empty text, leaves the stored value unchanged. Parsing uses the current
         /// culture's decimal separator.
         /// </summary>
-        private void LRKaufma_TextChanged(object e, EventArgs o)
+        private void LRKaufma_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -267,7 +267,7 @@ namespace Solmelix.VS
         /// <summary>
         /// Same rule as above: entered percent divided by 100, and unparsable text is ignored.
         /// </summary>
-        private void LR_TextChanged(object e, EventArgs o)
+        private void LR_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -281,41 +281,41 @@ namespace Solmelix.VS
         /// The text fields from here on are stored as raw text without validation, so empty or
         /// non-numeric text is saved as typed.
         /// </summary>
-        private void ProjectNumberTextChanged(object e, EventArgs o)
+        private void ProjectNumberTextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("ProjectNumber", this.tcb_OSB.Text);
         }
 
-        private void cbXmm_TextChanged(object e, EventArgs o)
+        private void cbXmm_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("FloorHeight", this.tcb_Ventilating.Text);
         }
 
-        private void ceAnchorageHeight_TextChanged(object e, EventArgs o)
+        private void ceAnchorageHeight_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("Z_3", this.tcb_Heat.Text);
         }
 
-        private void cbAnkerhoehe_TextChanged(object e, EventArgs o)
+        private void cbAnkerhoehe_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("cbAnchorageHeight", this.tcb_operatordevice.Text);
         }
 
-        private void cbSheatingB_TextChanged(object e, EventArgs o)
+        private void cbSheatingB_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("cbSheatingB", this.tcb_Intumescent.Text);
         }
 
-        private void cbSheatingH_TextChanged(object e, EventArgs o)
+        private void cbSheatingH_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("cbSheatingH", this.tcb_Vent.Text);
         }
 
-        private void CB_AboveAndBelowChanged(object e, EventArgs o)
+        private void CB_AboveAndBelowChanged(object sender, EventArgs e)
         {
             // The sender is cast directly, so this handler must be wired only to CheckBox
             // controls, or the cast throws.
-            CheckBox c = (CheckBox)e;
+            CheckBox c = (CheckBox)sender;
             this.SubProject.SetValue("CB_AboveAndBelow", c.Checked);
         }
 
@@ -323,7 +323,7 @@ namespace Solmelix.VS
         /// The anchor distances are also divided by 100 before storing. For example, "150" becomes
         /// 1.5.
         /// </summary>
-        private void IKs_TextChanged(object e, EventArgs o)
+        private void IKs_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -333,7 +333,7 @@ namespace Solmelix.VS
             }
         }
 
-        private void IBs_TextChanged(object e, EventArgs o)
+        private void IBs_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -343,7 +343,7 @@ namespace Solmelix.VS
             }
         }
 
-        private void IST_TextChanged(object e, EventArgs o)
+        private void IST_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -353,27 +353,27 @@ namespace Solmelix.VS
             }
         }
 
-        private void cbSicken_TextChanged(object e, EventArgs o)
+        private void cbSicken_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("comboBoxAdditionalAnchorHoleVariant", this.comboBoxAdditionalAnchorHoleVariant.Text);
         }
 
-        private void CbNK_TextChanged(object e, EventArgs o)
+        private void CbNK_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("comboBoxAnchorVariant", this.tcb_Timber.Text);
         }
 
-        private void Cbmehrarhoesung_TextChanged(object e, EventArgs o)
+        private void Cbmehrarhoesung_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("comboBoxManyAnchors", this.tcb_Splinter.Text);
         }
 
-        private void cbRaserGroesse_TextChanged(object e, EventArgs o)
+        private void cbRaserGroesse_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("comboBoxDrillhole", this.tcb_Gypsum.Text);
         }
 
-        private void cbAssemblyWindow_TextChanged(object e, EventArgs o)
+        private void cbAssemblyWindow_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("INSTALLWID", this.tcb_Markusol.Text);
         }
@@ -381,7 +381,7 @@ namespace Solmelix.VS
         /// <summary>
         /// The entered pitch is divided by 100 before storing. For example, "250" is stored as 2.5.
         /// </summary>
-        private void S4_TextChanged(object e, EventArgs o)
+        private void S4_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -391,7 +391,7 @@ namespace Solmelix.VS
             }
         }
 
-        private void minA10_TextChanged(object e, EventArgs o)
+        private void minA10_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -401,7 +401,7 @@ namespace Solmelix.VS
             }
         }
 
-        private void uf20_TextChanged(object e, EventArgs o)
+        private void uf20_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -414,7 +414,7 @@ namespace Solmelix.VS
         /// <summary>
         /// The minimum width and height are scaled by 1/100 like the other numeric inputs.
         /// </summary>
-        private void EWGX_TextChanged(object e, EventArgs o)
+        private void EWGX_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -424,7 +424,7 @@ namespace Solmelix.VS
             }
         }
 
-        private void EWGZ_TextChanged(object e, EventArgs o)
+        private void EWGZ_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -434,12 +434,12 @@ namespace Solmelix.VS
             }
         }
 
-        private void cbMontageFensterGroesse_TextChanged(object e, EventArgs o)
+        private void cbMontageFensterGroesse_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("cbAssemblyWindowSize", this.cbAssemblyWindowSize.Text);
         }
 
-        private void ceAdditionalCheck_CheckedChanged(object e, EventArgs o)
+        private void ceAdditionalCheck_CheckedChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("AdditionalCheck", this.ceAdditionalCheck.Checked);
         }
@@ -447,7 +447,7 @@ namespace Solmelix.VS
         /// <summary>
         /// The minimum and maximum are stored independently, and no check keeps Min_Z below Max_Z.
         /// </summary>
-        private void ZW_TextChanged(object e, EventArgs o)
+        private void ZW_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -457,7 +457,7 @@ namespace Solmelix.VS
             }
         }
 
-        private void ZWT_TextChanged(object e, EventArgs o)
+        private void ZWT_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -467,7 +467,7 @@ namespace Solmelix.VS
             }
         }
 
-        private void ZWA_TextChanged(object e, EventArgs o)
+        private void ZWA_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -477,7 +477,7 @@ namespace Solmelix.VS
             }
         }
 
-        private void IEmin_TextChanged(object e, EventArgs o)
+        private void IEmin_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -487,32 +487,32 @@ namespace Solmelix.VS
             }
         }
 
-        private void cbMontageProfilsystem_TextChanged(object e, EventArgs o)
+        private void cbMontageProfilsystem_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("cbAssemblyProfileSystem", this.tcb_Mineral.Text);
         }
 
-        private void cbSohlbankhoehe_TextChanged(object e, EventArgs o)
+        private void cbSohlbankhoehe_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("cbSillHeight", this.tcb_Camouflage.Text);
         }
 
-        private void Rk_TextChanged(object e, EventArgs o)
+        private void Rk_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("tbRk", this.tcb_CalciumSilicate.Text);
         }
 
-        private void Rh_TextChanged(object e, EventArgs o)
+        private void Rh_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("tbRh", this.tcb_burglarProtection.Text);
         }
 
-        private void KFU_Scheiben_TextChanged(object e, EventArgs o)
+        private void KFU_Scheiben_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("comboBoxNotAllowed", this.tcb_Mastic.Text);
         }
 
-        private void Stoerfall_TextChanged(object e, EventArgs o)
+        private void Stoerfall_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("cbStoerfall", this.tcb_stoerfall.Text);
         }
@@ -520,9 +520,9 @@ namespace Solmelix.VS
         /// <summary>
         /// Stores the checkbox state as a plain bool. The sender must be a CheckBox.
         /// </summary>
-        private void AlteZaunBehandeln_CheckedChanged(object e, EventArgs o)
+        private void AlteZaunBehandeln_CheckedChanged(object sender, EventArgs e)
         {
-            if (((CheckBox)e).Checked)
+            if (((CheckBox)sender).Checked)
             {
                 this.SubProject.SetValue("LuenetteSecKeep", true);
             }
@@ -532,7 +532,7 @@ namespace Solmelix.VS
             }
         }
 
-        private void LREmax_TextChanged(object e, EventArgs o)
+        private void LREmax_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -546,7 +546,7 @@ namespace Solmelix.VS
         /// Writes the same RecessRatioKh key as LRKaufma_TextChanged, so whichever field changes
         /// last sets the stored value.
         /// </summary>
-        private void LRd_TextChanged(object e, EventArgs o)
+        private void LRd_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -556,7 +556,7 @@ namespace Solmelix.VS
             }
         }
 
-        private void LRc_TextChanged(object e, EventArgs o)
+        private void LRc_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -570,7 +570,7 @@ namespace Solmelix.VS
         /// The temperature input is divided by 100 like the other numeric inputs. For example, "20"
         /// is stored as 0.2.
         /// </summary>
-        private void LRb_TextChanged(object e, EventArgs o)
+        private void LRb_TextChanged(object sender, EventArgs e)
         {
             double value;
 
@@ -583,22 +583,22 @@ namespace Solmelix.VS
         /// <summary>
         /// The remaining combo inputs are stored as their display text, not their index.
         /// </summary>
-        private void LRa_TextChanged(object e, EventArgs o)
+        private void LRa_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("comboBoxHolesTypeKH", this.tcb_Cladding.Text);
         }
 
-        private void cbWindStrictness_TextChanged(object e, EventArgs o)
+        private void cbWindStrictness_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("comboBoxWindStrictness", this.tcb_Voltage.Text);
         }
 
-        private void PressurePlates_TextChanged(object e, EventArgs o)
+        private void PressurePlates_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("cbPressurePlates", this.tcb_PressurePlates.Text);
         }
 
-        private void Additional1_TextChanged(object e, EventArgs o)
+        private void Additional1_TextChanged(object sender, EventArgs e)
         {
             this.SubProject.SetValue("cbAdditional1", this.tcb_Additional1.Text);
         }
