@@ -11,8 +11,8 @@ namespace Solmelix.VS
 	/// </summary>
 	public partial class XtraReportVS
 	{
-		private System.ComponentModel.IContainer mK5ULZcHw;
-		private EventHandler NHsT9FaMd;
+		private System.ComponentModel.IContainer components;
+		private EventHandler calculationChanged;
 		private DevExpress.XtraReports.UI.DetailBand detailBandVS;
 
 		public VSProjekt VSProjekt { get; set; }
@@ -300,8 +300,8 @@ namespace Solmelix.VS
 		private DevExpress.XtraReports.UI.XRLabel xrL_uminMassB;
 		private DevExpress.XtraReports.UI.XRLabel xrL_erfuellt2;
 		private DevExpress.XtraReports.UI.XRLabel xrL_HinweisTemp;
-		private DevExpress.XtraReports.UI.XRPictureBox J8quMMS80N;
-		private DevExpress.XtraReports.UI.XRPictureBox towup3St9T;
+		private DevExpress.XtraReports.UI.XRPictureBox xrPictureBoxAnsicht;
+		private DevExpress.XtraReports.UI.XRPictureBox xrPictureBoxSchnitt;
 
 		public XtraReportVS()
 		{
@@ -310,7 +310,7 @@ namespace Solmelix.VS
 
 		private void InitializeComponentVS()
 		{
-			this.mK5ULZcHw = new System.ComponentModel.Container();
+			this.components = new System.ComponentModel.Container();
 			this.detailBandVS = new DevExpress.XtraReports.UI.DetailBand();
 			this.xrL_Bemessung = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrL_Ned = new DevExpress.XtraReports.UI.XRLabel();
@@ -429,8 +429,8 @@ namespace Solmelix.VS
 			this.xrL_uminMassB = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrL_erfuellt2 = new DevExpress.XtraReports.UI.XRLabel();
 			this.xrL_HinweisTemp = new DevExpress.XtraReports.UI.XRLabel();
-			this.J8quMMS80N = new DevExpress.XtraReports.UI.XRPictureBox();
-			this.towup3St9T = new DevExpress.XtraReports.UI.XRPictureBox();
+			this.xrPictureBoxAnsicht = new DevExpress.XtraReports.UI.XRPictureBox();
+			this.xrPictureBoxSchnitt = new DevExpress.XtraReports.UI.XRPictureBox();
 			this.xrL_Bemessung.Name = "xrL_Bemessung";
 			this.xrL_Bemessung.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
 			this.xrL_Bemessung.SizeF = new System.Drawing.SizeF(1800F, 45F);
@@ -782,12 +782,12 @@ namespace Solmelix.VS
 			this.xrL_HinweisTemp.Name = "xrL_HinweisTemp";
 			this.xrL_HinweisTemp.LocationFloat = new DevExpress.Utils.PointFloat(0F, 5220F);
 			this.xrL_HinweisTemp.SizeF = new System.Drawing.SizeF(1800F, 45F);
-			this.J8quMMS80N.Name = "J8quMMS80N";
-			this.J8quMMS80N.LocationFloat = new DevExpress.Utils.PointFloat(0F, 5265F);
-			this.J8quMMS80N.SizeF = new System.Drawing.SizeF(900F, 400F);
-			this.towup3St9T.Name = "towup3St9T";
-			this.towup3St9T.LocationFloat = new DevExpress.Utils.PointFloat(0F, 5665F);
-			this.towup3St9T.SizeF = new System.Drawing.SizeF(900F, 400F);
+			this.xrPictureBoxAnsicht.Name = "J8quMMS80N";
+			this.xrPictureBoxAnsicht.LocationFloat = new DevExpress.Utils.PointFloat(0F, 5265F);
+			this.xrPictureBoxAnsicht.SizeF = new System.Drawing.SizeF(900F, 400F);
+			this.xrPictureBoxSchnitt.Name = "towup3St9T";
+			this.xrPictureBoxSchnitt.LocationFloat = new DevExpress.Utils.PointFloat(0F, 5665F);
+			this.xrPictureBoxSchnitt.SizeF = new System.Drawing.SizeF(900F, 400F);
 			this.detailBandVS.Name = "detailBandVS";
 			this.detailBandVS.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
 			this.xrL_Bemessung,
@@ -907,8 +907,8 @@ namespace Solmelix.VS
 			this.xrL_uminMassB,
 			this.xrL_erfuellt2,
 			this.xrL_HinweisTemp,
-			this.J8quMMS80N,
-			this.towup3St9T});
+			this.xrPictureBoxAnsicht,
+			this.xrPictureBoxSchnitt});
 			this.Bands.Add(this.detailBandVS);
 			this.BeforePrint += new PrintEventHandler(this.OnBeforePrint);
 		}

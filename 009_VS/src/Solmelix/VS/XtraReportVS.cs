@@ -111,16 +111,16 @@ namespace Solmelix.VS
         // Event
         public event EventHandler CalculationChanged
         {
-            add { NHsT9FaMd += value; }
-            remove { NHsT9FaMd -= value; }
+            add { calculationChanged += value; }
+            remove { calculationChanged -= value; }
         }
 
         protected virtual void RaiseCalculationChangedEvent()
         {
             // The field is null while no handler is subscribed.
-            if (NHsT9FaMd != null)
+            if (calculationChanged != null)
             {
-                NHsT9FaMd(this,
+                calculationChanged(this,
                     new EventArgs());
             }
         }
@@ -128,9 +128,9 @@ namespace Solmelix.VS
         public void Zeichnen()
         { 
          
-            Bitmap bild = new Bitmap(J8quMMS80N.Width, J8quMMS80N.Height); 
-            Bitmap bildWarnSL = new Bitmap(towup3St9T.Width, towup3St9T.Height);
-            Bitmap bildSL = new Bitmap(towup3St9T.Width, towup3St9T.Height);
+            Bitmap bild = new Bitmap(xrPictureBoxAnsicht.Width, xrPictureBoxAnsicht.Height); 
+            Bitmap bildWarnSL = new Bitmap(xrPictureBoxSchnitt.Width, xrPictureBoxSchnitt.Height);
+            Bitmap bildSL = new Bitmap(xrPictureBoxSchnitt.Width, xrPictureBoxSchnitt.Height);
 
             Graphics g = Graphics.FromImage(bild);
             Graphics gS = Graphics.FromImage(bildWarnSL);
@@ -146,15 +146,15 @@ namespace Solmelix.VS
 
             // The previous image is disposed before being replaced, so repeated drawing does not
             // keep old bitmaps alive.
-            if (J8quMMS80N.Image != null)
-                J8quMMS80N.Image.Dispose();
+            if (xrPictureBoxAnsicht.Image != null)
+                xrPictureBoxAnsicht.Image.Dispose();
 
-            J8quMMS80N.Image = bild;
+            xrPictureBoxAnsicht.Image = bild;
 
-            if (towup3St9T.Image != null)
-                towup3St9T.Image.Dispose();
+            if (xrPictureBoxSchnitt.Image != null)
+                xrPictureBoxSchnitt.Image.Dispose();
 
-            towup3St9T.Image = bildWarnSL;
+            xrPictureBoxSchnitt.Image = bildWarnSL;
 
             // The Graphics objects are disposed only after NeuZeichnen has finished drawing into
             // all three bitmaps.
@@ -168,9 +168,9 @@ namespace Solmelix.VS
         protected override void Dispose(bool disposing)
         {
             // The field is disposed only on explicit disposal, not from a finalizer.
-            if (disposing && mK5ULZcHw != null)
+            if (disposing && components != null)
             {
-                mK5ULZcHw.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
