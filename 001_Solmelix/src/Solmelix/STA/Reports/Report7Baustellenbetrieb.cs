@@ -64,7 +64,7 @@ namespace Solmelix.STA.Reports
             rt.AppendText("Q,k").Subscript = true;
             rt.AppendText("/q");
             rt.AppendText("G,k").Subscript = true;
-            // The formula text ends after "= ". The value is shown in the separate label llqdgam.
+            // The formula text ends after "= ". The value is shown in the separate label lbl_qdGammaQ.
             rt.AppendText(" ≥ " + (calc.GammaQ).ToString("0.00") + " / " + (1).ToString("0.00") + " = " +
                           "");
             rtb_gammaG.RtfText = rt.RtfText;
@@ -72,7 +72,7 @@ namespace Solmelix.STA.Reports
 
             VGammaQ.Text = (1).ToString("0.00") + " = ";
             // Shows GammaQ times 1.0; for example, a GammaQ of 1.50 prints "1.50 kN/m²".
-            llqdgam.Text = (1.0 * calc.GammaQ).ToString("0.00") + " kN/m²";
+            lbl_qdGammaQ.Text = (1.0 * calc.GammaQ).ToString("0.00") + " kN/m²";
             lbl_ersatzlast.Text = translation.GetText(17029) + Environment.NewLine +
                                            Environment.NewLine +
                                            translation.GetText(17030);
@@ -176,7 +176,7 @@ namespace Solmelix.STA.Reports
             this.xrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrPanel1 = new DevExpress.XtraReports.UI.XRPanel();
             this.rtb_gammaG = new DevExpress.XtraReports.UI.XRRichText();
-            this.llqdgam = new DevExpress.XtraReports.UI.XRLabel();
+            this.lbl_qdGammaQ = new DevExpress.XtraReports.UI.XRLabel();
             this.VGammaQ = new DevExpress.XtraReports.UI.XRLabel();
             this.lbl_unstuetztEinwirkung = new DevExpress.XtraReports.UI.XRLabel();
             this.rtb_gammaQ280 = new DevExpress.XtraReports.UI.XRRichText();
@@ -229,7 +229,7 @@ namespace Solmelix.STA.Reports
             // 
             this.xrPanel1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.rtb_gammaG,
-            this.llqdgam,
+            this.lbl_qdGammaQ,
             this.VGammaQ,
             this.lbl_unstuetztEinwirkung,
             this.rtb_gammaQ280,
@@ -248,16 +248,16 @@ namespace Solmelix.STA.Reports
             this.rtb_gammaG.SerializableRtfString = resources.GetString("res_5365");
             this.rtb_gammaG.SizeF = new System.Drawing.SizeF(696F, 58.42001F);
             // 
-            // llqdgam
+            // lbl_qdGammaQ
             // 
-            this.llqdgam.Dpi = 254F;
-            this.llqdgam.LocationFloat = new DevExpress.Utils.PointFloat(1146F, 185F);
-            this.llqdgam.Name = "llqdgam";
-            this.llqdgam.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
-            this.llqdgam.SizeF = new System.Drawing.SizeF(254F, 45F);
-            this.llqdgam.StylePriority.UseTextAlignment = false;
-            this.llqdgam.Text = "0,61 kN/m²";
-            this.llqdgam.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
+            this.lbl_qdGammaQ.Dpi = 254F;
+            this.lbl_qdGammaQ.LocationFloat = new DevExpress.Utils.PointFloat(1146F, 185F);
+            this.lbl_qdGammaQ.Name = "llqdgam";
+            this.lbl_qdGammaQ.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.lbl_qdGammaQ.SizeF = new System.Drawing.SizeF(254F, 45F);
+            this.lbl_qdGammaQ.StylePriority.UseTextAlignment = false;
+            this.lbl_qdGammaQ.Text = "0,61 kN/m²";
+            this.lbl_qdGammaQ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
             // VGammaQ
             // 
@@ -462,7 +462,7 @@ namespace Solmelix.STA.Reports
         private DevExpress.XtraReports.UI.XRLabel lbl_unstuetztEinwirkung;
         private DevExpress.XtraReports.UI.XRRichText rtb_qd;
         private DevExpress.XtraReports.UI.XRRichText rtb_gammaG;
-        private DevExpress.XtraReports.UI.XRLabel llqdgam;
+        private DevExpress.XtraReports.UI.XRLabel lbl_qdGammaQ;
         private DevExpress.XtraReports.UI.XRLabel VGammaQ;
         private DevExpress.XtraReports.UI.XRRichText rtb_gammaQ280;
         private DevExpress.XtraReports.UI.XRPanel xrPanel2;
