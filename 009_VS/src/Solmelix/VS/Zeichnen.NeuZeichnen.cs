@@ -59,16 +59,16 @@ public partial class Zeichnen
 
         #region Private Methods
 
-        internal void Draw3D(short e, short o, Graphics x, double y, VSProjekt z, bool @as)
+        internal void Draw3D(short breite, short hoehe, Graphics g, double massstab, VSProjekt projekt, bool zentriert)
         {
             // Rotation is reset on every call, so the 3D view always uses 22.5 degrees about Z and
             // X and none about Y.
-            z.Yrot = 0;
-            z.Zrot = 22.5*Math.PI/180;
-            z.Xrot = 22.5 * Math.PI / 180;
+            projekt.Yrot = 0;
+            projekt.Zrot = 22.5*Math.PI/180;
+            projekt.Xrot = 22.5 * Math.PI / 180;
             // For plot, the origin sits in the middle of the visible area.
-            if (@as) BildZeichnen(e, o, (int)x.VisibleClipBounds.Width/2, (int)x.VisibleClipBounds.Height/2, x, y, z, "0");
-            else BildZeichnen(e, o, z.X03D, z.Y03D, x, y, z, "8");
+            if (zentriert) BildZeichnen(breite, hoehe, (int)g.VisibleClipBounds.Width/2, (int)g.VisibleClipBounds.Height/2, g, massstab, projekt, "0");
+            else BildZeichnen(breite, hoehe, projekt.X03D, projekt.Y03D, g, massstab, projekt, "8");
             double num;
             // The count read under "16" picks how many lengths are summed, from one to four; any
             // other count throws.
@@ -92,7 +92,7 @@ public partial class Zeichnen
             // The warning appears only when the sum strictly exceeds the limit, which defaults to
             // 10.
             if (num > SubProject.GetDouble("252", 10))
-                using (var font = new Font("Arial", 10)) x.DrawString(Translation.GetText(18605), font, Brushes.Black, 10f, 10f);
+                using (var font = new Font("Arial", 10)) g.DrawString(Translation.GetText(18605), font, Brushes.Black, 10f, 10f);
         }
         #endregion // Private Methods
     }
