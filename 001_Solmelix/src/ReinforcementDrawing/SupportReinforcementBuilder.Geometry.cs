@@ -218,7 +218,7 @@ namespace ReinforcementDrawing
         {
             // The top distance is 10 when Bewehrungskorrosion equals Bewehrungskorrosion.XC1 and 20 otherwise.
             var Yz = Section.Bewehrungskorrosion == Bewehrungskorrosion.XC1 ? 10 : 20;
-            D = 8;
+            D = DefaultBarDiameter;
             Yk = Yz + D / 2.0;
             Yg = Section.Systemhoehe - Calculation.BetondeckungFertigteil - D / 2.0;
 
@@ -355,7 +355,7 @@ namespace ReinforcementDrawing
             double dV = 0;
             foreach (var rb in CreateHookBarElements(d, e))
             {
-                if ((int)rb.ElemType == (int)ElemType.Reinforcement)
+                if (rb.ElemType == ElemType.Reinforcement)
                 {
                     minElementY = Math.Min(rb[0].Y, minElementY);
                     // Only the diameter of the last leg seen is kept and used for the
