@@ -84,7 +84,7 @@ namespace ReinforcementDrawing
                         // kept in a field because case 4/6 anchors the inner bar's number label at
                         // it.
                         cutY = owner.GetCalculation().EinbindetiefeGewaehlt - 15 - 4 - 10 - 80 - 8;
-                        if (owner.GetSection().Systemtyp != 0)
+                        if (owner.GetSection().Systemtyp != Solmelix.STA.Types.Systemtyp.Piplatte)
                         {
                             cutY -= 8;
                         }
@@ -108,7 +108,7 @@ namespace ReinforcementDrawing
                         // -DickePlatteAuflager, and the sequence continues with case 3. Otherwise
                         // it is 87.5 beyond, and the sequence continues with case 5. Both paths
                         // meet again at case 4/6.
-                        if (owner.GetSection().Systemtyp == 0)
+                        if (owner.GetSection().Systemtyp == Solmelix.STA.Types.Systemtyp.Piplatte)
                         {
                             current = new NumberLabel(12, new Point(leftTopX + 50, anchorX), new Point(-owner.GetSection().StegbreiteOben / 2d - 0.5 * 65, -owner.GetSection().DickePlatteAuflager - 0.5 * 65));
                             state = 3;
@@ -297,7 +297,7 @@ namespace ReinforcementDrawing
                         double outerLeft, outerRight;
                         owner.ComputeStirrupPositions(designValue, out leftSpan, out leftWidth, out leftTopY, out rightSpan, out leftBaseX, out rightBaseX, out outerLeft, out outerRight);
                         hookDiameter = owner.GetCalculation().DurchmesserSteckbuegel;
-                        if (owner.GetSection().Systemtyp == 0)
+                        if (owner.GetSection().Systemtyp == Solmelix.STA.Types.Systemtyp.Piplatte)
                         {
                             sideLeftTop = leftSpan;
                             sideRightTop = leftWidth;
@@ -403,7 +403,7 @@ namespace ReinforcementDrawing
                     rightEndPoint = rightStartPoint.Clone();
                     // An even-row bar spans from side to side and is marked 10 for Systemtyp 0 or
                     // 11 otherwise.
-                    current = new Element(owner.GetSection().Systemtyp == 0 ? 10 : 11, Type.PolylineWithStartEnd, ElemType.Reinforcement, hookDiameter)
+                    current = new Element(owner.GetSection().Systemtyp == Solmelix.STA.Types.Systemtyp.Piplatte ? 10 : 11, Type.PolylineWithStartEnd, ElemType.Reinforcement, hookDiameter)
                     {
                         leftStartPoint, rightStartPoint
                     };
@@ -411,7 +411,7 @@ namespace ReinforcementDrawing
                     return true;
                 }
                 // Odd rows reuse the start points of the preceding even row.
-                if (owner.GetSection().Systemtyp == 0)
+                if (owner.GetSection().Systemtyp == Solmelix.STA.Types.Systemtyp.Piplatte)
                 {
                     leftEndPoint = new Point(innerLeftX, rowY);
                     rightEndPoint = new Point(innerRightX, rowY);
@@ -575,7 +575,7 @@ namespace ReinforcementDrawing
                             owner.ComputeCoverDimensions(out barDiameter, out topLeftX, out height, out bottomLeftX, out topRightX, out innerLeft, out innerRight, out bottomRightX, out topRightOffset);
                             // The first height is inset by half the bar diameter plus 4.
                             positions = new List<double> { topLeftX + barDiameter / 2d + 4 };
-                            if (owner.GetSection().Systemtyp == 0)
+                            if (owner.GetSection().Systemtyp == Solmelix.STA.Types.Systemtyp.Piplatte)
                             {
                                 // 15 + 4 + 10 + 80 + 100 = 209 below EinbindetiefeGewaehlt for
                                 // Systemtyp 0; other types use 117.
@@ -600,7 +600,7 @@ namespace ReinforcementDrawing
                                     positions.Insert(positions.Count - 1, positions[0] + (i + 1) * step);
                                 }
                             }
-                            if (owner.GetSection().Systemtyp != 0)
+                            if (owner.GetSection().Systemtyp != Solmelix.STA.Types.Systemtyp.Piplatte)
                             {
                                 // The extra height EinbindetiefeGewaehlt - 21 is added after the
                                 // spacing is worked out, so it is not evenly spaced, but it is

@@ -106,7 +106,7 @@ namespace ReinforcementDrawing
                 yield return new NumberLabel(2, null, pendingElement[1].Clone().MoveY(-75.0));
                 // Systemtyp value 0 names this bar Steckbügel; every other system names it
                 // Randbügel.
-                string c = (GetSection().Systemtyp != 0) ? "Randbügel" : "Steckbügel";
+                string c = (GetSection().Systemtyp != Types.Systemtyp.Piplatte) ? "Randbügel" : "Steckbügel";
                 // Its length sums only its three segments, with no diameter allowance.
                 yield return new TextLabel(2, pendingElement[1].Clone().MoveY(-75.0).MoveX(32.5), c + ", D = " + designValue.BuegelDurchmesser + " mm, L = " + ((pendingElement[2] - pendingElement[1]).GetLength(0.001) + (pendingElement[3] - pendingElement[2]).GetLength(0.001) + (pendingElement[1] - pendingElement[0]).GetLength(0.001)).ToString("0.000") + " m", StringAlignment.Near);
                 yield return new NumberLabel(1, null, mainShape[index].Clone().MoveY(75.0));
