@@ -4,7 +4,7 @@
  * counts, cover dimensions and the horizontal bar positions on both sides of the support beam.
  * Section supplies the cross-section dimensions, and Calculation supplies covers, lap lengths and
  * counts. Both are set in the constructor and read by every method. ComputeBarPositions grows its
- * bars outward from the points returned by GetStirrupAnchorPoints. IsAnchorageSufficient checks
+ * bars outward from the points returned by GetStirrupAnchorPoints. AnchorPlateReachesHookBars checks
  * the legs produced by CreateHookBarElements against the embedment depth.
  */
 using System;
@@ -349,7 +349,7 @@ namespace ReinforcementDrawing
         /// Finds the smallest start Y among Leg elements and compares it with the anchorage depth.
         /// With no legs the minimum stays double.MaxValue, so the result is false.
         /// </summary>
-        private bool IsAnchorageSufficient(DesignValue d, Stahlauflager e)
+        private bool AnchorPlateReachesHookBars(DesignValue d, Stahlauflager e)
         {
             var minElementY = double.MaxValue;
             double dV = 0;

@@ -171,8 +171,8 @@ namespace ReinforcementDrawing
                     yield return new Labels.TextLabel(5, new Reinforcement.Point(-27.500000000000004, -GetSection().DickePlatteAuflager - 32.5), positionsX.Count + "xØ" + designValue.BewehrungDurchmesser, StringAlignment.Far);
                     // Checked once, with the first bar: the warning appears when
                     // ComputeBarPositions with false returns a different count from the drawn
-                    // bars, or when IsAnchorageSufficient returns true.
-                    if (ComputeBarPositions(designValue, stahlauflager, false).Count != positionsX.Count || IsAnchorageSufficient(designValue, stahlauflager))
+                    // bars, or when AnchorPlateReachesHookBars returns true.
+                    if (ComputeBarPositions(designValue, stahlauflager, false).Count != positionsX.Count || AnchorPlateReachesHookBars(designValue, stahlauflager))
                     {
                         double x = -27.500000000000004;
                         if (!GetCalculation().AufbetonBewehrungMoeglich)
