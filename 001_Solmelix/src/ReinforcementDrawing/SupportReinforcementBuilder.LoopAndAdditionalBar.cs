@@ -130,9 +130,9 @@ namespace ReinforcementDrawing
 			{
 				Rotation = 1.5707963267948966
 			};
-			// Centered 20 above the horizontal leg; its value is the drawn leg LaengeStahlzulagen*10
-			// scaled by 0.1, rounded to a whole number.
-			yield return new Labels.TextLabel(5, new Point(0.5 * this.GetCalculation().LaengeStahlzulagen * 10.0, (double)(8 * designValue.BewehrungDurchmesser) + 20.0), (this.GetCalculation().LaengeStahlzulagen * 10.0 * 0.1).ToString("f0"), StringAlignment.Center);
+			// Centered 20 above the horizontal leg, drawn LaengeStahlzulagen*10 long; its value is
+			// LaengeStahlzulagen in cm, rounded to a whole number.
+			yield return new Labels.TextLabel(5, new Point(0.5 * this.GetCalculation().LaengeStahlzulagen * 10.0, (double)(8 * designValue.BewehrungDurchmesser) + 20.0), this.GetCalculation().LaengeStahlzulagen.ToString("f0"), StringAlignment.Center);
 			yield return new NumberLabels.NumberLabel(5, null, new Point(25.0, 32.5 + (double)(8 * designValue.BewehrungDurchmesser)));
 			// The total length adds both legs and scales by 0.001. For example, d = 12 and
 			// LaengeStahlzulagen = 150 give (96 + 1500)*0.001 = 1.596, printed "1.60".

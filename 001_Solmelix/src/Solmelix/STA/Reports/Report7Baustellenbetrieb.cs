@@ -96,16 +96,16 @@ namespace Solmelix.STA.Reports
             rt.AppendText("");
             rtb_VRdMontage.RtfText = rt.RtfText;
 
-            rt.Clear();
-            rt.AppendText("F");
-            rt.AppendText(translation.GetText(17035)).Subscript = true;
-            rt.AppendText(string.Format(" = 1,35·(0,4·({0:0.00} - {1:0.00}) + {0:0.00}) = {2:0.00} kN/m", dv.VRdMontage, calc.AuflagerlastMontagezustand, dv.VRdMontage - calc.AuflagerlastMontagezustand + 0.40 * (dv.VRdEndzustand - dv.VRdMontage)));
-            rt.AppendText("" + string.Format("", dv.VRdEndzustand, dv.VRdMontage));
-            rtb_FDErsatz.RtfText = rt.RtfText;
             // Replacement load: lN = VRdMontage − AuflagerlastMontagezustand + 0.40·(VRdEndzustand
             // − VRdMontage). Example: 2.00 − 1.80 + 0.40·(2.50 − 2.00) = 0.40 kN/m. The result is
             // negative if the support load is larger than the remaining capacity.
             var lN = dv.VRdMontage - calc.AuflagerlastMontagezustand + 0.40 * (dv.VRdEndzustand - dv.VRdMontage);
+            rt.Clear();
+            rt.AppendText("F");
+            rt.AppendText(translation.GetText(17035)).Subscript = true;
+            rt.AppendText(string.Format(" = 1,35·(0,4·({0:0.00} - {1:0.00}) + {0:0.00}) = {2:0.00} kN/m", dv.VRdMontage, calc.AuflagerlastMontagezustand, lN));
+            rt.AppendText("" + string.Format("", dv.VRdEndzustand, dv.VRdMontage));
+            rtb_FDErsatz.RtfText = rt.RtfText;
             lbl_lFErsatz.Text = lN.ToString("0.00") + " kN/m";
 
             rt.Clear();
