@@ -58,13 +58,15 @@ namespace ReinforcementDrawing
 				Rotation = -0.7853981633974483
 			};
 			string text;
+			// The straight run is 450 for d <= 8 and 550 otherwise, printed like the leg ruler
+			// below, scaled by 0.1.
 			if (designValue.SchlaufeDurchmesser <= 8)
 			{
-				text = "l8/2*15*PI+(l2+l7+l7+l6-l6-l6-0,75*l3-0,75*l3-l4-0.5*l3)*2+90";
+				text = (0.1 * 450.0).ToString("f0");
 			}
 			else
 			{
-				text = "l8/2*15*PI+(l2+l7+l7+l6-l6-l6-0,75*l3-0,75*l3-l4-0.5*l3)*2+90";
+				text = (0.1 * 550.0).ToString("f0");
 			}
 			// Dimensions only the straight run of the inner leg, from its end of the 7.5*d offset
 			// to its tip. The second point pair repeats the first, shifted 75 up.

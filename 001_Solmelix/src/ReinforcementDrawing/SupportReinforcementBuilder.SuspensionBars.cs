@@ -114,9 +114,9 @@ namespace ReinforcementDrawing
                 hA_unten.Add(480 + (i + 1) * 100);
             }
 
+            int durchmesser = 0;
             if (GetSection().Systemtyp != Solmelix.STA.Types.Systemtyp.Piplatte)
             {
-                int durchmesser;
                 // Overwrites l, dyVorne, l1 and b with the heights for bars 3 and 4 and supplies
                 // their diameter, so the stirrup heights above are no longer available after this
                 // call.
@@ -197,15 +197,15 @@ namespace ReinforcementDrawing
 
             if (GetSection().Systemtyp != Solmelix.STA.Types.Systemtyp.Piplatte)
             {
-                // Positions 3 and 4 are labelled only for systems other than XT, and their
-                // diameter text also uses BuegelDurchmesser. Without the lap flag, number 3 is
-                // placed left of 4 and has no text of its own.
+                // Positions 3 and 4 are labelled only for systems other than XT, with the diameter
+                // they are drawn with. Without the lap flag, number 3 is placed left of 4 and has
+                // no text of its own.
                 yield return new NumberLabel(4, null, new Point(632, offSetY + 90 - 2.75 * 10));
-                yield return new TextLabel(4, new Point(664.5, offSetY + 90 - 2.75 * 10), Strings.d + designValue.BuegelDurchmesser, StringAlignment.Near);
+                yield return new TextLabel(4, new Point(664.5, offSetY + 90 - 2.75 * 10), Strings.d + durchmesser, StringAlignment.Near);
                 if (GetCalculation().UebergreifungBuegel3Und4ImFertigteilMoeglich)
                 {
                     yield return new NumberLabel(3, null, new Point(632, offSetY + 90 + 2.75 * 10));
-                    yield return new TextLabel(3, new Point(664.5, offSetY + 90 + 2.75 * 10), Strings.d + designValue.BuegelDurchmesser, StringAlignment.Near);
+                    yield return new TextLabel(3, new Point(664.5, offSetY + 90 + 2.75 * 10), Strings.d + durchmesser, StringAlignment.Near);
                 }
                 else
                 {

@@ -209,6 +209,18 @@ namespace Tests.STADrawing
     }
 
     /// <summary>
+    /// Outside the Pi slab, the suspension view labels bars 4 and 3 with the 8 mm they are drawn
+    /// with, not with the stirrup diameter.
+    /// </summary>
+    [Fact]
+    public void SuspensionViewLabelsBarsThreeAndFourWithTheirDiameter()
+    {
+      var texts = ExportedTexts((window, sub, modul) => sub.SetValue(SubProject.PropertyStystemtyp, Types.Systemtyp.Trogplatte));
+      var key = texts.IndexOf("#DurchmesserHangeeisen");
+      Assert.Equal(new[] { "4", "#d8", "3", "#d8" }, texts.Skip(key + 6).Take(4));
+    }
+
+    /// <summary>
     /// The bend schedule labels the additional bar's legs in cm, as drawn (mm): the vertical leg
     /// 8·d as 0.8·d, the horizontal leg 10·LaengeStahlzulagen as LaengeStahlzulagen.
     /// </summary>
@@ -220,6 +232,8 @@ namespace Tests.STADrawing
 
       Assert.Contains((0.8 * c.DesignValue.BewehrungDurchmesser).ToString("f1"), texts);
       Assert.Contains(c.LaengeStahlzulagen.ToString("f0"), texts);
+      // the loop's straight run, 450 mm up to d 8 and 550 mm above
+      Assert.Contains(c.DesignValue.SchlaufeDurchmesser <= 8 ? "45" : "55", texts);
     }
 
     /// <summary>The plan's picture for the report is the drawing turned a quarter turn.</summary>
