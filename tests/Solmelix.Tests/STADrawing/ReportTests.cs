@@ -53,6 +53,7 @@ namespace Tests.STADrawing
         Assert.Contains(lines, l => l.Contains("= " + c.AuflagerlastMontagezustand.ToString("N2") + " / " + c.DesignValue.VRdMontage.ToString("N2") + " = " + c.AusnutzungMontagezustand.ToString("N2")));
         Assert.Contains(lines, l => l.EndsWith("| " + (d.DickePlatteAuflager * 10).ToString("N1") + " mm"));
         Assert.Contains(lines, l => l.Contains("H = " + d.Systemhoehe * 10 + " mm"));
+        Assert.Contains(lines, l => l.Trim() == c.EinwirkungVerkehrslast.ToString("F2") + " kN/m");
         // construction stage: the replacement load ends the formula that gives it
         var lN = c.DesignValue.VRdMontage - c.AuflagerlastMontagezustand + 0.40 * (c.DesignValue.VRdEndzustand - c.DesignValue.VRdMontage);
         Assert.Contains(lines, l => l.Contains("1,35·(0,4·(") && l.Contains(") = " + lN.ToString("0.00") + " kN/m"));

@@ -80,7 +80,8 @@ namespace Solmelix.STA
     /// <returns>minimale Last in Megapascal</returns>
         public static int LbErfMin(this Betonklasse betonklasse)
         {
-            // The result falls as the grade rises: 18 for C2025, 16 for C2530 and 14 for C3037.
+            // The result falls as the grade rises: 18 for C2025, 16 for C2530, 14 for C3037 and
+            // 12 for C3545.
             switch (betonklasse)
             {
                 case Betonklasse.C2025:
@@ -89,8 +90,8 @@ namespace Solmelix.STA
                     return 16;
                 case Betonklasse.C3037:
                     return 14;
-                // C3545 has no case here, so LbErfMin throws for it even though AsString and
-                // BondStrength accept that grade; callers must expect the exception for it.
+                case Betonklasse.C3545:
+                    return 12;
                 default:
                     throw new ArgumentOutOfRangeException("Beton-Festigkeitsklasse");
             }
@@ -103,8 +104,8 @@ namespace Solmelix.STA
         /// <returns>Bemessungswert der Verbundfestigkeit in N/mm²</returns>
         public static double BondStrength(this Betonklasse betonklasse)
         {
-            // Unlike LbErfMin this covers all four grades, rising from 2.3 for C2025 through 2.7
-            // and 3.0 to 3.4 for C3545, returned as double.
+            // Covers all four grades, rising from 2.3 for C2025 through 2.7 and 3.0 to 3.4 for
+            // C3545, returned as double.
             switch (betonklasse)
             {
                 case Betonklasse.C2025:

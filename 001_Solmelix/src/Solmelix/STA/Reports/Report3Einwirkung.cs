@@ -148,8 +148,7 @@ namespace Solmelix.STA.Reports {
             _txtBeschreibung04.RtfText = document.RtfText;
 
             _lblIcon05.Text = translation.GetText(16947);
-            // This value is formatted with no decimals, so 2.6 prints as "3 kN/m".
-            _txtIcon05.Text = calculation.EinwirkungVerkehrslast.ToString("F0") + " kN/m";
+            _txtIcon05.Text = calculation.EinwirkungVerkehrslast.ToString("F2") + " kN/m";
 
             #endregion
 
