@@ -136,6 +136,7 @@ namespace Solmelix.DB682
         public void Prepare()
         {
             ResultSet.IterationAbgebrochen = false;
+            BemessungsdatenETAG2.Iteration_abgebrochen = false;
         }
 
         public void FillStatus(Status status, Solmelix.Base.ITranslation translation)
@@ -329,7 +330,7 @@ namespace Solmelix.DB682
             design.Calculate(ref bemessungsdatenEtag, ref bemessungsdatenEtag2, ref bemessungsdatenEtag3);
 
             // An aborted iteration marks the whole result set and stores no partial result;
-            // Lastkombination then skips every later combination until Prepare resets the flag.
+            // Lastkombination then skips every later combination until Prepare resets both flags.
             if (this.IterationAbgebrochen)
             {
                 this.ResultSet.SetIterationAbgebrochen();

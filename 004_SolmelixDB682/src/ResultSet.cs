@@ -381,9 +381,9 @@ namespace Solmelix.DB682
         /// <returns>Returns the anchor loads of the data for max. load</returns>
         public IEnumerable<AnchorLoad> GetAnchorLoads()
         {
-            // This requires GetDataForMaxLoad to return a data set; if no check applies it returns
-            // null, and the loop over Ng then fails on first use.
-            return GetAnchorLoads(GetDataForMaxLoad());
+            // If no check applies, GetDataForMaxLoad returns null and there are no anchor loads.
+            var data = GetDataForMaxLoad();
+            return data == null ? new AnchorLoad[0] : GetAnchorLoads(data);
         }
 
         /// <summary>

@@ -143,7 +143,7 @@ namespace Solmelix.DB682.Reports
             {
                 rt.AppendText(CrLf + translation.GetText(8303)).SetBold();
             }
-            if (calculation.ResultSet.GetDataForMaxLoad().Duebelbeanspruchung == Duebelbeanspruchung.Biegung)
+            if (calculation.ResultSet.GetDataForMaxLoad()?.Duebelbeanspruchung == Duebelbeanspruchung.Biegung)
             {
                 rt.AppendText(CrLf + translation.GetText(8301));
             }
@@ -162,8 +162,8 @@ namespace Solmelix.DB682.Reports
                 }
             }
             richTextBoxNote.RtfText = rt.RtfText;
-            // The picture shares its top position with the hint box and is filled last; getImage
-            // is called on every InitReport.
+            // The picture sits below the hint box and is filled last; getImage is called on every
+            // InitReport.
             picture.Image = getImage();
         }
 
@@ -345,9 +345,9 @@ namespace Solmelix.DB682.Reports
             xrTableCellFaktoren.Weight = 2.1009718892898723;
             // picture
             picture.Dpi = 254f;
-            picture.LocationFloat = new PointFloat(0f, 396.875f);
+            picture.LocationFloat = new PointFloat(0f, 455.295f);
             picture.Name = "picture";
-            picture.SizeF = new SizeF(1852f, 1280f);
+            picture.SizeF = new SizeF(1852f, 1221.58f);
             picture.Sizing = ImageSizeMode.ZoomImage;
             // richTextBoxHint
             richTextBoxHint.Dpi = 254f;

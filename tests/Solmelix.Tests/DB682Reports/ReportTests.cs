@@ -59,6 +59,20 @@ namespace Tests.DB682Reports
                 Assert.Contains(lines, l => l.Contains(modul.Translation.GetText(8649)));
                 // no placeholder of an unused table
                 Assert.DoesNotContain(lines, l => l.Contains("xrTableCell"));
+                // the hint is not covered by the picture
+                Assert.DoesNotContain(lines, l => l.Contains("im Anhang dargestellt") && l.Contains("[picture"));
+            });
+        }
+
+        /// <summary>Without loads no check applies, and the preview still prints.</summary>
+        [Fact]
+        public void PreviewWithoutLoadsPrints()
+        {
+            Run((window, sub, modul) =>
+            {
+                var loads = new PersistDesignData(sub).Loads;
+                loads.Ng = 0; loads.Qgx = 0; loads.Np = 0; loads.Qpx = 0;
+                Assert.Contains(Preview(window), l => l.Contains("im Anhang dargestellt"));
             });
         }
 
