@@ -82,9 +82,8 @@ namespace Solmelix.Base
          string format = "f3";
          if (textEdit is SpinEdit spinEdit)
          {
-            // Geometry values are flagged as non-float on spin editors even though the mask and
-            // "f3" format allow decimals.
-            spinEdit.Properties.IsFloatValue = false;
+            // Geometry values keep the decimals that the mask and "f3" format allow.
+            spinEdit.Properties.IsFloatValue = true;
          }
 
          textEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;

@@ -128,8 +128,10 @@ namespace Solmelix.Project
     private void Translation_Changed(object o, EventArgs ar)
     {
       UpdateToolTips();
+      treeList1.FocusedNodeChanged -= OnTreeListNodeChanged;
       new NodeWriter(project_, Translation, treeList1)
         .FillNodes(null);
+      treeList1.FocusedNodeChanged += OnTreeListNodeChanged;
     }
 
     private void OnClickExpandOrCollapsAll(object o, EventArgs ar)
