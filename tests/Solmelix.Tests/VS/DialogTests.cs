@@ -72,6 +72,10 @@ namespace Tests.VS
       {
         using (var form = Open<FormMassePlus>(modul, "barButtonItemPlus"))
         {
+          // entering the edge box switches the edge, not the spacing, to typed input
+          Field<TextEdit>(form, "tspTextBoxRand").Focus();
+          Assert.Equal(Idents.RandPlusModeVh, sub.GetString(Idents.RandPlusMode, ""));
+          Assert.Equal(Idents.AbstandPlusModeAh, sub.GetString(Idents.AbstandPlusMode, Idents.AbstandPlusModeAh));
           Field<RadioButton>(form, "rbnVollhartmetallRand").Checked = true;
           Field<RadioButton>(form, "rbnVollhartmetallAbstand").Checked = true;
           Type(form, "tspTextBoxRand", "");

@@ -69,6 +69,12 @@ namespace Tests.VS
         Find(modul.UserControlVS, "g1parallelWL").Text = (1001.0).ToString();
         Assert.False(modul.VSProjekt.EingabenOk);
         Assert.Single(System.Text.RegularExpressions.Regex.Matches(modul.VSProjekt.HintStatusEingaben, "parallele Unterschnittsbreite"));
+
+        // the two recess ratio fields keep their own values
+        Find(modul.UserControlVS, "tbKHRecessLenRatio").Text = "25";
+        Find(modul.UserControlVS, "tbKHRecessRatio").Text = "40";
+        Assert.Equal(0.25, modul.SubProject.GetDouble("RecessLenRatioKh", 0), 6);
+        Assert.Equal(0.40, modul.SubProject.GetDouble("RecessRatioKh", 0), 6);
         window.Close();
       }
     }

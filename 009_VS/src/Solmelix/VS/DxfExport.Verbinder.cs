@@ -241,13 +241,12 @@ namespace Solmelix.VS
                 Zeichendaten.KDxfPenNormal.Width = 1;
             }
             double xRemp = xLokSchlaufe[imax] * vzX + x0Fuge + 0.05 * vzX;
-            int xePrev = ProjiziereX(xRemp, yLokSchlaufe[imax], z, scale, x0, y0, aktProjekt);
-            int yePrev = ProjiziereY(xRemp, yLokSchlaufe[imax], z, scale, x0, y0, aktProjekt);
+            int xePrev = ProjiziereX(xRemp, yLokSchlaufe[imax], zLokSchlaufe[imax] + zNr, scale, x0, y0, aktProjekt);
+            int yePrev = ProjiziereY(xRemp, yLokSchlaufe[imax], zLokSchlaufe[imax] + zNr, scale, x0, y0, aktProjekt);
             xRemp = xLokSchlaufe[imax + 1] * vzX + x0Fuge + 0.05 * vzX;
             int xeLast = ProjiziereX(xRemp, yLokSchlaufe[imax + 1], z, scale, x0, y0, aktProjekt);
             int yeLast = ProjiziereY(xRemp, yLokSchlaufe[imax + 1], z, scale, x0, y0, aktProjekt);
-            // z still holds the end height of the last loop segment, so this test uses that value
-            // and not the final point's own height.
+            // z still holds the end height of the last loop segment, the final point's height.
             if (z > zMin)
             {
                 DxfDatei(xePrev.ToString(), xeLast.ToString(), (-yePrev).ToString(), (-yeLast).ToString(), "256", "1");

@@ -167,8 +167,8 @@ namespace Solmelix.VS
                 // Focusing the edge box switches to Vollhartmetall so the typed value is the one
                 // used. Setting Checked fires its CheckedChanged handler, which stores the mode.
                 rbnVollhartmetallRand.Checked = true;
-                // FreieEingabe
-                SubProject.SetValue(Idents.AbstandPlusMode, Idents.AbstandPlusModeFree);
+                // Vollhartmetall for the edge only; the spacing keeps its own mode
+                SubProject.SetValue(Idents.RandPlusMode, Idents.RandPlusModeVh);
             }
         }
 

@@ -55,37 +55,36 @@ namespace Solmelix.VS
 
         public override IEnumerator<IParts> GetEnumerator()
         {
+            // A copy of VSTyp is rewritten below, so enumerating the list again starts from the
+            // stored type.
+            var typ = this.VSTyp;
             // Product types are compared against translated texts, so the match depends on the
             // active language; a VSTyp set in one language and checked in another yields no rail
             // or box group, only the mortar group.
-            if (this.VSTyp == translation.GetText(19765) || this.VSTyp == translation.GetText(18772))
+            if (typ == translation.GetText(19765) || typ == translation.GetText(18772))
             {
                 // Type 18772 is rewritten to 19773 before the first rail is yielded, so that rail
                 // is captioned with 19773 and the check below then adds a second rail.
-                if (this.VSTyp == translation.GetText(18772))
+                if (typ == translation.GetText(18772))
                 {
-                    // This assignment changes the VSTyp property itself, so enumerating the same
-                    // list a second time starts from 19773 and no longer from 18772.
-                    this.VSTyp = translation.GetText(19773);
+                    typ = translation.GetText(19773);
                 }
-                yield return new PartsSchienen(translation, this.VSTyp, this.CountParts, this.BestellNr, this.Description);  
+                yield return new PartsSchienen(translation, typ, this.CountParts, this.BestellNr, this.Description);  
 
                 // A second rail with BestellNr2 is only produced when the type is 19773 at this
                 // point, either passed in directly or rewritten from 18772 above; type 19765
                 // yields one rail.
-                if (this.VSTyp == translation.GetText(19773))
+                if (typ == translation.GetText(19773))
                 {
-                    // After this line VSTyp stays at 19774, so a later enumeration no longer
-                    // enters the rail branch at all and yields only the mortar group.
-                    this.VSTyp = translation.GetText(19774);
-                    yield return new PartsSchienen(translation, this.VSTyp, this.CountParts, this.BestellNr2, this.Description);
+                    typ = translation.GetText(19774);
+                    yield return new PartsSchienen(translation, typ, this.CountParts, this.BestellNr2, this.Description);
                 }
             }
             // The box group is checked after the rail branch, and the rail branch can only leave
             // VSTyp at 19765, 19773 or 19774, so a single list never yields both rails and a box.
-            if (this.VSTyp == translation.GetText(18600) || this.VSTyp == translation.GetText(18602) || this.VSTyp == translation.GetText(18603))
+            if (typ == translation.GetText(18600) || typ == translation.GetText(18602) || typ == translation.GetText(18603))
             {
-                yield return new PartsBoxen(translation, this.VSTyp, this.CountParts, this.BestellNr, this.Description);
+                yield return new PartsBoxen(translation, typ, this.CountParts, this.BestellNr, this.Description);
             }
             // The mortar group is always yielded last, whatever the type. Liter is not set by the
             // constructor, so it is 0 unless assigned beforehand.

@@ -260,7 +260,7 @@ namespace Solmelix.VS
 
             if (Double.TryParse(this.tbKHRecessLenRatio.Text, out value))
             {
-                this.SubProject.SetValue("RecessRatioKh", value / 100);
+                this.SubProject.SetValue("RecessLenRatioKh", value / 100);
             }
         }
 
@@ -542,10 +542,6 @@ namespace Solmelix.VS
             }
         }
 
-        /// <summary>
-        /// Writes the same RecessRatioKh key as LRKaufma_TextChanged, so whichever field changes
-        /// last sets the stored value.
-        /// </summary>
         private void LRd_TextChanged(object sender, EventArgs e)
         {
             double value;

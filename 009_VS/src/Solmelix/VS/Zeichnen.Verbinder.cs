@@ -395,14 +395,13 @@ public partial class Zeichnen
         {
             Zeichendaten.LinienStift.Width = 1;
         }
-        // zLevel still holds the value from the last loop pass, that is the z of point
-        // schlaufenLaenge plus zNr, so the closing segment is drawn flat at that height and
-        // ignores the z of its own two points.
+        // zLevel still holds the value from the last loop pass, that is the z of the last point
+        // plus zNr; the point before it is projected at its own height.
         curX = xLokSchlaufe[schlaufenLaenge] * vzX + x0Fuge + 0.05 * vzX;
-        x = X2DTransform(curX, yLokSchlaufe[schlaufenLaenge], zLevel, scale, x0, y0, aktProjekt);
+        x = X2DTransform(curX, yLokSchlaufe[schlaufenLaenge], zLokSchlaufe[schlaufenLaenge] + zNr, scale, x0, y0, aktProjekt);
         // The y coordinate here is projected from the same mirrored, shifted x as the x
         // coordinate on the line above, so the bottom segment follows the side and joint offset.
-        y = Y2DTransform(curX, yLokSchlaufe[schlaufenLaenge], zLevel, scale, x0, y0, aktProjekt);
+        y = Y2DTransform(curX, yLokSchlaufe[schlaufenLaenge], zLokSchlaufe[schlaufenLaenge] + zNr, scale, x0, y0, aktProjekt);
 
         curX = xLokSchlaufe[schlaufenLaenge + 1] * vzX + x0Fuge + 0.05 * vzX;
         z = X2DTransform(curX, yLokSchlaufe[schlaufenLaenge + 1], zLevel, scale, x0, y0, aktProjekt);
