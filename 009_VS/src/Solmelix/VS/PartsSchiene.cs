@@ -81,7 +81,7 @@ namespace Solmelix.VS
                 }
             }
             // The box group is checked after the rail branch, and the rail branch can only leave
-            // VSTyp at 19765, 19773 or 19774, so a single list never yields both rails and a box.
+            // the copy at 19765, 19773 or 19774, so a single list never yields both rails and a box.
             if (typ == translation.GetText(18600) || typ == translation.GetText(18602) || typ == translation.GetText(18603))
             {
                 yield return new PartsBoxen(translation, typ, this.CountParts, this.BestellNr, this.Description);
